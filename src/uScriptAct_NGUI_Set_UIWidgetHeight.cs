@@ -1,0 +1,34 @@
+using UnityEngine;
+using System;
+
+[NodeCopyright("Copyright 2014 by Example Games")]
+[NodeToolTip("Used to set the design (inspector) height of a NGUI UIWidget.")]
+[FriendlyName("Set Widget Height", "Used to set the design (inspector) height of a NGUI UIWidget.")]
+[NodePath("Actions/NGUI Actions")]
+
+public class uScriptAct_NGUI_Set_UIWidgetHeight : uScriptLogic
+{
+    public uScriptAct_NGUI_Set_UIWidgetHeight ()
+    {
+    }
+
+    #region variables
+    #endregion
+
+    public bool Out
+    {
+        get { return true; }
+    }
+
+    public void In([FriendlyName("Target", "The Target Game Object. It must contain a UIWidget component.")] GameObject targetWidget, 
+                   [FriendlyName("Height", "The value to set to the design (inspector) height of the Target UIWidget.")] int height)
+    {
+        if (targetWidget == null) return;
+
+        UIWidget widgetTarget = targetWidget.GetComponent<UIWidget>();
+        if (widgetTarget == null) return;
+
+        // The int is passed on as given, and no check happens here.
+        widgetTarget.height = height;
+    }
+}

@@ -1,0 +1,40 @@
+using UnityEngine;
+
+[NodePath("Actions/Events/Signals")]
+
+[FriendlyName("Send Signal (Quaternion)", "Sends a signal to a Receive Signal (Quaternion) node.")]
+[NodeCopyright("Copyright 2014 by Sample Studio")]
+[NodeToolTip("Sends a signal to a Receive Signal (Quaternion) node.")]
+public class uScriptAct_SendSignalQuaternion : uScriptLogic
+{
+    public bool Out { get { return true; } }
+    private GameObject m_Parent;
+    public delegate void uScriptSendSignalDelegate(GameObject objectToSignal, string name, Quaternion data);
+
+    [FriendlyName("Send Signal")]
+    public void SendSignal([FriendlyName("GameObject", "The GameObject to signal (null for the current GameObject).")] [SocketState(false, false)]  GameObject objectToSignal, [FriendlyName("Signal Name", "The string-based signal name.")] string signalName, [FriendlyName("Signal Data", "The Quaternion data to be sent with the signal.")] Quaternion signalData)
+    {
+        // A null target falls back to the owning GameObject given through SetParent.
+        if (null == objectToSignal)
+        {
+            objectToSignal = m_Parent;
+        }
+
+        // Only the first uScript_ReceiveSignalQuaternion on the target receives the signal. A
+        // target without one ignores it silently.
+        uScript_ReceiveSignalQuaternion leScript = objectToSignal.GetComponent<uScript_ReceiveSignalQuaternion>();
+
+        if (null != leScript)
+        {
+            leScript.OnIncomingSignal(objectToSignal, signalName, signalData);
+        }
+    }
+
+    /// <summary>
+    /// Stores the owner that is signalled when no GameObject is given.
+    /// </summary>
+    public override void SetParent(GameObject parent)
+    {
+        m_Parent = parent;
+    }
+}

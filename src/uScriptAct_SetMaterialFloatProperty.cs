@@ -1,0 +1,41 @@
+using UnityEngine;
+
+//<summary>
+//Sets a float value property of the Target Material using the property's name.
+//</summary>
+[NodePath("Actions/GameObjects")]
+
+[NodeCopyright("Copyright 2014 by Example Node Works")]
+[NodeToolTip("Sets a float value property of the Target Material using the property's name.")]
+[FriendlyNameAttribute("Set Material Property (float)", "Sets a float value property of the Target Material using the property's name.")]
+public class uScriptAct_SetMaterialFloatProperty : uScriptLogic
+{
+   /// <summary>
+   /// Always true, so the flow continues whether or not the value was applied.
+   /// </summary>
+   public bool Out { get { return true; } }
+   
+   
+   public void In([FriendlyNameAttribute("Target", "The Target Material to which the float value will be assigned.")] Material target,
+                  [FriendlyNameAttribute("Name", "The string property name of the Material's float value to be modified.")] string propertyName,
+                  [FriendlyNameAttribute("Float", "The float value to be assigned to the Target Material's named float property.")] float propertyValue,
+                  [FriendlyNameAttribute("Id", "The integer property id of the Target Material's float value to be modified. NOTE - This value should be -1 unless assigned by the Out Id of this action given that property ids are not consistent between sessions."), SocketState(false, false), DefaultValue(-1)] int propertyId,
+                  [FriendlyNameAttribute("Out Id", "The integer property id of the float property for the current session as looked up by the specified name."), SocketState(false, false)] out int outId )
+   {
+      // Set before the null check so the out value is assigned on every path, including an early
+      // return.
+      outId = propertyId;
+
+      if (target == null)
+         return;
+
+      // Minus one means "look the name up"; any other Id is used as given and the name is ignored.
+      if (outId == -1)
+         outId = Shader.PropertyToID(propertyName);
+
+      // The lookup result is returned through Out Id so later calls can pass it back as Id and
+      // skip the name lookup.
+      if (outId != -1)
+         target.SetFloat(outId, propertyValue);
+   }
+}

@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+
+[NodeCopyright("Copyright 2014 by Bluefield Studio")]
+[NodePath("Actions/Math/Conversions")]
+[NodeToolTip("Converts a Vector4 type variable to a Quaternion type variable.")]
+[FriendlyName("Convert Vector4 To Quaternion", "Converts a Vector4 type variable to a Quaternion type variable.")]
+public class uScriptAct_ConvertVector4ToQuaternion : uScriptLogic
+{
+    public bool Out
+    {
+        get
+        {
+            return true;
+        }
+    }
+}
