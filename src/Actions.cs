@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using System.ComponentModel;
 
 [NodeCopyright("Copyright 2014 by OblaDor LLC")]
 [NodePath("Actions/Math/Vectors")]

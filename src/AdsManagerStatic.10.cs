@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.Serialization;
 using System.Xml.Serialization;
 using System.IO;	//Required for Stream Classes (File Access)
 

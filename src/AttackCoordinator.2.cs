@@ -1,12 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
-using PlayerProfile;
 using UnityEngine.Analytics;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Attack Coordinator", "")]
 public partial class AttackCoordinator : uScriptLogic
 {
 	/// <summary>

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Attack Projectile","")]
 public partial class AttackProjectile : uScriptLogic
 {
    private void uScriptAct_PlayParticlePooled_Finished_238( object o, EventArgs e )

@@ -1,7 +1,6 @@
 using Prime31;
 using Parse;
 using UnityEngine;
-using UnityEngine.UI;
 #pragma warning restore 109
 
 public partial class BeautyRollCameraControl : uScriptLogic

@@ -1,5 +1,4 @@
 using System;
-using MoonShine;
 using UnityEngine;
 
 public partial class BeautyRollCameraControl : uScriptLogic

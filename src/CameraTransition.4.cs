@@ -1,8 +1,6 @@
-using uScript;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 public partial class CameraTransition : uScriptLogic
 {
    public override void SetParent(GameObject g)

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Events = UnityEngine.Events;
 
 public partial class CameraTransition : uScriptLogic
 {

@@ -1,8 +1,5 @@
 using System;
 
-[FriendlyName("Core UI","")]
-[System.Serializable]
-[NodePath("Graphs")]
 public partial class CoreUI : uScriptLogic
 {
 	/// <summary>

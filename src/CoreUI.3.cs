@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 

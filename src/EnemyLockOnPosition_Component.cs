@@ -3,9 +3,7 @@ using System;
 
 using UnityEngine;
 
-using UnityEngine.Audio;
 
-using UnityEngine.UI;
 
 
 /// <summary>

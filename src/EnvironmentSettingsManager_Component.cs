@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using Parse;
 using HutongGames.PlayMaker;
 using Parse;

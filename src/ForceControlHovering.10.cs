@@ -1,6 +1,4 @@
-using uScript;
 using UnityEngine;
-using uScriptAct;
 using System.Runtime.InteropServices;
 
 public partial class ForceControlHovering : uScriptLogic

@@ -1,7 +1,5 @@
 using System;
-using uScript;
 using UnityEngine;
-using uScriptAct;
 [AddComponentMenu("uScript/Graphs/ForceControlHovering")]
 public class ForceControlHovering_Component : uScriptCode
 {

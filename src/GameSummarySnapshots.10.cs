@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using UnityEngine;
 //------------------  User Variable Namespace  ------------------// 
-using PlayerPrefs = UnityEngine.PlayerPrefs; 
 
 public partial class GameSummarySnapshots : uScriptLogic {
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using Parse;
 
 public partial class GameSummarySnapshots : uScriptLogic

@@ -3,7 +3,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 using Parse;
 
 using System.Linq;

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using System.Diagnostics;
 
 using Debug = UnityEngine.Debug;

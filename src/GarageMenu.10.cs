@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using LoL;
             public partial class GarageMenu : uScriptLogic
     {
 private void Relay_TurnOn_129()

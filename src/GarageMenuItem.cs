@@ -2,10 +2,6 @@ using System;
 
 
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.Serialization;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
 [FriendlyNameAttribute("", "")]

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using uScriptInternal;
 using Parse;
 using UnityEngine;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using ObjectDictionary = System.Collections.Generic.Dictionary<string, System.Object>;
 using VoxelBusters.NativePlugins;

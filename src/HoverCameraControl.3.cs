@@ -1,5 +1,4 @@
 using System;
-using UnityEngine.EventSystems;
 using UnityEngine;
 
 public partial class HoverCameraControl : uScriptLogic

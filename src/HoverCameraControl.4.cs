@@ -1,5 +1,4 @@
 using System;
-using uScriptCode;
 using UnityEngine;
 using Object = UnityEngine.Object;
 public partial class HoverCameraControl : uScriptLogic

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Events;
 using Object = UnityEngine.Object;
 
 public partial class HoverCameraControl : uScriptLogic

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Parse;
-using UnityEngine.UI;
 
 public partial class HoverCameraControl : uScriptLogic
 {

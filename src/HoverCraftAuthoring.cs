@@ -3,7 +3,6 @@ using System;
 using Object = System.Object;
 
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 

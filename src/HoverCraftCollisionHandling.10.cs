@@ -1,9 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("Hover Craft Collision Handling", "")]
 public partial class HoverCraftCollisionHandling : uScriptLogic
 {
     /// <summary>

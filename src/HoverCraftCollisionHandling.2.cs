@@ -192,7 +192,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    UnityEngine.GameObject[] logic_uScriptCon_ForLoopGameObject_objectList_38 = new UnityEngine.GameObject[] {};
    int logic_uScriptCon_ForLoopGameObject_elementCount_38 = (int)0;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_44 = new uScriptCon_CompareInt( );
-   int logic_uScriptCon_CompareInt_A_44 = (int)0;
    bool logic_uScriptCon_CompareInt_GreaterThan_44 = true;
    bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_44 = true;
    bool logic_uScriptCon_CompareInt_EqualTo_44 = true;
@@ -206,7 +205,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Boolean logic_uScriptAct_SetBool_SetTrue_51 = (bool) true;
    System.Boolean logic_uScriptAct_SetBool_SetFalse_51 = (bool) true;
    uScriptAct_SetGameObjectLayer logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_54 = new uScriptAct_SetGameObjectLayer( );
-   UnityEngine.GameObject logic_uScriptAct_SetGameObjectLayer_Target_54 = default(UnityEngine.GameObject);
    UnityEngine.LayerMask logic_uScriptAct_SetGameObjectLayer_Layer_54 = ((UnityEngine.LayerMask)0);
    /// <summary>
    /// ApplyToChildren true moves the whole hierarchy to the new layer. Otherwise the child
@@ -215,7 +213,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Boolean logic_uScriptAct_SetGameObjectLayer_ApplyToChildren_54 = (bool) true;
    bool logic_uScriptAct_SetGameObjectLayer_Out_54 = true;
    uScriptAct_AddExplosionForce logic_uScriptAct_AddExplosionForce_uScriptAct_AddExplosionForce_57 = new uScriptAct_AddExplosionForce( );
-   UnityEngine.GameObject logic_uScriptAct_AddExplosionForce_Target_57 = default(UnityEngine.GameObject);
    UnityEngine.Vector3 logic_uScriptAct_AddExplosionForce_ForcePosition_57 = new Vector3( );
    bool logic_uScriptAct_AddExplosionForce_Out_57 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_58 = new uScriptCon_CompareGameObjects( );
@@ -228,7 +225,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_CreateGameObject_Object_67 = default(UnityEngine.GameObject);
    uScriptAct_SetParent logic_uScriptAct_SetParent_uScriptAct_SetParent_69 = new uScriptAct_SetParent( );
    UnityEngine.GameObject[] logic_uScriptAct_SetParent_Target_69 = new UnityEngine.GameObject[] {};
-   UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_69 = default(UnityEngine.GameObject);
    /// <summary>
    /// With worldPositionStays false, the child keeps its local transform. Its world position
    /// therefore jumps into the new parent's frame.
@@ -236,12 +232,9 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Boolean logic_uScriptAct_SetParent_WorldPositionStays_69 = (bool) false;
    bool logic_uScriptAct_SetParent_Out_69 = true;
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_71 = new uScriptAct_SetFloat( );
-   System.Single logic_uScriptAct_SetFloat_Target_71 = (float)0;
-   System.Single logic_uScriptAct_SetFloat_Value_71 = (float)0;
    bool logic_uScriptAct_SetFloat_Out_71 = true;
    uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_72 = new uScriptAct_SendSignalFloat( );
    System.String logic_uScriptAct_SendSignalFloat_signalName_72 = string.Empty;
-   System.Single logic_uScriptAct_SendSignalFloat_signalData_72 = (float)0;
    bool logic_uScriptAct_SendSignalFloat_Out_72 = true;
    uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_83 = new uScriptAct_GetPersistentDataBool( );
    System.String logic_uScriptAct_GetPersistentDataBool_keyName_83 = string.Empty;
@@ -264,7 +257,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    bool logic_uScriptCon_CompareBool_False_93 = true;
    uScriptAct_OverlapSphere logic_uScriptAct_OverlapSphere_uScriptAct_OverlapSphere_94 = new uScriptAct_OverlapSphere( );
    UnityEngine.Vector3 logic_uScriptAct_OverlapSphere_position_94 = new Vector3( );
-   System.Single logic_uScriptAct_OverlapSphere_radius_94 = (float)0;
    UnityEngine.LayerMask logic_uScriptAct_OverlapSphere_layers_94 = ((UnityEngine.LayerMask)0);
    /// <summary>
    /// 0 is QueryTriggerInteraction.UseGlobal, so whether trigger colliders are returned follows
@@ -287,7 +279,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.String logic_uScriptAct_SetPersistentDataBool_keyName_102 = string.Empty;
    System.String logic_uScriptAct_SetPersistentDataBool_collection_102 = "Default";
    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_102 = PersistentData.DataType.Temporary;
-   System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_102 = (bool) false;
    bool logic_uScriptAct_SetPersistentDataBool_Out_102 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_105 = new uScriptCon_CompareString( );
    System.String logic_uScriptCon_CompareString_A_105 = string.Empty;
@@ -304,11 +295,9 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_GameObjectList_109 = new UnityEngine.GameObject[] {};
    bool logic_uScriptAct_ModifyListGameObject_Out_109 = true;
    uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_113 = new uScriptCon_CompareIntEquality( );
-   System.Int32 logic_uScriptCon_CompareIntEquality_A_113 = (int)0;
    bool logic_uScriptCon_CompareIntEquality_EqualTo_113 = true;
    bool logic_uScriptCon_CompareIntEquality_NotEqualTo_113 = true;
    uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_117 = new uScriptCon_CompareIntEquality( );
-   System.Int32 logic_uScriptCon_CompareIntEquality_A_117 = (int)0;
    bool logic_uScriptCon_CompareIntEquality_EqualTo_117 = true;
    bool logic_uScriptCon_CompareIntEquality_NotEqualTo_117 = true;
    uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_119 = new uScriptAct_GetPersistentDataInt( );
@@ -339,8 +328,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_GameObjectList_136 = new UnityEngine.GameObject[] {};
    bool logic_uScriptAct_ModifyListGameObject_Out_136 = true;
    uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_139 = new uScriptAct_SubtractInt( );
-   System.Int32 logic_uScriptAct_SubtractInt_A_139 = (int)0;
-   System.Int32 logic_uScriptAct_SubtractInt_B_139 = (int)0;
    bool logic_uScriptAct_SubtractInt_Out_139 = true;
    uScriptAct_RemoveRangeFromListGameObject logic_uScriptAct_RemoveRangeFromListGameObject_uScriptAct_RemoveRangeFromListGameObject_143 = new uScriptAct_RemoveRangeFromListGameObject( );
    UnityEngine.GameObject[] logic_uScriptAct_RemoveRangeFromListGameObject_Target_143 = default(UnityEngine.GameObject[]);
@@ -363,7 +350,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    bool logic_uScriptCon_CompareBool_True_165 = true;
    bool logic_uScriptCon_CompareBool_False_165 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_167 = new uScriptAct_Delay( );
-   System.Single logic_uScriptAct_Delay_Duration_167 = (float)0;
    /// <summary>
    /// When SingleFrame is true, the delay waits one frame instead of Duration seconds.
    /// </summary>
@@ -380,7 +366,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Boolean logic_uScriptAct_SetBool_SetTrue_170 = (bool) true;
    System.Boolean logic_uScriptAct_SetBool_SetFalse_170 = (bool) true;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_172 = new uScriptCon_CompareInt( );
-   int logic_uScriptCon_CompareInt_A_172 = (int)0;
    /// <summary>
    /// Quality levels greater than 3 take a different branch from those at 3 or below. Changing the
    /// project's quality list shifts which voxel limit applies.
@@ -408,7 +393,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Int32 logic_uScriptAct_GetPersistentDataInt_value_181 = (int)0;
    bool logic_uScriptAct_GetPersistentDataInt_Out_181 = true;
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_184 = new uScriptCon_CompareInt( );
-   int logic_uScriptCon_CompareInt_A_184 = (int)0;
    /// <summary>
    /// This is the second threshold. Levels at or above 4 are split from the middle band here.
    /// </summary>
@@ -426,8 +410,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Int32 logic_uScriptAct_GetPersistentDataInt_value_189 = (int)0;
    bool logic_uScriptAct_GetPersistentDataInt_Out_189 = true;
    uScriptAct_SetGameObjectParent logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_190 = new uScriptAct_SetGameObjectParent( );
-   UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Target_190 = default(UnityEngine.GameObject);
-   UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Parent_190 = default(UnityEngine.GameObject);
    /// <summary>
    /// false keeps the child's local transform when it is reparented, matching the SetParent call
    /// above.
@@ -459,12 +441,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Object logic_uScriptAct_Log_Postfix_200 = (string)"";
    bool logic_uScriptAct_Log_Out_200 = true;
    uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_202 = new uScriptCon_CompareFloat( );
-   System.Single logic_uScriptCon_CompareFloat_A_202 = (float)0;
-   /// <summary>
-   /// CompareFloat tests exact float relations, so a value computed by division may miss an
-   /// equality test by rounding.
-   /// </summary>
-   System.Single logic_uScriptCon_CompareFloat_B_202 = (float)0;
    bool logic_uScriptCon_CompareFloat_GreaterThan_202 = true;
    bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_202 = true;
    bool logic_uScriptCon_CompareFloat_EqualTo_202 = true;
@@ -479,11 +455,8 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.String logic_uScriptAct_SetPersistentDataFloat_keyName_212 = string.Empty;
    System.String logic_uScriptAct_SetPersistentDataFloat_collection_212 = string.Empty;
    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_212 = PersistentData.DataType.Temporary;
-   System.Single logic_uScriptAct_SetPersistentDataFloat_valueData_212 = (float)0;
    bool logic_uScriptAct_SetPersistentDataFloat_Out_212 = true;
    uScriptAct_GetGameObjectScale logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_216 = new uScriptAct_GetGameObjectScale( );
-   UnityEngine.GameObject logic_uScriptAct_GetGameObjectScale_Target_216 = default(UnityEngine.GameObject);
-   UnityEngine.Vector3 logic_uScriptAct_GetGameObjectScale_Scale_216;
    bool logic_uScriptAct_GetGameObjectScale_Out_216 = true;
    uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_217 = new uScriptAct_AddFloat( );
    System.Single[] logic_uScriptAct_AddFloat_A_217 = new System.Single[] {};
@@ -491,41 +464,24 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Single logic_uScriptAct_AddFloat_Result_217 = (float)0;
    bool logic_uScriptAct_AddFloat_Out_217 = true;
    uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_222 = new uScriptAct_DivideFloat( );
-   System.Single logic_uScriptAct_DivideFloat_A_222 = (float)0;
-   /// <summary>
-   /// Quotient is A / B. With B at 0, float division gives Infinity or NaN rather than throwing,
-   /// and that result then feeds the later comparisons and forces.
-   /// </summary>
-   System.Single logic_uScriptAct_DivideFloat_B_222 = (float)0;
    System.Single logic_uScriptAct_DivideFloat_Quotient_222 = (float)0;
    bool logic_uScriptAct_DivideFloat_Out_222 = true;
    uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_225 = new uScriptAct_DivideFloat( );
-   System.Single logic_uScriptAct_DivideFloat_A_225 = (float)0;
-   System.Single logic_uScriptAct_DivideFloat_B_225 = (float)0;
    System.Single logic_uScriptAct_DivideFloat_Quotient_225 = (float)0;
    bool logic_uScriptAct_DivideFloat_Out_225 = true;
    uScriptCon_CompareFloatEquality logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_227 = new uScriptCon_CompareFloatEquality( );
-   System.Single logic_uScriptCon_CompareFloatEquality_A_227 = (float)0;
    bool logic_uScriptCon_CompareFloatEquality_EqualTo_227 = true;
    bool logic_uScriptCon_CompareFloatEquality_NotEqualTo_227 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_230 = new uScriptAct_Delay( );
-   System.Single logic_uScriptAct_Delay_Duration_230 = (float)0;
    bool logic_uScriptAct_Delay_Out_230 = true;
    bool logic_uScriptAct_Delay_Immediate_230 = true;
    bool logic_uScriptAct_Delay_AfterDelay_230 = true;
    bool logic_uScriptAct_Delay_Stopped_230 = true;
    uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_232 = new uScriptAct_AddTwoFloats( );
-   System.Single logic_uScriptAct_AddTwoFloats_A_232 = (float)0;
-   System.Single logic_uScriptAct_AddTwoFloats_B_232 = (float)0;
-   System.Single logic_uScriptAct_AddTwoFloats_FloatResult_232 = (float)0;
    bool logic_uScriptAct_AddTwoFloats_Out_232 = true;
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_235 = new uScriptAct_SetFloat( );
-   System.Single logic_uScriptAct_SetFloat_Target_235 = (float)0;
-   System.Single logic_uScriptAct_SetFloat_Value_235 = (float)0;
    bool logic_uScriptAct_SetFloat_Out_235 = true;
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_240 = new uScriptAct_SetFloat( );
-   System.Single logic_uScriptAct_SetFloat_Target_240 = (float)0;
-   System.Single logic_uScriptAct_SetFloat_Value_240 = (float)0;
    bool logic_uScriptAct_SetFloat_Out_240 = true;
    uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_241 = new uScriptAct_SendSignalGameObject( );
    System.String logic_uScriptAct_SendSignalGameObject_signalName_241 = string.Empty;
@@ -543,8 +499,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    bool logic_uScriptAct_CheckGameObjectLayer_Same_254 = true;
    bool logic_uScriptAct_CheckGameObjectLayer_Different_254 = true;
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_256 = new uScriptAct_SetFloat( );
-   System.Single logic_uScriptAct_SetFloat_Target_256 = (float)0;
-   System.Single logic_uScriptAct_SetFloat_Value_256 = (float)0;
    bool logic_uScriptAct_SetFloat_Out_256 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_263 = new uScriptCon_CompareString( );
    System.String logic_uScriptCon_CompareString_A_263 = string.Empty;
@@ -562,15 +516,12 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    bool logic_uScriptCon_CompareBool_True_268 = true;
    bool logic_uScriptCon_CompareBool_False_268 = true;
    uScriptCon_CompareFloatEquality logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_270 = new uScriptCon_CompareFloatEquality( );
-   System.Single logic_uScriptCon_CompareFloatEquality_A_270 = (float)0;
    bool logic_uScriptCon_CompareFloatEquality_EqualTo_270 = true;
    bool logic_uScriptCon_CompareFloatEquality_NotEqualTo_270 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_272 = new uScriptCon_CompareBool( );
    bool logic_uScriptCon_CompareBool_True_272 = true;
    bool logic_uScriptCon_CompareBool_False_272 = true;
    uScriptAct_GetAllChildrenNotRecursive logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_274 = new uScriptAct_GetAllChildrenNotRecursive( );
-   UnityEngine.GameObject logic_uScriptAct_GetAllChildrenNotRecursive_Target_274 = default(UnityEngine.GameObject);
-   UnityEngine.GameObject[] logic_uScriptAct_GetAllChildrenNotRecursive_Children_274 = default(UnityEngine.GameObject[]);
    bool logic_uScriptAct_GetAllChildrenNotRecursive_Out_274 = true;
    bool logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenFound_274 = true;
    bool logic_uScriptAct_GetAllChildrenNotRecursive_ChildrenNotFound_274 = true;
@@ -689,7 +640,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    bool logic_uScriptCon_CompareString_Different_336 = true;
    uScriptAct_GetRigidbodyVelocity logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_338 = new uScriptAct_GetRigidbodyVelocity( );
    UnityEngine.GameObject logic_uScriptAct_GetRigidbodyVelocity_target_338 = default(UnityEngine.GameObject);
-   UnityEngine.Vector3 logic_uScriptAct_GetRigidbodyVelocity_Velocity_338;
    bool logic_uScriptAct_GetRigidbodyVelocity_Out_338 = true;
    uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_341 = new uScriptAct_SetRigidbodyVelocity( );
    UnityEngine.GameObject logic_uScriptAct_SetRigidbodyVelocity_target_341 = default(UnityEngine.GameObject);
@@ -704,17 +654,12 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    System.Single logic_uScriptAct_MultiplyVector3WithFloat_multiplier_343 = (float)0;
    bool logic_uScriptAct_MultiplyVector3WithFloat_Out_343 = true;
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_347 = new uScriptAct_SetFloat( );
-   System.Single logic_uScriptAct_SetFloat_Target_347 = (float)0;
-   System.Single logic_uScriptAct_SetFloat_Value_347 = (float)0;
    bool logic_uScriptAct_SetFloat_Out_347 = true;
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_350 = new uScriptAct_SetFloat( );
-   System.Single logic_uScriptAct_SetFloat_Target_350 = (float)0;
-   System.Single logic_uScriptAct_SetFloat_Value_350 = (float)0;
    bool logic_uScriptAct_SetFloat_Out_350 = true;
    uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_355 = new uScriptAct_SendSignalGameObject( );
    UnityEngine.GameObject logic_uScriptAct_SendSignalGameObject_targetGameObject_355 = default(UnityEngine.GameObject);
    System.String logic_uScriptAct_SendSignalGameObject_signalName_355 = string.Empty;
-   UnityEngine.Vector3 logic_uScriptAct_SendSignalGameObject_signalData_355;
    bool logic_uScriptAct_SendSignalGameObject_Out_355 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_357 = new uScriptCon_CompareGameObjects( );
    bool logic_uScriptCon_CompareGameObjects_Same_357 = true;
@@ -780,7 +725,6 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    /// "WeaponName", which must match the stored float key exactly.
    /// </summary>
    System.String logic_uScriptAct_Concatenate_Separator_400 = "";
-   System.Object[] logic_uScriptAct_Concatenate_Result_400 = null;
    System.String logic_uScriptAct_Concatenate_String_Out_400 = null;
    bool logic_uScriptAct_Concatenate_Out_400 = true;
    uScriptAct_GetPersistentDataFloat logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_404 = new uScriptAct_GetPersistentDataFloat( );

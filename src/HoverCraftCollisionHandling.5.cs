@@ -1,13 +1,9 @@
 #pragma warning disable 109
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 using Events = System.Diagnostics.Debug;
 using Object = UnityEngine.Object;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Hover Craft Collision Handling","")]
 public partial class HoverCraftCollisionHandling : uScriptLogic
 {
     public override void SetParent(GameObject g)

@@ -1,4 +1,3 @@
-using UnityEngine.SocialPlatforms;
 using UnityEngine;
 #pragma warning disable 219, 162
 

@@ -1,13 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("IAP Handler", "")]
 public partial class IAPHandler : uScriptLogic
 {
 

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Loadout Camera Control", "")]
 public partial class LoadoutCameraControl : uScriptLogic
 {
     /// <summary>

@@ -1,14 +1,10 @@
 using System;
 using UnityEngine;
 using Parse;
-using SEnum;
 using Random = System.Random;
 
 
-[System.Serializable]
-    [NodePath("Graphs")]
 
-[FriendlyName("Loadout Camera Control", "")]
 public partial class LoadoutCameraControl : uScriptLogic
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using Parse;
 
 public partial class LoadoutCameraControl : uScriptLogic

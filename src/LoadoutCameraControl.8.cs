@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using PlayerPrefs = UnityEngine.PlayerPrefs;
 
 public partial class LoadoutCameraControl : uScriptLogic
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using PlayerPrefs = UnityEngine.PlayerPrefs;
 
 /// <summary>
 /// Exposes the graph under the uScript/Graphs menu so it can be added to a scene object.

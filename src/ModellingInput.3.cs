@@ -1,10 +1,8 @@
 using UnityEngine;
 using Parse;
-using InputHelper = uScriptAct_GetInput;
 using FixedUpdateHelper = uScript_MonoBehaviourFixedUpdate;
 using UpdateHelper = uScript_MonoBehaviourUpdate;
 using LateUpdateHelper = uScript_MonoBehaviourLateUpdate;
-using OnGUIHelper = uScript_MonoBehaviourOnGUI;
 
 // <summary>
 // Logic component

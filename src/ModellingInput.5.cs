@@ -3,10 +3,7 @@ using UnityEngine;
 
 
 
-[FriendlyName("Modelling Input", "")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class ModellingInput : uScriptLogic
 {
 /// <summary>

@@ -9,7 +9,7 @@ using UnityEngine;
 [NodePath("Graphs")]
 
 [System.Serializable]
-public class ModellingInput : uScriptLogic
+public partial class ModellingInput : uScriptLogic
 {
     /// <summary>
     /// Set to the GameObject that owns this graph; the owner_Connection fields and the NGUI event

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
-using UnityEngine.Events;
     [System.Serializable]
     [FriendlyName("Untitled", "")]
     [NodePath("Graphs")]

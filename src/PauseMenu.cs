@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 using Parse;
 [FriendlyNameAttribute("Pause Menu", "")]
 [NodePath("Graphs")]

@@ -1149,7 +1149,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 			// In the editor, files go next to the Assets folder so they are not imported as
 			// assets.
 			basePath = UnityEngine.Application.isEditor ? Application.dataPath + PersistentData.FileInterface.EditorDirectory 
-									: HSHNativeUtilities.GetDocumentsDirectoryPath() + PersistentData.FileInterface.PlayerDirectory;
+									: WELTAREXNativeUtilities.GetDocumentsDirectoryPath() + PersistentData.FileInterface.PlayerDirectory;
 			fileMap = new Dictionary<string, string>();
 			fileChangedCallback = fileChanged;
 			settings = ownerSettings;
@@ -1491,7 +1491,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 	public void Save(bool forceSaveAll)
 	{
 		bool debug = true;
-		if(HSHNativeUtilities.IsTraceAttached() && !Debug.isDebugBuild)
+		if(WELTAREXNativeUtilities.IsTraceAttached() && !Debug.isDebugBuild)
 			return;
 		if(loading)
 			return;

@@ -1,7 +1,4 @@
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("Pop Up Display Manager", "")]
 public partial class PopUpDisplayManager : uScriptLogic
 {
     /// <summary>

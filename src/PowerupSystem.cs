@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 /// <summary>
 /// Main-menu graph for the active powerup. Enabling MainMenuPanel reads the stored name, category,

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine.Serialization;
 using UnityEngine;
 /// <summary>
 /// Places the component under uScript/Graphs in the Add Component menu.

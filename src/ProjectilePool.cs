@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using Parse;
-using UnityEngine.Serialization;
 
 /// <summary>
 /// Visual-script pool of reusable projectiles, driven entirely by signals received on the owning

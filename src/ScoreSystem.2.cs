@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using PlatformSupport.Collections.ObjectModel;
 using Random = UnityEngine.Random;
 
 using Object = UnityEngine.Object;
@@ -8,10 +7,7 @@ using System.Xml.Serialization;
 using Parse;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Score System", "")]
 public partial class ScoreSystem : uScriptLogic
 {
     /// <summary>

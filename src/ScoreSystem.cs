@@ -1,9 +1,6 @@
 using UnityEngine;
 
 using System;
-using uScript;
-using uScriptAct;
-using uScriptCon;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;

@@ -1,15 +1,11 @@
 //uScript Generated Code - Build 1.0.3157
 using System;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Advertisements;
-using UnityEngine.Serialization;
 using Parse;
 #if !UNITY_FLASH
 using Random = UnityEngine.Random;
 #endif
-using Image=UnityEngine.UI.Image;
-using Text=UnityEngine.UI.Text;
 public partial class Settings : uScriptLogic
 {
     void Relay_SetActive_179()

@@ -1,8 +1,5 @@
-using uScript;
-using uScriptAct;
 using Parse;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
 public partial class Settings : uScriptLogic {

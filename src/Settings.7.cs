@@ -1,6 +1,4 @@
 using System;
-using uScriptAct;
-using uScriptCode.NS;
 using UnityEngine;
 
 public partial class Settings : uScriptLogic

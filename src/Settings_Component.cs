@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using Parse;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// A uScript graph that drives a shield mesh through two shader properties, "_Amount" for size and

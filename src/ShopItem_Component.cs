@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptRuntime;
 
 [AddComponentMenu("uScript/Graphs/ShopItem")]
 public class ShopItem_Component : uScriptCode

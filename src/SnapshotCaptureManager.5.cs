@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.Events;
 
 
-[FriendlyName("Snapshot Manager","")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class SnapshotCaptureManager : uScriptLogic
 {
     /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 
-[NodePath("Graphs")]
 
-[FriendlyName("Snapshot Manager", "")]
-[System.Serializable]
 public partial class SnapshotCaptureManager : uScriptLogic
 {
     private void Relay_In_75()

@@ -3,7 +3,6 @@ using Parse;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 
 
   public partial class SnapshotCaptureManager : uScriptLogic  {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using UnityEngine;
-using UnityEngine.Serialization;
 
 public partial class SoundManager : uScriptLogic
 {

@@ -2,11 +2,7 @@ using Parse;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using System;
-using UnityEngine.UI;
 
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class SoundManager : uScriptLogic
 {
    /// <summary>

@@ -2,9 +2,6 @@ using System;
 using Parse;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Status System","")]
 public partial class StatusSystem : uScriptLogic
 {
    private void Relay_In_26()

@@ -6,10 +6,7 @@ using System.Runtime;
 using Random = System.Random;
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
 
-[FriendlyName("Time Management","")]
-[System.Serializable]
 public partial class TimeManagement : uScriptLogic
 {
    /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using Parse;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyNameAttribute("Track Segment Manager", "")]
-[NodePath("Graphs")]
 public partial class TrackSegmentManager : uScriptLogic
 {
     private void SyncUnityHooks()

@@ -1,10 +1,7 @@
 using UnityEngine;
 using System;
 
-[FriendlyName("Track Segment Manager", "")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class TrackSegmentManager : uScriptLogic
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI;
 using Parse;
 
 public partial class TrackSegmentManager : uScriptLogic

@@ -2,10 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections; using System.Collections.Generic;
 
-[FriendlyNameAttribute("Traffic Manager", "")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class TrafficManager : uScriptLogic
 {
    private void Relay_In_371()

@@ -3,7 +3,6 @@ using System;
 using System.IO.IsolatedStorage;
 using System.Diagnostics;
 using UnityEngine;
-using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
 using Object = UnityEngine.Object;
 

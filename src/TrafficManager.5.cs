@@ -5,7 +5,6 @@ using UnityEngine;
 
 using Parse;
 
-using UnityEngine.SocialPlatforms;
 
 
 [FriendlyNameAttribute("Traffic Manager", "")]

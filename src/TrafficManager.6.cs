@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using System;
 
-[FriendlyName ("Traffic Manager","")][NodePath ("Graphs")][System.Serializable]
 public partial class TrafficManager : uScriptLogic {
    /// <summary>
    /// Collects the seven helper objects, rewires any iterator that changed, positions them all

@@ -5,9 +5,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 
-[Serializable]
-[FriendlyNameAttribute("Traffic Manager", "")]
-[NodePath("Graphs")]
 public partial class TrafficManager : uScriptLogic
 {
    

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptInternal_MethodLibrary = uScriptInternal.MethodLibrary;
-using uScriptInternal_EventHandler = uScriptInternal.EventHandler;
-using uScriptInternal_CoroutineInstance = uScriptInternal.CoroutineInstance;
 
 public partial class TrafficManager : uScriptLogic {
    

@@ -3,7 +3,6 @@ using System.Linq;
 using System;
 
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using Parse;

@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.Serialization;
-using UnityEngine.UI;
 public partial class TrafficObjectAvoidance : uScriptLogic
 {
     /// <summary>

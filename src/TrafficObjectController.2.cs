@@ -3,10 +3,7 @@ using System;
 using UnityEngine;
 
 
-[Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Traffic Object Controller", "")]
 public partial class TrafficObjectController : uScriptLogic
 {
     /// <summary>

@@ -2,54 +2,8 @@ using System;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 
-[FriendlyName("Traffic Object Controller", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class TrafficObjectController : uScriptLogic
 {
-   /// <summary>
-   /// Every owner-side hookup below takes its target from this field. When it is null, no owner
-   /// listeners are attached.
-   /// </summary>
-   private UnityEngine.GameObject parentGameObject;
-   public UnityEngine.GameObject DebrisRoot;
-   private UnityEngine.GameObject DebrisRoot_previous;
-   /// <summary>
-   /// Each local or public GameObject has a matching _previous field. It records the object whose
-   /// events are currently wired, so a change can be detected and the old object unhooked.
-   /// </summary>
-   private UnityEngine.GameObject local_CollisionObj_UnityEngine_GameObject = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject local_CollisionObj_UnityEngine_GameObject_previous = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject local_Owner_UnityEngine_GameObject = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject local_Owner_UnityEngine_GameObject_previous = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject local_PoolRoot_UnityEngine_GameObject = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject local_PoolRoot_UnityEngine_GameObject_previous = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_previous = (UnityEngine.GameObject) null;
-   public UnityEngine.GameObject RigidBody;
-   private UnityEngine.GameObject RigidBody_previous;
-   public UnityEngine.GameObject SignalOnActive;
-   private UnityEngine.GameObject SignalOnActive_previous;
-   public UnityEngine.GameObject SignalOnInactive;
-   private UnityEngine.GameObject SignalOnInactive_previous;
-   public UnityEngine.GameObject Visuals;
-   private UnityEngine.GameObject Visuals_previous;
-   public UnityEngine.GameObject VisualsTweeners;
-   private UnityEngine.GameObject VisualsTweeners_previous;
-   private UnityEngine.GameObject owner_Connection_1 = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject owner_Connection_12 = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject owner_Connection_18 = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject owner_Connection_39 = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject owner_Connection_107 = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject owner_Connection_112 = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject owner_Connection_119 = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject owner_Connection_145 = (UnityEngine.GameObject) null;
-   private UnityEngine.GameObject owner_Connection_238 = (UnityEngine.GameObject) null;
-   /// <summary>
-   /// Stays false until registration has completed. While false, every block below rewires its
-   /// hooks whether or not the target changed.
-   /// </summary>
-   private bool m_RegisteredForEvents = false;
    /// <summary>
    /// Brings all event subscriptions in line with the current field values. For each tracked
    /// object, it unhooks the handlers from the previously wired object and hooks them onto the new

@@ -1,9 +1,6 @@
 using System;
 using Parse;
-using Parse.Unity;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 

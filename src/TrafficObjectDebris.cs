@@ -1,8 +1,6 @@
 //uScript Generated Code - Build 1.0.3087
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 /// <summary>
 /// Drives one piece of debris from a uScript graph. Successive enables step through a three-way
 /// gate: the first sizes the blast force and scales gravity by mass, the second reads the manager's

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms;
 using Parse;
 
 public partial class TrafficObjectSpawner : uScriptLogic

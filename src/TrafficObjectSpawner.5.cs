@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using UnityEngine.Events;
-using UnityEngine.Serialization;
 
 
 

@@ -1,12 +1,8 @@
 using System;
 using UnityEngine.Advertisements;
 using Parse;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
-[FriendlyNameAttribute("Traffic Object Spawner", "")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class TrafficObjectSpawner : uScriptLogic
 {
    /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Parse;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 

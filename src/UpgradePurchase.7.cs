@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 
 
-[FriendlyNameAttribute("Upgrade Purchase","")]
-[NodePath("Graphs")]
-[System.SerializableAttribute]
 public partial class UpgradePurchase : uScriptLogic
 {
    void Relay_SetInActive_204()

@@ -1,5 +1,4 @@
 using System.Text;using UnityEngine;
-using UnityEngine.Serialization;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 

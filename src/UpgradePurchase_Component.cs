@@ -1,6 +1,5 @@
 using System;
 using System.Text;using UnityEngine;
-using UnityEngine.Serialization;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 

@@ -5,12 +5,9 @@ using SystemSingle = System.Single;
 using UnityEngineObject = UnityEngine.Object;
 using UnityEngineGameObject = UnityEngine.GameObject;
 using UnityEngineVector3 = UnityEngine.Vector3;
-using PARSE_Unity;
-using parse_uscript;
-using uScriptRuntime;
 using UnityEngine;
+using System.ComponentModel;
 using Debug=UnityEngine.Debug;
-using ParseCommunityExample;
 
 [NodePath("Actions/Store Kit")]
 [FriendlyName("Purchase Product", "Triggers an attempt to purchase a quantity of a given product using the Apple Store Kit. Purchase transactions run asynchronously. Use the Store Kit Event block to listen for the result of the purchase attempt.")]

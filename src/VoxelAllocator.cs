@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using UnityEngine;
-using UnityEngine.Serialization;
-using UnityEngine.UI;
 using Parse;
 
 using Random = UnityEngine.Random;

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.Serialization;
 
 public partial class VoxelCollisionGroup : uScriptLogic
 {

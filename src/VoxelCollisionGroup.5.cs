@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Voxel Collision Group", "")]
 public partial class VoxelCollisionGroup : uScriptLogic
 {
 

@@ -2,9 +2,6 @@ using UnityEngine;
 using System; //Action
 using System.Linq;
 
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 using Random = UnityEngine.Random; //this is an attempt to get rid of errors comming from a possible ambiguous reference with Random()
 //useful if you have a random var AND Random(5,10) or something

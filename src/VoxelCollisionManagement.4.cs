@@ -1,10 +1,7 @@
 using Parse;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
-using UnityEngine.EventSystems ;
 using System ;
 
 public partial class VoxelCollisionManagement : uScriptLogic

@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 public partial class VoxelCollisionManagement : uScriptLogic
 {
 #region Events
         #region uScriptControl
 
-        UnityEngine.GameObject[] logic_uScriptAct_SetParent_Target_61 = new UnityEngine.GameObject[] {};
         GameObject logic_uScriptAct_SetParent_Parent_61 = default(GameObject);
         
         //This function shouldn't be called directly; it handles delegate subscriptions for the game object that owns this Logic Graph.
@@ -256,16 +253,9 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         
         
-        /// <summary>
-        /// Replaced by local_60_System_String before every create call, so "Emitter" is only the
-        /// initial field value.
-        /// </summary>
-        System.String logic_uScriptAct_CreateGameObject_Name_62 = "Emitter";
         System.String logic_uScriptAct_CreateGameObject_ClonePrefabName_62 = "";
-        UnityEngine.GameObject logic_uScriptAct_CreateGameObject_Location_62 = default(UnityEngine.GameObject);
         System.String logic_uScriptAct_CreateGameObject_Tag_62 = "";
         System.String logic_uScriptAct_CreateGameObject_Layer_62 = "";
-        uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_62 = new uScriptAct_CreateGameObject( );
         UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_62 = default(UnityEngine.GameObject);
         System.Object logic_uScriptAct_CreateGameObject_SpawnedObject_62 = default(System.Object);
         
@@ -329,7 +319,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_70 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_70 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_70 = new uScriptAct_SetFloat( );
         
         /// <summary>
         /// Sets the ray-cast range from the X extent and continues to Relay_In_365. Relay_In_74 and
@@ -348,7 +337,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_74 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_74 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_74 = new uScriptAct_SetFloat( );
         
         /// <summary>
         /// Ray-cast range from the Y extent, continuing to Relay_In_368.
@@ -366,7 +354,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_76 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_76 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_76 = new uScriptAct_SetFloat( );
         
         /// <summary>
         /// Ray-cast range from the Z extent, continuing to Relay_In_371.
@@ -382,17 +369,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
                 Relay_In_371();
         }
         
-        /// <summary>
-        /// The four defaults are case labels. Relay_In_79 replaces Target, A and B with the
-        /// received signal and the stored signal names. C and D stay as they are here, and no
-        /// branch is wired for them.
-        /// </summary>
-        System.String logic_uScriptCon_StringSwitchSingleArgument_Target_79 = "Configure";
-        System.String logic_uScriptCon_StringSwitchSingleArgument_A_79 = "SetCenter";
-        System.String logic_uScriptCon_StringSwitchSingleArgument_B_79 = "SetExtent";
-        System.String logic_uScriptCon_StringSwitchSingleArgument_C_79 = "";
-        System.String logic_uScriptCon_StringSwitchSingleArgument_D_79 = "";
-        uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_79 = new uScriptCon_StringSwitchSingleArgument( );
         
         /// <summary>
         /// Dispatches a signal. A match on the SetCenter name stores a new center through
@@ -413,9 +389,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
                 Relay_In_307();
         }
         
-        System.String logic_uScriptCon_CompareString_A_80 = "";
-        System.String logic_uScriptCon_CompareString_B_80 = "";
-        uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_80 = new uScriptCon_CompareString( );
         /// <summary>
         /// Only the Configure name leads on, to Relay_In_285. A signal that is not the same string
         /// stops here.
@@ -431,7 +404,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
                 Relay_In_285();
         }
         
-        System.String event_UnityEngine_GameObject_Signal_83 = "";
         /// <summary>
         /// Entry point for received signals. The signal text is stored in
         /// local_Signal_System_String, which Relay_In_80 and Relay_In_79 both read.
@@ -447,8 +419,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         System.Single logic_uScriptAct_SetVector3_X_89 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Y_89 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Z_89 = (float)0;
-        UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_89 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_89 = new uScriptAct_SetVector3( );
         UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_89 = new Vector3( (float)(0), (float)(0), (float)(0) );
         float logic_uScriptAct_SetVector3_TargetX_89 = (float)0;
         float logic_uScriptAct_SetVector3_TargetY_89 = (float)0;
@@ -468,12 +438,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         }
         
         System.Single logic_uScriptAct_MultiplyTwoFloats_A_92 = (float)0;
-        /// <summary>
-        /// B is 1, so HalfRange equals RayCastRange exactly. For example, a range of 4 gives 4.
-        /// </summary>
-        System.Single logic_uScriptAct_MultiplyTwoFloats_B_92 = (float)1;
         System.Single logic_uScriptAct_MultiplyTwoFloats_FloatResult_92 = (float)0;
-        uScriptAct_MultiplyTwoFloats logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_92 = new uScriptAct_MultiplyTwoFloats( );
         
         /// <summary>
         /// First step of the origin calculation: range, then a direction offset, then the center
@@ -490,10 +455,8 @@ public partial class VoxelCollisionManagement : uScriptLogic
                 Relay_In_95();
         }
         
-        UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_95 = new Vector3( (float)(0), (float)(0), (float)(0) );
         System.Single logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_95 = (float)0;
         UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_95 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_95 = new uScriptAct_MultiplyVector3WithFloat( );
         
         /// <summary>
         /// HalfDirection = Direction * HalfRange. For example, (1,0,0) * 4 gives (4,0,0).
@@ -510,10 +473,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
                 Relay_In_98();
         }
         
-        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_A_98 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_B_98 = new Vector3( (float)(0), (float)(0), (float)(0) );
         UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_Result_98 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_98 = new uScriptAct_SubtractVector3( );
         
         /// <summary>
         /// ColOrigin = Center - HalfDirection. For example, a center of (0,0,0) minus (4,0,0) gives
@@ -534,8 +494,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         System.Single logic_uScriptAct_SetVector3_X_103 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Y_103 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Z_103 = (float)0;
-        UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_103 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_103 = new uScriptAct_SetVector3( );
         UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_103 = new Vector3( (float)(0), (float)(0), (float)(0) );
         float logic_uScriptAct_SetVector3_TargetX_103 = (float)0;
         float logic_uScriptAct_SetVector3_TargetY_103 = (float)0;
@@ -560,8 +518,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         System.Single logic_uScriptAct_SetVector3_X_105 = (float)1;
         System.Single logic_uScriptAct_SetVector3_Y_105 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Z_105 = (float)0;
-        UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_105 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_105 = new uScriptAct_SetVector3( );
         UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_105 = new Vector3( (float)(0), (float)(0), (float)(0) );
         float logic_uScriptAct_SetVector3_TargetX_105 = (float)0;
         float logic_uScriptAct_SetVector3_TargetY_105 = (float)0;
@@ -583,8 +539,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         System.Single logic_uScriptAct_SetVector3_X_107 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Y_107 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Z_107 = (float)1;
-        UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_107 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_107 = new uScriptAct_SetVector3( );
         UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_107 = new Vector3( (float)(0), (float)(0), (float)(0) );
         float logic_uScriptAct_SetVector3_TargetX_107 = (float)0;
         float logic_uScriptAct_SetVector3_TargetY_107 = (float)0;
@@ -606,8 +560,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         System.Single logic_uScriptAct_SetVector3_X_110 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Y_110 = (float)1;
         System.Single logic_uScriptAct_SetVector3_Z_110 = (float)0;
-        UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_110 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_110 = new uScriptAct_SetVector3( );
         UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_110 = new Vector3( (float)(0), (float)(0), (float)(0) );
         float logic_uScriptAct_SetVector3_TargetX_110 = (float)0;
         float logic_uScriptAct_SetVector3_TargetY_110 = (float)0;
@@ -629,8 +581,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         System.Single logic_uScriptAct_SetVector3_X_111 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Y_111 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Z_111 = (float)1;
-        UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_111 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_111 = new uScriptAct_SetVector3( );
         UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_111 = new Vector3( (float)(0), (float)(0), (float)(0) );
         float logic_uScriptAct_SetVector3_TargetX_111 = (float)0;
         float logic_uScriptAct_SetVector3_TargetY_111 = (float)0;
@@ -652,8 +602,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         System.Single logic_uScriptAct_SetVector3_X_114 = (float)1;
         System.Single logic_uScriptAct_SetVector3_Y_114 = (float)0;
         System.Single logic_uScriptAct_SetVector3_Z_114 = (float)0;
-        UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_114 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_114 = new uScriptAct_SetVector3( );
         UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_114 = new Vector3( (float)(0), (float)(0), (float)(0) );
         float logic_uScriptAct_SetVector3_TargetX_114 = (float)0;
         float logic_uScriptAct_SetVector3_TargetY_114 = (float)0;
@@ -674,7 +622,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_115 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_115 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_115 = new uScriptAct_SetFloat( );
         
         /// <summary>
         /// In the Relay_In_103 chain the rows span the Z extent and the columns span the Y extent,
@@ -693,7 +640,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_120 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_120 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_120 = new uScriptAct_SetFloat( );
         
         private void Relay_In_120()
         {
@@ -708,7 +654,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_124 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_124 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_124 = new uScriptAct_SetFloat( );
         
         /// <summary>
         /// In the Relay_In_110 chain the rows span the X extent and the columns span the Z extent,
@@ -727,7 +672,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_126 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_126 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_126 = new uScriptAct_SetFloat( );
         
         private void Relay_In_126()
         {
@@ -742,7 +686,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_130 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_130 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_130 = new uScriptAct_SetFloat( );
         
         /// <summary>
         /// In the Relay_In_114 chain the rows span the X extent and the columns span the Y extent,
@@ -761,7 +704,6 @@ public partial class VoxelCollisionManagement : uScriptLogic
         
         System.Single logic_uScriptAct_SetFloat_Target_132 = (float)0;
         System.Single logic_uScriptAct_SetFloat_Value_132 = (float) 0.1;
-        uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_132 = new uScriptAct_SetFloat( );
         
         private void Relay_In_132()
         {
@@ -775,13 +717,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         }
         
         System.Single logic_uScriptAct_MultiplyTwoFloats_A_133 = (float)0;
-        /// <summary>
-        /// A factor of 0.5 halves the row extent. For example, a row extent of 6 gives a HalfExt of
-        /// 3.
-        /// </summary>
-        System.Single logic_uScriptAct_MultiplyTwoFloats_B_133 = (float)0.5;
         System.Single logic_uScriptAct_MultiplyTwoFloats_FloatResult_133 = (float)0;
-        uScriptAct_MultiplyTwoFloats logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_133 = new uScriptAct_MultiplyTwoFloats( );
         
         private void Relay_In_133()
         {
@@ -794,10 +730,8 @@ public partial class VoxelCollisionManagement : uScriptLogic
                 Relay_In_136();
         }
         
-        UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_136 = new Vector3( (float)(0), (float)(0), (float)(0) );
         System.Single logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_136 = (float)0;
         UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_136 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_136 = new uScriptAct_MultiplyVector3WithFloat( );
         
         /// <summary>
         /// HalfRow = RowInc * HalfExt. For example, (0,1,0) * 3 gives (0,3,0).
@@ -814,10 +748,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
                 Relay_In_140();
         }
         
-        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_A_140 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_B_140 = new Vector3( (float)(0), (float)(0), (float)(0) );
         UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_Result_140 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_140 = new uScriptAct_SubtractVector3( );
         
         /// <summary>
         /// Moves the origin back by half a row. For example, (-4,0,0) - (0,3,0) gives (-4,-3,0).
@@ -835,10 +766,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
                 Relay_In_148();
         }
         
-        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_A_145 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_B_145 = new Vector3( (float)(0), (float)(0), (float)(0) );
         UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_Result_145 = new Vector3( (float)(0), (float)(0), (float)(0) );
-        uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_145 = new uScriptAct_SubtractVector3( );
         
         /// <summary>
         /// Moves the origin back by half a column, the last adjustment before Relay_In_196. Half a

@@ -1,6 +1,5 @@
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 public partial class VoxelCollisionManagement : uScriptLogic
 {

@@ -2,10 +2,6 @@ using System;
 using UnityStandardAssets.CrossPlatformInput;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 public partial class VoxelManagement : uScriptLogic
 {

@@ -5,9 +5,6 @@ using Object = UnityEngine.Object;
 //uScript Generated Code - Build 1.0.3043
 #pragma warning disable 1591
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Voxel Management","")]
 public partial class VoxelManagement : uScriptLogic
 {
    /// <summary>

@@ -1,24 +1,10 @@
 using System;
 
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 using Parse;
 
-using IxtaRo;
-using IxtaRo.PathCore;
-using IxtaRo.WorldGenerator;
-using IxtaRo.Generation;
-using IxtaRo.UnityEngineExtensions;
-using IxtaRo.DebugHelpers;
-using IxtaRo.CloudCode;
-using IxtaRo.Helpers;
 
-[NodePath("Graphs")]
-[FriendlyName("Voxel Management", "")]
-[System.Serializable]
 public partial class VoxelManagement : uScriptLogic
 {
     /// <summary>

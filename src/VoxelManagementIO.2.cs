@@ -1,5 +1,4 @@
 using System;
-using Flurry;
 using Parse;
 using UnityEngine;
 ///<summary>

@@ -1,7 +1,6 @@
 #pragma warning disable 0162,0219,1591
 
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class VoxelMeshLoader : uScriptLogic
 {

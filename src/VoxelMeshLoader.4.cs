@@ -2,9 +2,6 @@ using System;
 
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Voxel Mesh Loader")]
-[System.Serializable]
 public partial class VoxelMeshLoader : uScriptLogic
 {
 

@@ -6,14 +6,11 @@ using UnityEngine;
 public partial class VoxelMeshLoader : uScriptLogic
 {
     
-    private System.Int32 logic_uScriptAct_ModulusInt_A_71 = default(System.Int32);
-    
-    
-    private System.Int32 logic_uScriptAct_ModulusInt_B_71 = (int) 2;
     
     
     
-    private System.Int32 logic_uScriptAct_ModulusInt_IntResult_71;
+    
+    
     
     
     
@@ -39,10 +36,8 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Int32 logic_uScriptCon_CompareIntEquality_A_73 = default(System.Int32);
     
     
-    private System.Int32 logic_uScriptCon_CompareIntEquality_B_73 = (int) 1;
     
     
     
@@ -74,13 +69,10 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Int32 logic_uScriptAct_AddTwoInts_A_75 = (int) 1;
-    
-    private System.Int32 logic_uScriptAct_AddTwoInts_B_75 = default(System.Int32);
     
     
     
-    private System.Int32 logic_uScriptAct_AddTwoInts_IntResult_75;
+    
     
     
     
@@ -103,10 +95,8 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Int32 logic_uScriptCon_CompareIntEquality_A_78 = default(System.Int32);
     
     
-    private System.Int32 logic_uScriptCon_CompareIntEquality_B_78 = (int) 0;
     
     
     
@@ -136,17 +126,12 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.String logic_uScriptAct_SetString_Value_80 = "";
-    
-    private System.Boolean logic_uScriptAct_SetString_ToUpperCase_80 = (bool) false;
-    
-    private System.Boolean logic_uScriptAct_SetString_ToLowerCase_80 = (bool) false;
-    
-    private System.Boolean logic_uScriptAct_SetString_TrimWhitespace_80 = (bool) false;
     
     
     
-    private System.String logic_uScriptAct_SetString_Target_80;
+    
+    
+    
     
     
     
@@ -171,11 +156,9 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_81 = new Vector3( (float)0, (float)0, (float)0 );
     
     
     
-    private UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_81;
     
     
     
@@ -198,11 +181,9 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private UnityEngine.Color logic_uScriptAct_SetColor_Value_82;
     
     
     
-    private UnityEngine.Color logic_uScriptAct_SetColor_TargetColor_82;
     
     
     
@@ -268,7 +249,6 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Int32 logic_uScriptCon_ManualSwitch_CurrentOutput_88 = default(System.Int32);
     
     
     
@@ -290,16 +270,11 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.String logic_uScriptAct_GetPersistentDataString_keyName_90 = "";
-    
-    private System.String logic_uScriptAct_GetPersistentDataString_collection_90 = "";
-    
-    private vPersistentTools.CollectionType logic_uScriptAct_GetPersistentDataString_type_90 = vPersistentTools.CollectionType.Collection;
-    
-    private System.String logic_uScriptAct_GetPersistentDataString_defaultValue_90 = "";
     
     
-    private System.String logic_uScriptAct_GetPersistentDataString_valueData_90;
+    
+    
+    
     
     
     
@@ -322,16 +297,11 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.String logic_uScriptAct_GetPersistentDataString_keyName_93 = "";
-    
-    private System.String logic_uScriptAct_GetPersistentDataString_collection_93 = "";
-    
-    private vPersistentTools.CollectionType logic_uScriptAct_GetPersistentDataString_type_93 = vPersistentTools.CollectionType.Collection;
-    
-    private System.String logic_uScriptAct_GetPersistentDataString_defaultValue_93 = "";
     
     
-    private System.String logic_uScriptAct_GetPersistentDataString_valueData_93;
+    
+    
+    
     
     
     
@@ -354,11 +324,9 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.String logic_uScriptAct_Base64StringDecode_encodedString_97 = "";
     
     
     
-    private System.Object logic_uScriptAct_Base64StringDecode_streamData_97;
     
     
     
@@ -380,14 +348,8 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private UnityEngine.GameObject logic_uScriptAct_SetMeshFilterMesh_meshObject_101 = default(UnityEngine.GameObject);
     
-    private UnityEngine.Mesh logic_uScriptAct_SetMeshFilterMesh_mesh_101 = default(UnityEngine.Mesh);
     
-    /// <summary>
-    /// Passed as true so the node is asked to set the shared mesh rather than a per-instance copy.
-    /// </summary>
-    private System.Boolean logic_uScriptAct_SetMeshFilterMesh_shared_101 = (bool) true;
     
     
     
@@ -419,10 +381,8 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Int32 logic_uScriptAct_SetInt_Value_104 = (int) -1;
     
     
-    private System.Int32 logic_uScriptAct_SetInt_Target_104;
     
     
     
@@ -450,7 +410,6 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.String[] logic_VoxelSpriteList_Sprites_By_Type_106 = new System.String[]{};
     
     
     /// <summary>
@@ -481,14 +440,11 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Single logic_uScriptAct_RoundFloat_Target_107 = (float) 0;
     
     
     
-    private System.Single logic_uScriptAct_RoundFloat_FloatResult_107;
     
     
-    private System.Int32 logic_uScriptAct_RoundFloat_IntResult_107;
     
     
     
@@ -510,18 +466,10 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    /// <summary>
-    /// This node keeps its own array. Each entry point below copies the current sprite list into it
-    /// first, so the lookup always sees the latest list, even if that list has since been replaced
-    /// or resized.
-    /// </summary>
-    private System.String[] logic_uScriptAct_AccessListString_StringList_111 = new System.String[]{};
-    
-    private System.Int32 logic_uScriptAct_AccessListString_Index_111 = (int) 0;
     
     
     
-    private System.String logic_uScriptAct_AccessListString_Value_111;
+    
     
     
     
@@ -661,13 +609,10 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Single logic_uScriptAct_MultiplyTwoFloats_A_112 = (float) 0;
-    
-    private System.Single logic_uScriptAct_MultiplyTwoFloats_B_112 = (float) 0;
     
     
     
-    private System.Single logic_uScriptAct_MultiplyTwoFloats_FloatResult_112;
+    
     
     
     
@@ -690,7 +635,6 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private UnityEngine.Color logic_uScriptAct_GetComponentsColor_InputColor_113;
     
     
     
@@ -698,16 +642,12 @@ public partial class VoxelMeshLoader : uScriptLogic
     
     
     
-    private System.Single logic_uScriptAct_GetComponentsColor_Red_113;
     
     
-    private System.Single logic_uScriptAct_GetComponentsColor_Green_113;
     
     
-    private System.Single logic_uScriptAct_GetComponentsColor_Blue_113;
     
     
-    private System.Single logic_uScriptAct_GetComponentsColor_Alpha_113;
     
     
     
@@ -730,9 +670,7 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Single logic_uScriptCon_CompareFloatEquality_A_118 = (float) 0;
     
-    private System.Single logic_uScriptCon_CompareFloatEquality_B_118 = (float) 1;
     
     
     
@@ -765,9 +703,7 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Single logic_uScriptAct_Delay_Duration_123 = (float) 1;
     
-    private System.Boolean logic_uScriptAct_Delay_SingleFrame_123 = (bool) false;
     
     
     
@@ -837,13 +773,10 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Int32 logic_uScriptAct_AddTwoInts_A_126 = (int) 1;
-    
-    private System.Int32 logic_uScriptAct_AddTwoInts_B_126 = default(System.Int32);
     
     
     
-    private System.Int32 logic_uScriptAct_AddTwoInts_IntResult_126;
+    
     
     
     
@@ -864,9 +797,7 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Int32 logic_uScriptCon_CompareIntEquality_A_128 = default(System.Int32);
     
-    private System.Int32 logic_uScriptCon_CompareIntEquality_B_128 = default(System.Int32);
     
     
     
@@ -892,9 +823,7 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Single logic_uScriptAct_Delay_Duration_130 = (float) 0;
     
-    private System.Boolean logic_uScriptAct_Delay_SingleFrame_130 = (bool) false;
     
     
     
@@ -977,7 +906,6 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Boolean logic_uScriptCon_CompareBool_Bool_132 = (bool) false;
     
     
     
@@ -1026,10 +954,8 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.Int32 logic_uScriptAct_SetInt_Value_135 = default(System.Int32);
     
     
-    private System.Int32 logic_uScriptAct_SetInt_Target_135;
     
     
     
@@ -1062,18 +988,13 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.String event_UnityEngine_GameObject_Signal_138;
-    
-    private UnityEngine.GameObject event_UnityEngine_GameObject_EventData_138;
     
     
     
-    private System.String local_Signal_System_String;
     
     
     
-    private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject;
-    private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_previous;
+    
     
     /// <summary>
     /// Handles every incoming signal. Both the add check and the remove check always run, so a
@@ -1096,9 +1017,7 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.String logic_uScriptCon_CompareString_A_143 = default(System.String);
     
-    private System.String logic_uScriptCon_CompareString_B_143 = "";
     
     
     
@@ -1123,9 +1042,7 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private System.String logic_uScriptCon_CompareString_A_146 = default(System.String);
     
-    private System.String logic_uScriptCon_CompareString_B_146 = "";
     
     
     
@@ -1149,13 +1066,10 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private UnityEngine.GameObject logic_uScriptAct_GetIndexInListGameObject_Target_148 = default(UnityEngine.GameObject);
-    
-    private UnityEngine.GameObject[] logic_uScriptAct_GetIndexInListGameObject_GameObjectList_148 = new UnityEngine.GameObject[]{};
     
     
     
-    private System.Int32 logic_uScriptAct_GetIndexInListGameObject_Index_148;
+    
     
     
     
@@ -1206,17 +1120,13 @@ public partial class VoxelMeshLoader : uScriptLogic
     }
 
     
-    private UnityEngine.GameObject logic_uScriptAct_AddToListGameObject_Target_150 = default(UnityEngine.GameObject);
-    
-    private UnityEngine.GameObject[] logic_uScriptAct_AddToListGameObject_GameObjectList_150 = new UnityEngine.GameObject[]{};
-    
-    private System.Int32 logic_uScriptAct_AddToListGameObject_Index_150 = default(System.Int32);
     
     
     
     
     
-    private System.Int32 logic_uScriptAct_AddToListGameObject_ListCount_150;
+    
+    
     
     
     /// <summary>

@@ -1,6 +1,3 @@
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Voxel Mesh Loader", "")]
 public partial class VoxelMeshLoader : uScriptLogic
 {
    private void Relay_In_154()

@@ -1,6 +1,4 @@
 using System;
-[System.Serializable, NodePath("Graphs")]
-[FriendlyNameAttribute("Weapon Loadout", "")]
 public partial class WeaponLoadout : uScriptLogic
 {
    /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScript.Graphing;
 public partial class WeaponLoadout : uScriptLogic
 {
    /// <summary>

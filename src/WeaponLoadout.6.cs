@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using Parse;
 
 public partial class WeaponLoadout : uScriptLogic

@@ -1,11 +1,6 @@
 using System;
-using uScript.MemoryStreaming;
-using uScript.Custom;
 using UnityEngine;
 
-[FriendlyName("Weapon Loadout","")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class WeaponLoadout : uScriptLogic
 {
    /// <summary>

@@ -5,12 +5,8 @@ using SystemSingle = System.Single;
 using UnityEngineObject = UnityEngine.Object;
 using UnityEngineGameObject = UnityEngine.GameObject;
 using UnityEngineVector3 = UnityEngine.Vector3;
-using PARSE_Unity;
-using parse_uscript;
-using uScriptRuntime;
 using UnityEngine;
 using Debug=UnityEngine.Debug;
-using ParseCommunityExample;
 
 [NodePath("Actions/Variables/Lists/Mesh")]
 [FriendlyName("Access List (Mesh)", "Access the contents of a list. May return the first or last item, a random item, or the item at a specific index.")]

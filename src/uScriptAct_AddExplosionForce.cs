@@ -4,12 +4,9 @@ using SystemSingle = System.Single;
 using UnityEngineObject = UnityEngine.Object;
 using UnityEngineGameObject = UnityEngine.GameObject;
 using UnityEngineVector3 = UnityEngine.Vector3;
-using PARSE_Unity;
-using parse_uscript;
-using uScriptRuntime;
 using UnityEngine;
+using System.ComponentModel;
 using Debug=UnityEngine.Debug;
-using ParseCommunityExample;
 
 [NodeToolTip("Applies an Explosion Force to the specified Game Object.")]
 [NodePath("Actions/Physics")]

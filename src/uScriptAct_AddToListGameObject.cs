@@ -5,12 +5,8 @@ using SystemSingle = System.Single;
 using UnityEngineObject = UnityEngine.Object;
 using UnityEngineGameObject = UnityEngine.GameObject;
 using UnityEngineVector3 = UnityEngine.Vector3;
-using PARSE_Unity;
-using parse_uscript;
-using uScriptRuntime;
 using UnityEngine;
 using Debug=UnityEngine.Debug;
-using ParseCommunityExample;
 
 [FriendlyName("Add To List (Game Object)", "Adds an element (Game Object) to a location within the contents of a specified list.")]
 [NodeCopyright("Copyright 2015 by Example Node Studio")]

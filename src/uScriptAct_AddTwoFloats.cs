@@ -4,12 +4,8 @@ using SystemSingle = System.Single;
 using UnityEngineObject = UnityEngine.Object;
 using UnityEngineGameObject = UnityEngine.GameObject;
 using UnityEngineVector3 = UnityEngine.Vector3;
-using PARSE_Unity;
-using parse_uscript;
-using uScriptRuntime;
 using UnityEngine;
 using Debug=UnityEngine.Debug;
-using ParseCommunityExample;
 
 [NodePath("Actions/Math/Float")]
 [NodeCopyright("Copyright 2014 by Example Node Studio")]

@@ -4,12 +4,8 @@ using SystemSingle = System.Single;
 using UnityEngineObject = UnityEngine.Object;
 using UnityEngineGameObject = UnityEngine.GameObject;
 using UnityEngineVector3 = UnityEngine.Vector3;
-using PARSE_Unity;
-using parse_uscript;
-using uScriptRuntime;
 using UnityEngine;
 using Debug=UnityEngine.Debug;
-using ParseCommunityExample;
 
 [FriendlyName("Add Vector2 (Two)", "Adds Vector2 variables together and returns the result.\n\n[ A + B ].")]
 [NodeCopyright("Copyright 2014 by Example Node Studio")]

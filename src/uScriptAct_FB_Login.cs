@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using System.ComponentModel;
 
 
 [FriendlyName("Log-In", "Triggers the user log-in for the Facebook SDK.")]

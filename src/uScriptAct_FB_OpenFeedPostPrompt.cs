@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using System.ComponentModel;
 
 [NodeCopyright("Copyright 2014 by Example Games Studio")]
 [NodeToolTip("Opens the Facebook Feed Post Prompt to facilitate posting to a Target User's Facebook Feedif the local user is currently logged in.")]

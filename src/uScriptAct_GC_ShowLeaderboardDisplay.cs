@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.ComponentModel;
 
 /// <summary>
 /// Triggers a display of Game Center leaderboard via: Native plugin

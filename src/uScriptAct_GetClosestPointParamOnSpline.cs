@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.ComponentModel;
 
 [NodeCopyright("Copyright 2014 by Bluefield Studio")]
 [NodePath("Actions/SuperSplines")]

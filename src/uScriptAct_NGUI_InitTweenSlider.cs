@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using System.ComponentModel;
 
 [FriendlyNameAttribute("Init Tween Slider", "Used to set the values of a NGUI TweenSlider and optionally re-enable it if disabled.")]
 [NodeCopyright("Copyright 2013 by Example Studio")]

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using System.ComponentModel;
 
 [FriendlyNameAttribute("Reset UITweeners", "Used to reset NGUI UITweeners to their initial state.")]
 [NodeCopyright("Copyright 2013 by Example Studio")]

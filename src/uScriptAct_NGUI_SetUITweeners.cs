@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.ComponentModel;
 
 [NodeCopyright("Copyright 2013 by Example Games")]
 [NodeToolTip("Used to set NGUI UITweeners to a specific tween factor.")]

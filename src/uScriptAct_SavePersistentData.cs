@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.ComponentModel;
 
 [NodeCopyright("Copyright 2013 by Sample Works Ltd")]
 [NodePath("Actions/Persistent Data")]

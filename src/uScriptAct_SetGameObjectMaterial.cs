@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.ComponentModel;
 using System;
 using System.Linq;
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.ComponentModel;
 
 //<summary>
 //Sets a Color value property of the Target Material using the property's name.

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using System.ComponentModel;
 
 // Comparison node example.
 //

@@ -1,6 +1,5 @@
 using UnityEngine;
 using GooglePlayGames;
-using UnityEngine.SocialPlatforms;
 
 [NodePath("Conditions/Google Play")]
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using OblaDor.SocialSharing;
 
 //*********************************************************************
 // The node tests a single condition and activates accordingly.

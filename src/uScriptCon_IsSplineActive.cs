@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using SuperSplines;
 
 [NodePath("Conditions/SuperSplines")]
 [NodeCopyright("Copyright 2015 by Brightpath Games")]
