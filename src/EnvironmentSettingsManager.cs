@@ -3,13 +3,10 @@ using System;
 using System.Linq;
 using UnityEngine;
 using Parse;
-using HutongGames.PlayMaker;
 using Parse;
-using HutongGames.PlayMaker;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using Parse;
-using HutongGames.PlayMaker;
 using Parse;
 
 /// <summary>

@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
 using Parse;
-using HutongGames.PlayMaker;
 using Parse;
-using HutongGames.PlayMaker;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
 using Parse;
-using HutongGames.PlayMaker;
 using Parse;
 using System;
 

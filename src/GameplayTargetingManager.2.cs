@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using MarchingBytes;
 public partial class GameplayTargetingManager : uScriptLogic
 {
    /// <summary>

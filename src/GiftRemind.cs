@@ -50,7 +50,7 @@ public class GiftRemind : uScriptLogic
     private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1 = new uScriptAct_SetPersistentDataBool( );
     private string logic_uScriptAct_SetPersistentDataBool_keyName_1 = "";
     private string logic_uScriptAct_SetPersistentDataBool_collection_1 = "Default";
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_1 = PersistentData.DataType.DEFAULT;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_1 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_SetPersistentDataBool_valueData_1 = (bool)true;
     private bool logic_uScriptAct_SetPersistentDataBool_Out_1 = true;
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5 = new uScriptCon_CompareBool( );
@@ -73,7 +73,7 @@ public class GiftRemind : uScriptLogic
     private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_8 = new uScriptAct_GetPersistentDataBool( );
     private string logic_uScriptAct_GetPersistentDataBool_keyName_8 = "";
     private string logic_uScriptAct_GetPersistentDataBool_collection_8 = "Default";
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_8 = PersistentData.DataType.DEFAULT;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_8 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_8 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_8 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_Out_8 = true;
@@ -100,7 +100,7 @@ public class GiftRemind : uScriptLogic
     private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_20 = new uScriptAct_GetPersistentDataInt( );
     private string logic_uScriptAct_GetPersistentDataInt_keyName_20 = "";
     private string logic_uScriptAct_GetPersistentDataInt_collection_20 = "Default";
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_20 = PersistentData.DataType.DEFAULT;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_20 = PersistentData.DataType.Persistent;
     private int logic_uScriptAct_GetPersistentDataInt_defaultValue_20 = (int)0;
     private int logic_uScriptAct_GetPersistentDataInt_valueData_20 = (int)0;
     private bool logic_uScriptAct_GetPersistentDataInt_Out_20 = true;

@@ -4,7 +4,6 @@ using Parse;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using ObjectDictionary = System.Collections.Generic.Dictionary<string, System.Object>;
-using VoxelBusters.NativePlugins;
 
 public partial class VoxelManagement : uScriptLogic
 {

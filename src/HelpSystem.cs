@@ -100,7 +100,7 @@ public class HelpSystem : uScriptLogic {
    private uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_16 = new uScript_GraphEvents();
    private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17 = new uScriptAct_GetPersistentDataBool( );
    private System.String logic_uScriptAct_GetPersistentDataBool_keyName_17 = "";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_17 = PersistentData.DataType.Local;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_17 = PersistentData.DataType.Persistent;
    private System.String logic_uScriptAct_GetPersistentDataBool_collection_17 = "Default";
    /// <summary>
    /// A missing key reads as false, so a fresh install opens the overlay on enable.
@@ -114,7 +114,7 @@ public class HelpSystem : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_False_20 = true;
    private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_22 = new uScriptAct_SetPersistentDataBool( );
    private System.String logic_uScriptAct_SetPersistentDataBool_keyName_22 = "";
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_22 = PersistentData.DataType.Local;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_22 = PersistentData.DataType.Persistent;
    private System.String logic_uScriptAct_SetPersistentDataBool_collection_22 = "Default";
    /// <summary>
    /// Always true. Dismissal only ever marks the help as seen and never clears the mark.

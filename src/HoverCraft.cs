@@ -589,12 +589,9 @@ public partial class HoverCraft : uScriptLogic
     GameObject logic_uScriptAct_SetGameObjectActive_gameObj_536 = default(GameObject);
     GameObject logic_uScriptAct_SetGameObjectActive_gameObj_538 = default(GameObject);
     GameObject logic_uScriptAct_SendCustomEvent_EventSender_541 = default(GameObject);
-    /// <summary>
-    /// Local persistent data is used for every read and write below.
-    /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_546 =  PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_546 =  PersistentData.DataType.Persistent;
     string logic_uScriptAct_GetPersistentDataString_valueData_546;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_548 =  PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_548 =  PersistentData.DataType.Temporary;
     int logic_uScriptAct_GetPersistentDataInt_defaultValue_548 = (int)0;
     int logic_uScriptAct_GetPersistentDataInt_valueData_548;
     string logic_uScriptAct_Base64StringEncode_encodedString_557;
@@ -698,7 +695,7 @@ public partial class HoverCraft : uScriptLogic
     string logic_uScriptAct_SetString_Target_698 = (string)"";
     int logic_uScriptAct_GetPersistentDataInt_defaultValue_705 = (int)0;
     int logic_uScriptAct_GetPersistentDataInt_valueData_705;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_706 =  PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_706 =  PersistentData.DataType.Temporary;
     bool logic_uScriptAct_GetPersistentDataBool_defaultValue_706 = (bool)false;
     bool logic_uScriptAct_GetPersistentDataBool_valueData_706;
     bool logic_uScriptCon_CompareBool_Bool_709 = (bool)false;
@@ -737,7 +734,7 @@ public partial class HoverCraft : uScriptLogic
     /// </summary>
     float logic_uScriptAct_MultiplyTwoFloats_B_738 =  (float)100;
     float logic_uScriptAct_MultiplyTwoFloats_FloatResult_738;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_741 =  PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_741 =  PersistentData.DataType.Persistent;
     GameObject logic_uScriptAct_SetVoxelNodeAsRoot_voxelObject_744 = default(GameObject);
     GameObject logic_uScriptAct_GetAllChildrenNotRecursive_Target_746 = default(GameObject);
     GameObject logic_uScriptAct_GetAllChildrenNotRecursive_FirstChild_746 = default(GameObject);

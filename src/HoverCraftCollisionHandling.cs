@@ -197,10 +197,9 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_72 = default(UnityEngine.GameObject);
    float logic_uScriptAct_SendSignalFloat_signalData_72 = (float) 0;
    /// <summary>
-   /// Global scope, so this value is shared across all users of the same key rather than scoped per
-   /// object.
+   /// sfx_off is read from the Persistent store, as every other graph reads it.
    /// </summary>
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_83 = PersistentData.DataType.Global;
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_83 = PersistentData.DataType.Persistent;
    bool logic_uScriptAct_GetPersistentDataBool_defaultValue_83 = (bool) false;
    bool logic_uScriptAct_GetPersistentDataBool_valueData_83 = (bool) false;
    bool logic_uScriptCon_CompareBool_Bool_84 = (bool) false;
@@ -233,7 +232,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    /// </summary>
    int logic_uScriptCon_CompareIntEquality_A_117 = (int) 4;
    int logic_uScriptCon_CompareIntEquality_B_117 = (int) 100;
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_119 = PersistentData.DataType.Global;
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_119 = PersistentData.DataType.Persistent;
    int logic_uScriptAct_GetPersistentDataInt_defaultValue_119 = (int) 0;
    int logic_uScriptAct_GetPersistentDataInt_valueData_119 = (int) 0;
    int logic_uScriptAct_ModifyListGameObject_ListCount_133 = (int) 0;
@@ -369,7 +368,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    bool logic_uScriptCon_CompareBool_Bool_290 = (bool) false;
    bool logic_uScriptAct_SetBool_Target_292 = (bool) false;
    UnityEngine.GameObject logic_uScriptAct_SetGameObjectPositionRotation_target_296 = default(UnityEngine.GameObject);
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_300 = PersistentData.DataType.Global;
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_300 = PersistentData.DataType.Persistent;
    string logic_uScriptAct_GetPersistentDataString_valueData_300 = default(string);
    string logic_uScriptAct_GetPersistentDataString_valueData_302 = default(string);
    bool logic_uScriptAct_SetString_ToUpperCase_308 = (bool) true;
@@ -382,10 +381,10 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_326 = (UnityEngine.GameObject) null;
    UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_326 = (UnityEngine.GameObject) null;
    bool logic_uScriptCon_CompareBool_Bool_330 = (bool) false;
-   PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_332 = PersistentData.DataType.Global;
+   PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_332 = PersistentData.DataType.Temporary;
    /// <summary>
-   /// Each call adds 1 to a global persistent integer. It starts from 0 when no value has been
-   /// stored yet.
+   /// Each call adds 1 to the impact counter in the Temporary store, beside the Collided flag. It
+   /// starts from 0 when no value has been stored yet.
    /// </summary>
    int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_332 = (int) 1;
    int logic_uScriptAct_AddToPersistentDataInt_defaultValue_332 = (int) 0;
@@ -430,7 +429,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    bool logic_uScriptCon_CompareGameObjects_CompareByTag_381 = (bool) false;
    bool logic_uScriptCon_CompareGameObjects_CompareByName_381 = (bool) false;
    bool logic_uScriptCon_CompareGameObjects_ReportNull_381 = (bool) false;
-   PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_384 = PersistentData.DataType.Global;
+   PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_384 = PersistentData.DataType.Temporary;
    int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_384 = (int) 1;
    /// <summary>
    /// Increments by 1 from a default of 0. Two hits produce a stored value of 2.

@@ -269,7 +269,7 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
    private System.Boolean logic_uScriptAct_SetString_ToLowerCase_231 = (bool)false;
    private System.Boolean logic_uScriptAct_SetString_TrimWhitespace_231 = (bool)false;
    private System.String logic_uScriptAct_SetString_Target_231 = "";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_232 = PersistentData.DataType.KeyChain;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_232 = PersistentData.DataType.Persistent;
    private System.String logic_uScriptAct_GetPersistentDataString_valueData_232 = "";
    private System.String logic_uScriptAct_GetPersistentDataString_valueData_237 = "";
    private System.Boolean logic_uScriptCon_CompareBool_Bool_242 = (bool)true;

@@ -112,18 +112,18 @@ public class ModelPurchase : uScriptLogic {
     private UnityEngine.GameObject owner_Connection_139 = null;
     private UnityEngine.GameObject owner_Connection_144 = null;
     private UnityEngine.GameObject owner_Connection_167 = null;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_17 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_17 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_GetPersistentDataInt_defaultValue_17 = (int)0;
     private int logic_uScriptAct_GetPersistentDataInt_valueData_17;
     private string logic_uScriptAct_GetPersistentDataString_valueData_23;
     private UnityEngine.GameObject logic_uScriptAct_SendCustomEventStringList_EventSender_29 = default(UnityEngine.GameObject);
     private int logic_uScriptCon_CompareInt_A_32 = (int)0;
     private int logic_uScriptCon_CompareInt_B_32 = (int)0;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_35 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_35 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_SetPersistentDataInt_valueData_35 = (int)0;
     private int logic_uScriptAct_GetPersistentDataInt_defaultValue_38 = (int)0;
     private int logic_uScriptAct_GetPersistentDataInt_valueData_38;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_39 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_39 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_SubtractInt_A_41 = (int)0;
     private int logic_uScriptAct_SubtractInt_B_41 = (int)0;
     private int logic_uScriptAct_SubtractInt_IntResult_41;
@@ -134,15 +134,15 @@ public class ModelPurchase : uScriptLogic {
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_43 = default(UnityEngine.GameObject);
     private int logic_uScriptAct_SetInt_Value_54 = (int)0;
     private int logic_uScriptAct_SetInt_Target_54;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_57 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_57 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_GetPersistentDataInt_defaultValue_57 = (int)0;
     private int logic_uScriptAct_GetPersistentDataInt_valueData_57;
     private int logic_uScriptCon_CompareInt_A_60 = (int)0;
     private int logic_uScriptCon_CompareInt_B_60 = (int)0;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_63 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_63 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_SetPersistentDataInt_valueData_63 = (int)0;
     private UnityEngine.GameObject logic_uScriptAct_SendCustomEventStringList_EventSender_66 = default(UnityEngine.GameObject);
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_73 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_73 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_GetPersistentDataInt_defaultValue_73 = (int)0;
     private int logic_uScriptAct_GetPersistentDataInt_valueData_73;
     private int logic_uScriptCon_CompareInt_A_75 = (int)0;
@@ -166,11 +166,11 @@ public class ModelPurchase : uScriptLogic {
     private int logic_uScriptCon_CompareIntEquality_B_108 = (int)4;
     private int logic_uScriptCon_CompareIntEquality_A_110 = (int)0;
     private int logic_uScriptCon_CompareIntEquality_B_110 = (int)5;
-    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_112 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_112 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_112 = (int)0;
-    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_114 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_114 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_114 = (int)0;
-    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_116 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_116 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_116 = (int)0;
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_130 = default(UnityEngine.GameObject);
     private bool logic_uScriptAct_SetBool_Target_132 = (bool)false;
@@ -179,10 +179,10 @@ public class ModelPurchase : uScriptLogic {
     private UnityEngine.GameObject logic_uScriptAct_PlayAudioSourceSingleArgument_target_143 = default(UnityEngine.GameObject);
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSourceSingleArgument_audioClip_143 = default(UnityEngine.AudioClip);
     private bool logic_uScriptCon_CompareBool_Bool_147 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_148 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_148 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_148 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_148;
-    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_151 = (PersistentData.DataType)(PersistentData.DataType.PlayerPrefs);
+    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_151 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
     private int logic_uScriptAct_AddToPersistentDataInt_defaultValue_151 = (int)0;
     private int logic_uScriptAct_GetPersistentDataInt_defaultValue_155 = (int)0;
     private int logic_uScriptAct_GetPersistentDataInt_valueData_155;
@@ -1000,8 +1000,8 @@ public class ModelPurchase : uScriptLogic {
         Relay_In_87();
     }
     private void Relay_In_17() {
-        // Blueprints are read from PlayerPrefs in the Default collection, and they are read fresh
-        // when the purchase starts, not taken from the cached value. A missing key gives 0.
+        // Blueprints are read from the Persistent store in the Default collection, and they are read
+        // fresh when the purchase starts, not taken from the cached value. A missing key gives 0.
         logic_uScriptAct_GetPersistentDataInt_keyName_17 = (string)local_27_System_String;
         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_17.In(logic_uScriptAct_GetPersistentDataInt_keyName_17, logic_uScriptAct_GetPersistentDataInt_collection_17, logic_uScriptAct_GetPersistentDataInt_type_17, logic_uScriptAct_GetPersistentDataInt_defaultValue_17, out logic_uScriptAct_GetPersistentDataInt_valueData_17);
         local_BP_System_Int32 = (int)logic_uScriptAct_GetPersistentDataInt_valueData_17;

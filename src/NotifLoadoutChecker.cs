@@ -40,7 +40,7 @@ public class NotifLoadoutChecker : uScriptLogic
    private uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_0 = new uScript_GraphEvents();
    //instances of actions
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1 = new uScriptAct_GetPersistentDataInt( );
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1 = (PersistentData.DataType)PersistentData.DataType.Int;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1 = (PersistentData.DataType)PersistentData.DataType.Persistent;
     System.String logic_uScriptAct_GetPersistentDataInt_keyName_1 = string.Empty;
     System.String logic_uScriptAct_GetPersistentDataInt_collection_1 = string.Empty;
     System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_1 = (int)0;
@@ -66,13 +66,13 @@ public class NotifLoadoutChecker : uScriptLogic
     bool logic_uScriptCon_CompareString_Same_12 = true;
     bool logic_uScriptCon_CompareString_Different_12 = true;
    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_15 = new uScriptAct_SetPersistentDataInt( );
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_15 = (PersistentData.DataType)PersistentData.DataType.Int;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_15 = (PersistentData.DataType)PersistentData.DataType.Persistent;
     System.String logic_uScriptAct_SetPersistentDataInt_keyName_15 = string.Empty;
     System.String logic_uScriptAct_SetPersistentDataInt_collection_15 = string.Empty;
     System.Int32 logic_uScriptAct_SetPersistentDataInt_valueData_15 = (int)0;
     bool logic_uScriptAct_SetPersistentDataInt_Out_15 = true;
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_30 = new uScriptAct_GetPersistentDataInt( );
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_30 = (PersistentData.DataType)PersistentData.DataType.Int;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_30 = (PersistentData.DataType)PersistentData.DataType.Persistent;
     System.String logic_uScriptAct_GetPersistentDataInt_keyName_30 = string.Empty;
     System.String logic_uScriptAct_GetPersistentDataInt_collection_30 = string.Empty;
     System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_30 = (int)0;
@@ -89,7 +89,7 @@ public class NotifLoadoutChecker : uScriptLogic
     bool logic_uScriptCon_CompareString_Same_48 = true;
     bool logic_uScriptCon_CompareString_Different_48 = true;
    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_61 = new uScriptAct_SetPersistentDataInt( );
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_61 = (PersistentData.DataType)PersistentData.DataType.Int;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_61 = (PersistentData.DataType)PersistentData.DataType.Persistent;
     System.String logic_uScriptAct_SetPersistentDataInt_keyName_61 = string.Empty;
     System.String logic_uScriptAct_SetPersistentDataInt_collection_61 = string.Empty;
     System.Int32 logic_uScriptAct_SetPersistentDataInt_valueData_61 = (int)0;

@@ -32,10 +32,10 @@ public class NotifVariantChecker : uScriptLogic
    string logic_uScriptAct_Concatenate_Result_3 = (string)"";
    string logic_uScriptAct_Concatenate_Result_6 = (string)"";
    /// <summary>
-   /// Read from Global persistent data in the "Notifs" collection. Keys are built per model in
-   /// Relay_In_6 and Relay_In_3.
+   /// Read from the Persistent store in the "Notifs" collection, where the buttons write the counts.
+   /// Keys are built per model in Relay_In_6 and Relay_In_3.
    /// </summary>
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_8 = PersistentData.DataType.Global;
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_8 = PersistentData.DataType.Persistent;
    /// <summary>
    /// Passed as the default to the read, together with the threshold B_10 of 0. A model with no
    /// stored count therefore ends up on the hide branch, provided the read returns this default.

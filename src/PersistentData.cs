@@ -78,13 +78,14 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 	#region Nested Class Types
 	/// <summary>
 	/// The numeric values index the per-type arrays in DataCollection, so Persistent and Temporary
-	/// must stay 0 and 1, and All must equal their count.
+	/// must stay 0 and 1, and All and MAX must equal their count.
 	/// </summary>
 	public enum DataType
 	{
 		Persistent		= 0x0000, 
 		Temporary		= 0x0001,
-		All				= 0x0002
+		All				= 0x0002,
+		MAX				= 0x0002
 	}
 	
 	public enum FileMergePolicy

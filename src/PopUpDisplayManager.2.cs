@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Parse;
-using Vectrosity;
 using System.Linq;
 public partial class PopUpDisplayManager : uScriptLogic
 {

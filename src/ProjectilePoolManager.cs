@@ -1,6 +1,9 @@
 using System;
 using UnityEngine;
 
+[NodePath("Graphs")]
+[System.Serializable]
+[FriendlyName("Projectile Pool Manager", "")]
 public partial class ProjectilePoolManager : uScriptLogic
 {
     /// <summary>
@@ -309,4 +312,156 @@ public partial class ProjectilePoolManager : uScriptLogic
     /// </summary>
     private System.String event_UnityEngine_GameObject_Signal_152 = "";
 
+    private UnityEngine.GameObject parentGameObject = null;
+    private bool m_RegisteredForEvents = false;
+
+    //external parameters
+    public UnityEngine.GameObject GameplayEventRoot = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject GameplayEventRoot_previous = null;
+    public UnityEngine.GameObject PoolPrefab = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject PoolPrefab_previous = null;
+
+    //local nodes
+    private UnityEngine.GameObject local_AllocateInstanceIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_AllocateInstanceIterator_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_AllocatePoolIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_AllocatePoolIterator_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_CurrentPool_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_CurrentPool_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_DeactivateIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_DeactivateIterator_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_EventData_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_EventData_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject_previous = null;
+    private System.Int32 local_Index_System_Int32 = (int) 0;
+    private System.Boolean local_Initialized_System_Boolean = (bool) false;
+    private UnityEngine.GameObject local_InstanceConfigIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_InstanceConfigIterator_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_Instance_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_Instance_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_Loader_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_Loader_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_Manager_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_Manager_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_PoolConfigIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_PoolConfigIterator_UnityEngine_GameObject_previous = null;
+    private System.Int32 local_PoolCount_System_Int32 = (int) 0;
+    private System.Int32 local_PoolIndex_System_Int32 = (int) 0;
+    private UnityEngine.GameObject local_PoolRoot_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_PoolRoot_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_Pool_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_Pool_UnityEngine_GameObject_previous = null;
+    private System.Int32 local_PrefabIndex_System_Int32 = (int) 0;
+    private UnityEngine.GameObject local_Prefab_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_Prefab_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_ProjectileType_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_ProjectileType_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_previous = null;
+
+    //owner nodes
+    private UnityEngine.GameObject owner_Connection_3 = null;
+    private UnityEngine.GameObject owner_Connection_11 = null;
+    private UnityEngine.GameObject owner_Connection_48 = null;
+    private UnityEngine.GameObject owner_Connection_69 = null;
+    private UnityEngine.GameObject owner_Connection_82 = null;
+    private UnityEngine.GameObject owner_Connection_154 = null;
+
+    //logic nodes
+    private System.Boolean logic_uScriptCon_ForLoopGameObject_reverseIteration_1 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_1 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_5 = default(UnityEngine.GameObject);
+    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_6 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_7 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_15 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_15 = default(UnityEngine.GameObject);
+    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByTag_15 = (bool) false;
+    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByName_15 = (bool) false;
+    private System.Boolean logic_uScriptCon_CompareGameObjects_ReportNull_15 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_18 = default(UnityEngine.GameObject);
+    private System.Int32 logic_uScriptCon_ForLoop_startingValue_22 = (int) 0;
+    private System.Int32 logic_uScriptCon_ForLoop_endingValue_22 = (int) 0;
+    private System.Boolean logic_uScriptCon_ForLoop_reverseIteration_22 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptCon_ForLoop_eventListener_22 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_InstantiateGameObject_target_26 = default(UnityEngine.GameObject);
+    private System.Boolean logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_26 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptAct_InstantiateGameObject_instance_26 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_GetGameObjectName_gameObject_29 = default(UnityEngine.GameObject);
+    private System.String logic_uScriptAct_GetGameObjectName_name_29 = "";
+    private System.String logic_uScriptAct_Concatenate_Result_32 = "";
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObjectName_Target_35 = default(UnityEngine.GameObject);
+    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_38 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_42 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_53 = default(UnityEngine.GameObject);
+    private System.Single logic_uScriptAct_Delay_Duration_56 = (float) 0;
+    private System.Single logic_uScriptAct_Delay_TimeRemaining_56 = (float) 0;
+    private bool logic_uScriptAct_Delay_DrivenDelay_56 = false;
+    private System.Boolean logic_uScriptAct_SetBool_Target_57 = (bool) false;
+    private System.Int32 logic_uScriptAct_AccessListInt_Index_60 = (int) 0;
+    private System.Int32 logic_uScriptAct_AccessListInt_Value_60 = (int) 0;
+    private UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_64 = default(UnityEngine.GameObject);
+    private System.Boolean logic_uScriptCon_ForLoopGameObject_reverseIteration_76 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_76 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_85 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_86 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_86 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Target_92 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Parent_92 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_GetGameObjectName_gameObject_93 = default(UnityEngine.GameObject);
+    private System.String logic_uScriptAct_GetGameObjectName_name_93 = "";
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Target_97 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Parent_97 = default(UnityEngine.GameObject);
+    private System.Int32 logic_uScriptAct_ModifyListGameObject_ListCount_99 = (int) 0;
+    private UnityEngine.GameObject logic_uScriptAct_AddToListGameObject_Target_101 = default(UnityEngine.GameObject);
+    private System.Int32 logic_uScriptAct_AddToListGameObject_Index_101 = (int) 0;
+    private System.Int32 logic_uScriptAct_AddToListGameObject_ListCount_101 = (int) 0;
+    private UnityEngine.GameObject logic_uScriptAct_CreateGameObject_newGameObject_107 = default(UnityEngine.GameObject);
+    private System.Boolean logic_uScriptCon_ForLoopGameObject_reverseIteration_113 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_113 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_120 = default(UnityEngine.GameObject);
+    private System.Int32 logic_uScriptAct_IsInListGameObject_Index_125 = (int) 0;
+    private UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_129 = default(UnityEngine.GameObject);
+    private System.Int32 logic_uScriptAct_AccessListGameObject_Index_129 = (int) 0;
+    private System.Boolean logic_uScriptCon_CompareBool_Bool_134 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptAct_SendSignalGameObject_objectToSignal_135 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SendSignalGameObject_signalData_135 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_InstantiateGameObject_target_144 = default(UnityEngine.GameObject);
+    private System.Boolean logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_144 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptAct_InstantiateGameObject_instance_144 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObjectName_Target_146 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_161 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_161 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_166 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_166 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_167 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_167 = default(UnityEngine.GameObject);
+    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByTag_167 = (bool) false;
+    private System.Boolean logic_uScriptCon_CompareGameObjects_CompareByName_167 = (bool) false;
+    private System.Boolean logic_uScriptCon_CompareGameObjects_ReportNull_167 = (bool) false;
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_169 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_169 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_SendSignal_objectToSignal_171 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_174 = default(UnityEngine.GameObject);
+    private System.Int32 logic_uScriptAct_AccessListGameObject_Index_174 = (int) 0;
+    private UnityEngine.GameObject logic_uScriptAct_GetGameObjectName_gameObject_178 = default(UnityEngine.GameObject);
+    private System.String logic_uScriptAct_GetGameObjectName_name_178 = "";
+    private UnityEngine.GameObject logic_uScriptAct_SendSignalString_objectToSignal_181 = default(UnityEngine.GameObject);
+
+    //event nodes
+    private UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_0 = default(UnityEngine.GameObject);
+    private System.Int32 event_UnityEngine_GameObject_Iteration_0 = (int) 0;
+    private System.Int32 event_UnityEngine_GameObject_Iteration_24 = (int) 0;
+    private System.Boolean event_UnityEngine_GameObject_EventData_47 = (bool) false;
+    private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_47 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_68 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_74 = default(UnityEngine.GameObject);
+    private System.Int32 event_UnityEngine_GameObject_Iteration_74 = (int) 0;
+    private UnityEngine.GameObject event_UnityEngine_GameObject_EventData_90 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_90 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_111 = default(UnityEngine.GameObject);
+    private System.Int32 event_UnityEngine_GameObject_Iteration_111 = (int) 0;
+    private UnityEngine.GameObject event_UnityEngine_GameObject_EventData_143 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_143 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject event_UnityEngine_GameObject_EventData_152 = default(UnityEngine.GameObject);
 }

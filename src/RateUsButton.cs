@@ -104,11 +104,11 @@ public class RateUsButton : uScriptLogic
     uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_17 = new uScriptAct_SetPersistentDataBool( );
     System.String logic_uScriptAct_SetPersistentDataBool_keyName_17 = (System.String) "";
     /// <summary>
-    /// Both rated flags are written as Permanent to the "Default" collection, which is a different
+    /// Both rated flags are written as Persistent to the "Default" collection, which is a different
     /// collection from the one the addresses are read from.
     /// </summary>
     System.String logic_uScriptAct_SetPersistentDataBool_collection_17 = (System.String) "Default";
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_17 = PersistentData.DataType.Permanent;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_17 = PersistentData.DataType.Persistent;
     bool logic_uScriptAct_SetPersistentDataBool_valueData_17 = (System.Boolean) true;
     bool logic_uScriptAct_SetPersistentDataBool_Out_17 = true;
     uScriptAct_OpenBrowser logic_uScriptAct_OpenBrowser_uScriptAct_OpenBrowser_18 = new uScriptAct_OpenBrowser( );
@@ -173,7 +173,7 @@ public class RateUsButton : uScriptLogic
     uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_45 = new uScriptAct_SetPersistentDataBool( );
     System.String logic_uScriptAct_SetPersistentDataBool_keyName_45 = (System.String) "";
     System.String logic_uScriptAct_SetPersistentDataBool_collection_45 = (System.String) "Default";
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_45 = PersistentData.DataType.Permanent;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_45 = PersistentData.DataType.Persistent;
     bool logic_uScriptAct_SetPersistentDataBool_valueData_45 = (System.Boolean) true;
     bool logic_uScriptAct_SetPersistentDataBool_Out_45 = true;
     GetFocusNavigationActive logic_GetFocusNavigationActive_GetFocusNavigationActive_93 = new GetFocusNavigationActive();

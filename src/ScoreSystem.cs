@@ -209,10 +209,10 @@ public partial class ScoreSystem : uScriptLogic
     float logic_uScriptAct_SetFloat_Value_99 = default(System.Single);
     float logic_uScriptAct_SetFloat_Target_99 = (float)0;
     /// <summary>
-    /// TotalScore is written here and again at node 268, and it is read at node 263. All three must
-    /// name the same DataType, or the stored total splits across two keys.
+    /// HighScore is written here and read at nodes 158 and 226, all in the Persistent store, so the
+    /// best score is kept across sessions.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_102 = PersistentData.DataType.TotalScore;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_102 = PersistentData.DataType.Persistent;
     float logic_uScriptAct_SetPersistentDataFloat_valueData_102 = default(System.Single);
     float logic_uScriptAct_FloatToString_Target_105 = default(System.Single);
     uScriptAct_FloatToString.FormatType logic_uScriptAct_FloatToString_StandardFormat_105 = uScriptAct_FloatToString.FormatType.ToString;
@@ -227,16 +227,16 @@ public partial class ScoreSystem : uScriptLogic
     bool logic_uScriptCon_CompareBool_Bool_131 = (bool)false;
     bool logic_uScriptAct_SetBool_Target_135 = (bool)false;
     /// <summary>
-    /// HighScore is added to at 142 and read at 150 and 377. Its default for a missing entry is 1
-    /// when adding, but the int default of 0 when reading.
+    /// Coins is added to at 142 and read at 150. Its default for a missing entry is 1 when adding,
+    /// but the int default of 0 when reading.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_142 = PersistentData.DataType.HighScore;
+    PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_142 = PersistentData.DataType.Persistent;
     int logic_uScriptAct_AddToPersistentDataInt_defaultValue_142 = (int)1;
     int logic_uScriptAct_IntToString_Target_144 = default(System.Int32);
     uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_144 = uScriptAct_IntToString.FormatType.ToString;
     string logic_uScriptAct_IntToString_Result_144 = default(System.String);
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_146 = default(UnityEngine.GameObject);
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_150 = PersistentData.DataType.HighScore;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_150 = PersistentData.DataType.Persistent;
     int logic_uScriptAct_GetPersistentDataInt_defaultValue_150 = default(System.Int32);
     int logic_uScriptAct_GetPersistentDataInt_valueData_150 = default(System.Int32);
     int logic_uScriptAct_IntToString_Target_154 = default(System.Int32);
@@ -244,7 +244,7 @@ public partial class ScoreSystem : uScriptLogic
     string logic_uScriptAct_IntToString_Result_154 = default(System.String);
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_155 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_IsActive_Target_156 = default(UnityEngine.GameObject);
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_158 = PersistentData.DataType.MultiEver;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_158 = PersistentData.DataType.Persistent;
     float logic_uScriptAct_GetPersistentDataFloat_defaultValue_158 = default(System.Single);
     float logic_uScriptAct_GetPersistentDataFloat_valueData_158 = default(System.Single);
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_163 = default(UnityEngine.GameObject);
@@ -301,10 +301,10 @@ public partial class ScoreSystem : uScriptLogic
     bool logic_uScriptAct_Delay_SingleFrame_220 = (bool)false;
     bool logic_uScriptAct_Delay_DrivenDelay_220 = (bool)false;
     /// <summary>
-    /// CombinedScore is read at 226 and 271 and written at 259. These keys must stay paired with
-    /// the same DataType.
+    /// HighScore is read here, MultiHighEver at 271, and LastScore is written at 259; all three live
+    /// in the Persistent store.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_226 = PersistentData.DataType.CombinedScore;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_226 = PersistentData.DataType.Persistent;
     float logic_uScriptAct_GetPersistentDataFloat_defaultValue_226 = default(System.Single);
     float logic_uScriptAct_GetPersistentDataFloat_valueData_226 = default(System.Single);
     float logic_uScriptAct_ConvertFloatToInt_value_227 = default(System.Single);
@@ -322,20 +322,20 @@ public partial class ScoreSystem : uScriptLogic
     bool logic_uScriptAct_SetBool_Target_251 = (bool)true;
     bool logic_uScriptAct_SetBool_Target_253 = (bool)false;
     bool logic_uScriptCon_CompareBool_Bool_255 = (bool)false;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_259 = PersistentData.DataType.CombinedScore;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_259 = PersistentData.DataType.Persistent;
     float logic_uScriptAct_SetPersistentDataFloat_valueData_259 = default(System.Single);
     int logic_uScriptAct_GC_PostUserScore_score_262 = default(System.Int32);
     int logic_uScriptAct_GC_PostUserScore_highScore_262 = default(System.Int32);
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_263 = PersistentData.DataType.TotalScore;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_263 = PersistentData.DataType.Persistent;
     float logic_uScriptAct_GetPersistentDataFloat_defaultValue_263 = default(System.Single);
     float logic_uScriptAct_GetPersistentDataFloat_valueData_263 = default(System.Single);
     float logic_uScriptCon_CompareFloat_A_266 = default(System.Single);
     float logic_uScriptCon_CompareFloat_B_266 = default(System.Single);
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_268 = PersistentData.DataType.TotalScore;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_268 = PersistentData.DataType.Persistent;
     float logic_uScriptAct_SetPersistentDataFloat_valueData_268 = default(System.Single);
     float logic_uScriptAct_ConvertFloatToInt_value_270 = default(System.Single);
     int logic_uScriptAct_ConvertFloatToInt_result_270 = default(System.Int32);
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_271 = PersistentData.DataType.CombinedScore;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_271 = PersistentData.DataType.Persistent;
     float logic_uScriptAct_GetPersistentDataFloat_defaultValue_271 = default(System.Single);
     float logic_uScriptAct_GetPersistentDataFloat_valueData_271 = default(System.Single);
     float logic_uScriptAct_ConvertFloatToInt_value_274 = default(System.Single);
@@ -363,10 +363,9 @@ public partial class ScoreSystem : uScriptLogic
     int logic_uScriptAct_GP_PostUserScore_highScore_316 = default(System.Int32);
     bool logic_uScriptCon_CompareBool_Bool_325 = default(System.Boolean);
     /// <summary>
-    /// Replay is read here without a declared default field. The read at node 417 declares a
-    /// default of true.
+    /// ReplayRecording is read here from the Persistent store, where ReplaySettings writes it.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_329 = PersistentData.DataType.Replay;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_329 = PersistentData.DataType.Persistent;
     bool logic_uScriptAct_GetPersistentDataBool_valueData_329 = default(System.Boolean);
     int logic_uScriptAct_AGC_PostUserScore_score_330 = default(System.Int32);
     int logic_uScriptAct_AGC_PostUserScore_highScore_330 = default(System.Int32);
@@ -379,10 +378,9 @@ public partial class ScoreSystem : uScriptLogic
     int logic_uScriptAct_GC_PostUserScore_score_348 = default(System.Int32);
     int logic_uScriptAct_GC_PostUserScore_highScore_348 = default(System.Int32);
     /// <summary>
-    /// HighScoreAnnounced defaults to false when no stored value exists, so a fresh profile counts
-    /// as not yet announced.
+    /// TrafficReverse defaults to false when no stored value exists.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_350 = PersistentData.DataType.HighScoreAnnounced;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_350 = PersistentData.DataType.Persistent;
     bool logic_uScriptAct_GetPersistentDataBool_defaultValue_350 = (bool)false;
     bool logic_uScriptAct_GetPersistentDataBool_valueData_350 = default(System.Boolean);
     bool logic_uScriptCon_CompareBool_Bool_353 = (bool)false;
@@ -399,11 +397,11 @@ public partial class ScoreSystem : uScriptLogic
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_368 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_373 = default(UnityEngine.GameObject);
     /// <summary>
-    /// EndScore is set to the literal 0 with these defaults.
+    /// CoinsSessionStart is a session value, written here and read at 377 in the Temporary store.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_374 = PersistentData.DataType.EndScore;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_374 = PersistentData.DataType.Temporary;
     int logic_uScriptAct_SetPersistentDataInt_valueData_374 = (int)0;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_377 = PersistentData.DataType.HighScore;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_377 = PersistentData.DataType.Temporary;
     int logic_uScriptAct_GetPersistentDataInt_defaultValue_377 = default(System.Int32);
     int logic_uScriptAct_GetPersistentDataInt_valueData_377 = default(System.Int32);
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_383 = default(UnityEngine.GameObject);
@@ -436,23 +434,23 @@ public partial class ScoreSystem : uScriptLogic
     int logic_uScriptAct_SetInt_Value_410 = (int)0;
     int logic_uScriptAct_SetInt_Target_410 = default(System.Int32);
     /// <summary>
-    /// Coins is read at 412 and 425 and added to at 416. A missing entry reads as 0.
+    /// Coins is read at 412 and 425 and added to at 422. A missing entry reads as 0.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_412 = PersistentData.DataType.Coins;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_412 = PersistentData.DataType.Persistent;
     int logic_uScriptAct_GetPersistentDataInt_defaultValue_412 = default(System.Int32);
     int logic_uScriptAct_GetPersistentDataInt_valueData_412 = default(System.Int32);
-    PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_416 = PersistentData.DataType.Coins;
+    PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_416 = PersistentData.DataType.Persistent;
     int logic_uScriptAct_AddToPersistentDataInt_defaultValue_416 = (int)0;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_417 = PersistentData.DataType.Replay;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_417 = PersistentData.DataType.Persistent;
     bool logic_uScriptAct_GetPersistentDataBool_defaultValue_417 = (bool)true;
     bool logic_uScriptAct_GetPersistentDataBool_valueData_417 = default(System.Boolean);
     bool logic_uScriptCon_CompareBool_Bool_421 = default(System.Boolean);
     /// <summary>
-    /// EndCoins is accumulated separately from Coins, starting at 0 when absent.
+    /// Coins is added to here, starting at 0 when absent.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_422 = PersistentData.DataType.EndCoins;
+    PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_422 = PersistentData.DataType.Persistent;
     int logic_uScriptAct_AddToPersistentDataInt_defaultValue_422 = (int)0;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_425 = PersistentData.DataType.Coins;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_425 = PersistentData.DataType.Persistent;
     int logic_uScriptAct_GetPersistentDataInt_defaultValue_425 = default(System.Int32);
     int logic_uScriptAct_GetPersistentDataInt_valueData_425 = default(System.Int32);
     int logic_uScriptAct_AddTwoInts_A_426 = default(System.Int32);

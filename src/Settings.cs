@@ -108,35 +108,33 @@ public partial class Settings : uScriptLogic
     System.Boolean logic_uScriptCon_CompareBool_Bool_9 = (bool)false;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_12 = (bool)true;
     /// <summary>
-    /// Saved-data slot 5. It is read here and in the field ending 97, and written by the fields
-    /// ending 24 and 96. All four must keep the same number, or a switch would show one stored
-    /// entry and save to another.
+    /// music_off is read here. Every switch of this screen keeps its key in the Persistent store,
+    /// where the other graphs read the same keys.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_15 = (PersistentData.DataType)5;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_15 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_15 = (bool)false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_15 = (bool)false;
     /// <summary>
-    /// Slot 4 is written here with true and read back by the field ending 64. Keep both numbers
-    /// equal.
+    /// UnlockedDiamonds is written here with true.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_16 = (PersistentData.DataType)4;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_16 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_16 = (bool)true;
     /// <summary>
-    /// Slot 1 is read here and in the field ending 91, and written by the fields ending 21 and 122.
-    /// The write at 122 stores a fixed true, not the checkbox state.
+    /// TutorialActive is read here and in the field ending 97, and written by the fields ending 24
+    /// and 122. The write at 122 stores a fixed true, not the checkbox state.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_17 = (PersistentData.DataType)1;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_17 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_17 = (bool)false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_17 = (bool)false;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_18 = (bool)true;
     /// <summary>
-    /// No value is set here. The bool written to slot 1 by this node comes from elsewhere, unlike
-    /// the fixed-value writes around it.
+    /// No value is set here. The bool written to UnlockedDiamonds by this node comes from
+    /// elsewhere, unlike the fixed-value writes around it.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_21 = (PersistentData.DataType)1;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_21 = PersistentData.DataType.Persistent;
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_22 = default(UnityEngine.GameObject);
     System.Boolean logic_uScriptCon_CompareBool_Bool_23 = (bool)false;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_24 = (PersistentData.DataType)5;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_24 = PersistentData.DataType.Persistent;
     /// <summary>
     /// Both reachability outputs start false. Until the check runs, no network is assumed, on
     /// carrier or local area. The same applies to the fields ending 208.
@@ -144,17 +142,16 @@ public partial class Settings : uScriptLogic
     System.Boolean logic_uScriptCon_IsNetworkReachable_carrierNetReachable_27 = (bool)false;
     System.Boolean logic_uScriptCon_IsNetworkReachable_localAreaNetReachable_27 = (bool)false;
     /// <summary>
-    /// Slot 2 is written here, by the field ending 28, and by the field ending 175. The field
-    /// ending 101 writes a fixed false to the same slot. No read of slot 2 appears in these fields.
+    /// music_off is written here; it is read back by the fields ending 15 and 104.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_28 = (PersistentData.DataType)2;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_28 = PersistentData.DataType.Persistent;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventStringList_EventSender_33 = default(UnityEngine.GameObject);
     System.Boolean logic_uScriptCon_CompareBool_Bool_38 = (bool)false;
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_43 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_NGUI_Set_ButtonEnabled_targetButton_45 = default(UnityEngine.GameObject);
     /// <summary>
-    /// Fixed false for slot 2. It is not the inverse of a checkbox, so the outcome does not depend
-    /// on the current tick state.
+    /// Fixed false. It is not the inverse of a checkbox, so the outcome does not depend on the
+    /// current tick state.
     /// </summary>
     System.Boolean logic_uScriptAct_NGUI_Set_ButtonEnabled_enabledState_45 = (bool)false;
     System.String logic_uScriptAct_Concatenate_Result_48 = (string)"";
@@ -167,43 +164,38 @@ public partial class Settings : uScriptLogic
     /// Every read uses false as its default. When nothing has been stored yet, each switch starts
     /// from false, and the matching checkbox shows that.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_64 = (PersistentData.DataType)4;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_64 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_64 = (bool)false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_64 = (bool)false;
     System.String logic_uScriptAct_GetBuildDateTime_date_66 = (string)"";
     System.String logic_uScriptAct_GetBuildDateTime_time_66 = (string)"";
     System.Boolean logic_uScriptCon_CompareBool_Bool_71 = (bool)false;
     /// <summary>
-    /// Slot 3 is read by the field ending 104 and written by the fields ending 76, 115 and 143. The
-    /// write at 143 is a fixed false, so one path always clears it.
+    /// UnlockedPowerUps is written here and by the field ending 143. The write at 143 is a fixed
+    /// false, so one path always clears it.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_76 = (PersistentData.DataType)3;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_76 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_79 = (bool)true;
     System.String logic_uScriptAct_GetPersistentDataString_valueData_83 = (string)"";
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_91 = (PersistentData.DataType)1;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_91 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_91 = (bool)false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_91 = (bool)false;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_93 = (bool)true;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_96 = (PersistentData.DataType)5;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_97 = (PersistentData.DataType)5;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_96 = PersistentData.DataType.Persistent;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_97 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_97 = (bool)false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_97 = (bool)false;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_101 = (PersistentData.DataType)2;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_101 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_101 = (bool)false;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_104 = (PersistentData.DataType)3;
-    /// <summary>
-    /// Slot 6 has two fixed writes: true here and false in the field ending 129. Each state gets
-    /// its own explicit branch instead of a copy of a checkbox value. The fields ending 136, 157
-    /// and 170 read it back. Keep all five on the same slot number.
-    /// </summary>
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_104 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_104 = (bool)false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_104 = (bool)false;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_106 = (bool)true;
     /// <summary>
-    /// Slot 0 is read here and cleared with a fixed false by the field ending 174. No write of true
-    /// to slot 0 appears among these fields.
+    /// sfx_off is read here and in the field ending 136, and written by the fields ending 96 and
+    /// 129.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_112 = (PersistentData.DataType)0;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_112 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_112 = (bool)false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_112 = (bool)false;
     /// <summary>
@@ -211,10 +203,10 @@ public partial class Settings : uScriptLogic
     /// drive one flag both ways.
     /// </summary>
     System.Boolean logic_uScriptAct_SetBool_Target_114 = (bool)false;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_115 = (PersistentData.DataType)3;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_115 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_116 = (bool)true;
     System.String logic_uScriptAct_GetBundleVersion_version_119 = (string)"";
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_122 = (PersistentData.DataType)1;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_122 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_122 = (bool)true;
     /// <summary>
     /// Every toggle node ignores children. Only the named object itself changes state, and check
@@ -222,15 +214,15 @@ public partial class Settings : uScriptLogic
     /// </summary>
     System.Boolean logic_uScriptAct_SetBool_Target_123 = (bool)true;
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_127 = default(UnityEngine.GameObject);
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_128 = (PersistentData.DataType)6;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_128 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_128 = (bool)true;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_129 = (PersistentData.DataType)6;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_129 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_129 = (bool)false;
     /// <summary>
-    /// The default reader returns false for slot 6. The two other slot-6 reads (157, 170) declare
-    /// no default field of their own.
+    /// The default reader returns false. The ReplayRecording reads (157, 170) declare no default
+    /// field of their own.
     /// </summary>
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_136 = (PersistentData.DataType)6;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_136 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_136 = (bool)false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_136 = (bool)false;
     /// <summary>
@@ -239,7 +231,7 @@ public partial class Settings : uScriptLogic
     /// </summary>
     UnityEngine.RuntimePlatform logic_uScriptAct_GetRuntimePlatform_platform_137 = UnityEngine.RuntimePlatform.Android;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_140 = (bool)true;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_143 = (PersistentData.DataType)3;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_143 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_143 = (bool)false;
     /// <summary>
     /// Preset to 3 before any read. Anything that uses it before the query runs sees 3, not the
@@ -248,17 +240,17 @@ public partial class Settings : uScriptLogic
     System.Int32 logic_uScriptAct_QualitySettingsGetLevel_qualityLevel_146 = (int)3;
     System.String logic_uScriptAct_Concatenate_Result_148 = (string)"";
     System.Boolean logic_uScriptCon_CompareBool_Bool_155 = (bool)false;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_157 = (PersistentData.DataType)6;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_157 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_157 = (bool)false;
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_160 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_162 = default(UnityEngine.GameObject);
     System.Boolean logic_uScriptCon_CompareBool_Bool_164 = (bool)false;
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_167 = default(UnityEngine.GameObject);
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_170 = (PersistentData.DataType)6;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_170 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_170 = (bool)false;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_174 = (PersistentData.DataType)0;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_174 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_174 = (bool)false;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_175 = (PersistentData.DataType)2;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_175 = PersistentData.DataType.Persistent;
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_179 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_180 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_182 = default(UnityEngine.GameObject);

@@ -386,13 +386,13 @@ public partial class SnapshotCaptureManager : uScriptLogic
     private System.Boolean logic_uScriptCon_CompareBool_Bool_262 = (bool) false;
     private System.String logic_uScriptAct_GetPersistentDataString_valueData_268 = "";
     /// <summary>
-    /// Float reads use the PlayerPref_PersistentFile store, and fall back to 0 when the key is
-    /// missing.
+    /// Float reads use the Persistent store, where ScoreSystem writes these scores, and fall back
+    /// to 0 when the key is missing.
     /// </summary>
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_277 = PersistentData.DataType.PlayerPref_PersistentFile;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_277 = PersistentData.DataType.Persistent;
     private System.Single logic_uScriptAct_GetPersistentDataFloat_defaultValue_277 = (float) 0;
     private System.Single logic_uScriptAct_GetPersistentDataFloat_valueData_277 = (float) 0;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_278 = PersistentData.DataType.PlayerPref_PersistentFile;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_type_278 = PersistentData.DataType.Persistent;
     private System.Single logic_uScriptAct_GetPersistentDataFloat_defaultValue_278 = (float) 0;
     private System.Single logic_uScriptAct_GetPersistentDataFloat_valueData_278 = (float) 0;
     private System.Boolean logic_uScriptAct_SetString_ToUpperCase_279 = (bool) false;

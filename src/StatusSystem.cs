@@ -253,11 +253,11 @@ public partial class StatusSystem : uScriptLogic
 	private int logic_uScriptAct_SubtractInt_IntResult_243 = (int)0;
 	private float logic_uScriptAct_SubtractInt_FloatResult_243 = (float)0;
 	/// <summary>
-	/// The persistent-bool lookup uses DataType value 1, taken by cast. Its defaultValue is true,
-	/// so when no stored value is found the result is true.
+	/// sfx_off is read from the Persistent store with a default of false, as every other graph
+	/// reads it.
 	/// </summary>
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_267 = (PersistentData.DataType)1;
-	private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_267 = (bool)true;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_267 = PersistentData.DataType.Persistent;
+	private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_267 = (bool)false;
 	private bool logic_uScriptAct_GetPersistentDataBool_valueData_267;
 	private bool logic_uScriptCon_CompareBool_Bool_268 = (bool)false;
 	private UnityEngine.GameObject logic_uScriptAct_PlayAudioSourceSingleArgument_target_270 = default(UnityEngine.GameObject);

@@ -190,7 +190,7 @@ public partial class TrafficObjectController : uScriptLogic
     /// The sound-effects flag is read from persistent data with a default of false. When nothing is
     /// stored, it reads as false.
     /// </summary>
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_156 = PersistentData.DataType.SFX;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_156 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_156 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_156 = (bool)false;
     private bool logic_uScriptAct_SetBool_Target_160 = (bool)false;

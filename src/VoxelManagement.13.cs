@@ -1,5 +1,4 @@
 using System;
-using UnityStandardAssets.CrossPlatformInput;
 using UnityEngine;
 using UnityEngine.Analytics;
 

@@ -130,7 +130,7 @@ public partial class VoxelMeshLoader : uScriptLogic
     private bool logic_uScriptCon_CompareBool_Bool_14 = (bool) false;
     private bool logic_uScriptAct_SetBool_Target_17 = (bool) false;
     private bool logic_uScriptCon_CompareBool_Bool_22 = (bool) false;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_26 = PersistentData.DataType.TextFile;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_26 = PersistentData.DataType.Persistent;
     /// <summary>
     /// This is the stored file name read on the separate face-data path. It must match the file
     /// that is actually written.
@@ -184,7 +184,7 @@ public partial class VoxelMeshLoader : uScriptLogic
     /// </summary>
     private UnityEngine.Color logic_uScriptAct_SetColor_TargetColor_82 = new Color( (float)1, (float)1, (float)1, (float)1 );
     private int logic_uScriptCon_ManualSwitch_CurrentOutput_88 = (int) 0;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_90 = PersistentData.DataType.TextFile;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_90 = PersistentData.DataType.Persistent;
     private string logic_uScriptAct_GetPersistentDataString_valueData_90 = "FinalMeshData.txt";
     private string logic_uScriptAct_GetPersistentDataString_valueData_93 = "FinalDebugFace.txt";
     private object logic_uScriptAct_Base64StringDecode_streamData_97 = default(object);

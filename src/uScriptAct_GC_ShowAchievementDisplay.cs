@@ -42,7 +42,7 @@ public class uScriptAct_GC_ShowAchievementDisplay : uScriptLogic
     public void In()
     {
 #if UNITY_IOS
-        if (GameCenter.isUserAuthenticated() == true)
+        if (GameCenterBinding.isPlayerAuthenticated() == true)
         {
             GameCenterBinding.showLeaderboardWithTimeScope(GameCenterLeaderboardTimeScope.AllTime);
         }

@@ -56,7 +56,7 @@ public class uScriptAct_GC_ShowLeaderboardDisplay : uScriptLogic
                    [FriendlyName("Leaderboard", "The Id of the leaderboard within Game Center to which the score to beat is associated.")] string leaderboardId)
     {
 #if UNITY_IOS
-        if (GameCenter.isUserAuthenticated() == true)
+        if (GameCenterBinding.isPlayerAuthenticated() == true)
         {
             GameCenterLeaderboardTimeScope iosScope = (GameCenterLeaderboardTimeScope)timeScope;
 

@@ -14,4 +14,11 @@ public class uScriptAct_ConvertQuaternionToVector4 : uScriptLogic
             return true;
         }
     }
+
+    public void In(
+        [FriendlyName("Target Quaternion", "The Target Quaternion variable to convert.")] Quaternion value,
+        [FriendlyName("Target Vector4", "The Target Quaternion value after being converted to a Vector4 variable.")] out Vector4 result)
+    {
+        result = new Vector4(value.x, value.y, value.z, value.w);
+    }
 }

@@ -14,4 +14,11 @@ public class uScriptAct_ConvertVector4ToQuaternion : uScriptLogic
             return true;
         }
     }
+
+    public void In(
+        [FriendlyName("Target Vector4", "The Target Vector4 variable to convert.")] Vector4 value,
+        [FriendlyName("Target Quaternion", "The Target Vector4 value after being converted to a Quaternion variable.")] out Quaternion result)
+    {
+        result = new Quaternion(value.x, value.y, value.z, value.w);
+    }
 }

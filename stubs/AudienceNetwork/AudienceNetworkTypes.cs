@@ -1,3 +1,4 @@
+// The game's copy of Facebook Audience Network's own types (namespace AudienceNetwork): ad sizes and bridge callbacks.
 namespace AudienceNetwork
 {
 	/// <summary>

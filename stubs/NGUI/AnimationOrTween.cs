@@ -1,3 +1,4 @@
+// Small working replacement of NGUI's AnimationOrTween enums (outside code that can't be had).
 namespace AnimationOrTween
 {
 	/// <summary>

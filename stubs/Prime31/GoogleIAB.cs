@@ -1,0 +1,57 @@
+// Plain stand-in for Prime31's Google In-App Billing plug-in (namespace Prime31): billing is there but nothing is paid; products can be queried, a purchase fails, and only what a test completes is owned.
+using System.Collections.Generic;
+
+namespace Prime31
+{
+	public static class GoogleIAB
+	{
+		static string publicKey;
+		static bool autoVerifySignatures;
+
+		/// <summary> Purchases the store holds; only GoogleIABManager.CompletePurchaseForTest adds one. </summary>
+		internal static readonly List<GooglePurchase> owned = new List<GooglePurchase>();
+
+		public static void init(string publicKey)
+		{
+			GoogleIAB.publicKey = publicKey;
+			PluginMessages.Send(GoogleIABManager.billingSupported);
+		}
+
+		public static void enableLogging(bool shouldEnable)
+		{
+		}
+
+		public static void setAutoVerifySignatures(bool shouldVerify)
+		{
+			autoVerifySignatures = shouldVerify;
+		}
+
+		public static void queryInventory(string[] skus)
+		{
+			List<GooglePurchase> purchases = new List<GooglePurchase>(owned);
+			List<GoogleSkuInfo> products = new List<GoogleSkuInfo>();
+			foreach (string sku in skus)
+			{
+				products.Add(new GoogleSkuInfo(sku));
+			}
+			PluginMessages.Send(() => GoogleIABManager.queryInventorySucceeded(purchases, products));
+		}
+
+		public static void purchaseProduct(string sku)
+		{
+			PluginMessages.Send(() => GoogleIABManager.purchaseFailed("Unable to buy item (response: 6:Error)", 6));
+		}
+
+		public static void consumeProduct(string sku)
+		{
+			GooglePurchase purchase = owned.Find(p => p.productId == sku);
+			if (purchase == null)
+			{
+				PluginMessages.Send(() => GoogleIABManager.consumePurchaseFailed("Item not owned: " + sku));
+				return;
+			}
+			owned.Remove(purchase);
+			PluginMessages.Send(() => GoogleIABManager.consumePurchaseSucceeded(purchase));
+		}
+	}
+}
