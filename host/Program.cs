@@ -1,7 +1,47 @@
+// The start: sets the engine stand-in going, loads "Init" and runs the game to LoadComplete, then
+// runs the commands of a script (a file, or "-" for stdin), one a line:
+//   frames N | until event|signal|scene NAME [maxFrames] | click OBJECT | event NAME |
+//   signal OBJECT NAME | key KEYCODE | touch X Y | focus on|off | pause on|off |
+//   print COLLECTION[/KEY] | quit
+// Options: --data FOLDER (the player's data folder), --script FILE. A Debug build of the host is a
+// debug build of the game (Debug.isDebugBuild); `-c Release` runs a release build.
+using System;
+using System.IO;
+using UnityEngine;
+
 public static class Program
 {
 	public static int Main(string[] args)
 	{
+		string data = null, script = null;
+#if DEBUG
+		bool debugBuild = true;
+#else
+		bool debugBuild = false;
+#endif
+		for (int i = 0; i < args.Length; i++)
+		{
+			if (args[i] == "--data") data = args[++i];
+			else if (args[i] == "--script") script = args[++i];
+			else { Console.Error.WriteLine("unknown option " + args[i]); return 2; }
+		}
+		Host host = new Host(data == null ? null : Path.GetFullPath(data), debugBuild);
+		host.Start();
+		if (!host.RunUntil("event LoadComplete", 3000))
+		{
+			Console.WriteLine("LoadComplete not reached");
+			return 1;
+		}
+		string model = PersistentData.Instance.GetString("DefaultModel", "StartingValues", PersistentData.DataType.Temporary, "");
+		host.Print("PurchasedModels/" + model);
+		if (script != null)
+		{
+			TextReader reader = script == "-" ? Console.In : new StreamReader(script);
+			string line;
+			while ((line = reader.ReadLine()) != null && host.Run(line)) { }
+		}
+		// The player closes the game: OnApplicationQuit reaches every behaviour (PersistentData saves).
+		Player.Quit();
 		return 0;
 	}
 }

@@ -219,13 +219,13 @@ bool                               logic_uScriptAct_SetString_Out_70 = (bool)tru
 
 
    // Use this for initialization
-   void Start() {SyncUnityHooks(); m_RegisteredForEvents = true; }
-   void OnEnable() { RegisterForUnityHooks(); m_RegisteredForEvents = true; }
+   public void Start() {SyncUnityHooks(); m_RegisteredForEvents = true; }
+   public void OnEnable() { RegisterForUnityHooks(); m_RegisteredForEvents = true; }
    /// <summary>
    /// Unregistering does nothing here, and subscribers to Available and Unavailable stay attached
    /// while the object is disabled.
    /// </summary>
-   void OnDisable() { UnregisterEventListeners(); m_RegisteredForEvents = false; }
+   public void OnDisable() { UnregisterEventListeners(); m_RegisteredForEvents = false; }
 
 
    /// <summary>

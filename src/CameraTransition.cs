@@ -1626,5 +1626,5 @@ public UnityEngine.Vector3 LookAtPosStart = new UnityEngine.Vector3(((float)(0))
     //method nodes
     private UnityEngine.Object method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_obj_124 = default(UnityEngine.Object);
     private UnityEngine.Object method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_obj_126 = default(UnityEngine.Object);
-    private UnityEngine.Texture2D method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_obj_399 = default(UnityEngine.Texture2D);
+    private UnityEngine.Object method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_obj_399 = default(UnityEngine.Object);
 }

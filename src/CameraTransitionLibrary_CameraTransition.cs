@@ -132,7 +132,7 @@ public partial class CameraTransition : uScriptLogic
       {
          Camera_previous = Camera;
       }
-      logic_uScriptAct_SetCameraClearFlag_cameraObject_569   = Camera as Camera;
+      logic_uScriptAct_SetCameraClearFlag_cameraObject_569   = Camera;
       // Applies this node's stored clear flag and background colour. Once the flag is applied, the
       // flow goes on to enable node 528.
       logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_569.In(logic_uScriptAct_SetCameraClearFlag_cameraObject_569 , logic_uScriptAct_SetCameraClearFlag_clearFlag_569 , logic_uScriptAct_SetCameraClearFlag_applyColor_569 , logic_uScriptAct_SetCameraClearFlag_backgroundColor_569 );
@@ -152,7 +152,7 @@ public partial class CameraTransition : uScriptLogic
       {
          Camera_previous = Camera;
       }
-      logic_uScriptAct_SetCameraClearFlag_cameraObject_572   = Camera as Camera;
+      logic_uScriptAct_SetCameraClearFlag_cameraObject_572   = Camera;
       // Same clear-flag step as node 569, but with node 572's settings, and it then disables node
       // 528.
       logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_572.In(logic_uScriptAct_SetCameraClearFlag_cameraObject_572 , logic_uScriptAct_SetCameraClearFlag_clearFlag_572 , logic_uScriptAct_SetCameraClearFlag_applyColor_572 , logic_uScriptAct_SetCameraClearFlag_backgroundColor_572 );
@@ -172,7 +172,7 @@ public partial class CameraTransition : uScriptLogic
       {
          Camera_previous = Camera;
       }
-      logic_uScriptAct_SetCameraClearFlag_cameraObject_573   = Camera as Camera;
+      logic_uScriptAct_SetCameraClearFlag_cameraObject_573   = Camera;
       // Same clear-flag step with node 573's settings. It continues to Relay_In_329.
       logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_573.In(logic_uScriptAct_SetCameraClearFlag_cameraObject_573 , logic_uScriptAct_SetCameraClearFlag_clearFlag_573 , logic_uScriptAct_SetCameraClearFlag_applyColor_573 , logic_uScriptAct_SetCameraClearFlag_backgroundColor_573 );
       {

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Diagnostics;	// Use for ConditionalAttribute
+using Debug = UnityEngine.Debug;
 
 /// <summary>
 /// This is an auxiliary debug class containing methods designed to be

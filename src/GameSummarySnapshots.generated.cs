@@ -171,7 +171,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         {
             SnapshotManager_previous = SnapshotManager;
         }
-        logic_uScriptAct_SendSignalInt_objectToSignal_205 = (System.Object)SnapshotManager;
+        logic_uScriptAct_SendSignalInt_objectToSignal_205 = (GameObject)SnapshotManager;
         logic_uScriptAct_SendSignalInt_signalName_205 = local_CleanUp_System_String;
         logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_205.SendSignal( logic_uScriptAct_SendSignalInt_objectToSignal_205, logic_uScriptAct_SendSignalInt_signalName_205, logic_uScriptAct_SendSignalInt_signalData_205 );
         bool logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_205_Out = logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_205.Out;
@@ -192,7 +192,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         {
             SnapshotManager_previous = SnapshotManager;
         }
-        logic_uScriptAct_SendSignalGameObject_objectToSignal_206 = (System.Object)SnapshotManager;
+        logic_uScriptAct_SendSignalGameObject_objectToSignal_206 = (GameObject)SnapshotManager;
         logic_uScriptAct_SendSignalGameObject_signalName_206 = local_Share1_System_String;
         // Before sending, both signal handlers (351 and 386) are moved from the previous first
         // texture to the current one. This way, replies the manager sends back to the texture
@@ -244,7 +244,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         {
             SnapshotManager_previous = SnapshotManager;
         }
-        logic_uScriptAct_SendSignalGameObject_objectToSignal_207 = (System.Object)SnapshotManager;
+        logic_uScriptAct_SendSignalGameObject_objectToSignal_207 = (GameObject)SnapshotManager;
         logic_uScriptAct_SendSignalGameObject_signalName_207 = local_Share2_System_String;
         if ((null == ScreenCaptureTexture2_previous || ScreenCaptureTexture2_previous != ScreenCaptureTexture2 || false == m_RegisteredForEvents))
         {
@@ -417,7 +417,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         {
             SnapshotManager_previous = SnapshotManager;
         }
-        logic_uScriptAct_SendSignalInt_objectToSignal_217 = (System.Object)SnapshotManager;
+        logic_uScriptAct_SendSignalInt_objectToSignal_217 = (GameObject)SnapshotManager;
         logic_uScriptAct_SendSignalInt_signalName_217 = local_CleanUp_System_String;
         logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_217.SendSignal( logic_uScriptAct_SendSignalInt_objectToSignal_217, logic_uScriptAct_SendSignalInt_signalName_217, logic_uScriptAct_SendSignalInt_signalData_217 );
         return;
@@ -433,7 +433,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         {
             SnapshotManager_previous = SnapshotManager;
         }
-        logic_uScriptAct_SendSignalInt_objectToSignal_221 = (System.Object)SnapshotManager;
+        logic_uScriptAct_SendSignalInt_objectToSignal_221 = (GameObject)SnapshotManager;
         logic_uScriptAct_SendSignalInt_signalName_221 = local_CleanUp_System_String;
         logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_221.SendSignal( logic_uScriptAct_SendSignalInt_objectToSignal_221, logic_uScriptAct_SendSignalInt_signalName_221, logic_uScriptAct_SendSignalInt_signalData_221 );
         bool logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_221_Out = logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_221.Out;
@@ -497,7 +497,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         {
             SnapshotManager_previous = SnapshotManager;
         }
-        logic_uScriptAct_SendSignalInt_objectToSignal_229 = (System.Object)SnapshotManager;
+        logic_uScriptAct_SendSignalInt_objectToSignal_229 = (GameObject)SnapshotManager;
         logic_uScriptAct_SendSignalInt_signalName_229 = local_CleanUp_System_String;
         logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_229.SendSignal( logic_uScriptAct_SendSignalInt_objectToSignal_229, logic_uScriptAct_SendSignalInt_signalName_229, logic_uScriptAct_SendSignalInt_signalData_229 );
         bool logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_229_Out = logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_229.Out;
@@ -551,7 +551,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         {
             SnapshotManager_previous = SnapshotManager;
         }
-        logic_uScriptAct_SendSignalGameObject_objectToSignal_237 = (System.Object)SnapshotManager;
+        logic_uScriptAct_SendSignalGameObject_objectToSignal_237 = (GameObject)SnapshotManager;
         logic_uScriptAct_SendSignalGameObject_signalName_237 = local_Retrieve1_System_String;
         // The handlers must be on the current texture before the request goes out, so the
         // manager's reply is caught.
@@ -607,7 +607,7 @@ public partial class GameSummarySnapshots : uScriptLogic
         {
             SnapshotManager_previous = SnapshotManager;
         }
-        logic_uScriptAct_SendSignalGameObject_objectToSignal_239 = (System.Object)SnapshotManager;
+        logic_uScriptAct_SendSignalGameObject_objectToSignal_239 = (GameObject)SnapshotManager;
         logic_uScriptAct_SendSignalGameObject_signalName_239 = local_Retrieve2_System_String;
         if ((null == ScreenCaptureTexture2_previous || ScreenCaptureTexture2_previous != ScreenCaptureTexture2 || false == m_RegisteredForEvents))
         {

@@ -196,9 +196,9 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    
    private void Relay_Play_16()
    {
-      // The as casts yield null when the owner is not an AudioSource or the clip is not an
+      // The as cast yields null when the clip is not an
       // AudioClip, and the play action gets that null.
-      logic_uScriptAct_PlayAudioSourceSingleArgument_target_16 = owner_Connection_40 as UnityEngine.AudioSource;
+      logic_uScriptAct_PlayAudioSourceSingleArgument_target_16 = owner_Connection_40 as UnityEngine.GameObject;
       logic_uScriptAct_PlayAudioSourceSingleArgument_audioClip_16 = HoverHitSFX as UnityEngine.AudioClip;
       logic_uScriptAct_PlayAudioSourceSingleArgument_uScriptAct_PlayAudioSourceSingleArgument_16.Play( logic_uScriptAct_PlayAudioSourceSingleArgument_target_16, logic_uScriptAct_PlayAudioSourceSingleArgument_audioClip_16 );
       if ( logic_uScriptAct_PlayAudioSourceSingleArgument_uScriptAct_PlayAudioSourceSingleArgument_16.Out == true )
@@ -215,7 +215,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    /// </summary>
    private void Relay_Stop_16()
    {
-      logic_uScriptAct_PlayAudioSourceSingleArgument_target_16 = owner_Connection_40 as UnityEngine.AudioSource;
+      logic_uScriptAct_PlayAudioSourceSingleArgument_target_16 = owner_Connection_40 as UnityEngine.GameObject;
       logic_uScriptAct_PlayAudioSourceSingleArgument_audioClip_16 = HoverHitSFX as UnityEngine.AudioClip;
       logic_uScriptAct_PlayAudioSourceSingleArgument_uScriptAct_PlayAudioSourceSingleArgument_16.Stop( logic_uScriptAct_PlayAudioSourceSingleArgument_target_16, logic_uScriptAct_PlayAudioSourceSingleArgument_audioClip_16 );
       if ( logic_uScriptAct_PlayAudioSourceSingleArgument_uScriptAct_PlayAudioSourceSingleArgument_16.Out == true )

@@ -152,7 +152,7 @@ public partial class LoadoutCameraControl : uScriptLogic
       }
       // The mount is placed at local_CurrentPos. That value is written by Relay_In_144 from the
       // selected mount's position, so the result depends on which of the two chains ran last.
-      logic_uScriptAct_SetGameObjectPositionSingle_target_79 = (System.Object) local_HardPoint_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectPositionSingle_target_79 = (UnityEngine.GameObject) local_HardPoint_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectPositionSingle_position_79 = (UnityEngine.Vector3) local_CurrentPos_UnityEngine_Vector3;
       logic_uScriptAct_SetGameObjectPositionSingle_uScriptAct_SetGameObjectPositionSingle_79.In(logic_uScriptAct_SetGameObjectPositionSingle_target_79, logic_uScriptAct_SetGameObjectPositionSingle_position_79, logic_uScriptAct_SetGameObjectPositionSingle_coordinateSystem_79);
       {
@@ -286,7 +286,7 @@ public partial class LoadoutCameraControl : uScriptLogic
       
          }
       }
-      logic_uScriptAct_SetGameObjectActive_gameObj_87 = (System.Object) local_HardPoint_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectActive_gameObj_87 = (UnityEngine.GameObject) local_HardPoint_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_87.SetActive(logic_uScriptAct_SetGameObjectActive_gameObj_87);
    }
    
@@ -302,7 +302,7 @@ public partial class LoadoutCameraControl : uScriptLogic
       
          }
       }
-      logic_uScriptAct_SetGameObjectActive_gameObj_87 = (System.Object) local_HardPoint_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectActive_gameObj_87 = (UnityEngine.GameObject) local_HardPoint_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_87.SetInActive(logic_uScriptAct_SetGameObjectActive_gameObj_87);
    }
    
@@ -318,7 +318,7 @@ public partial class LoadoutCameraControl : uScriptLogic
       
          }
       }
-      logic_uScriptAct_GetRendererBounds_rendererObject_89 = (System.Object) ModelMeshPreview;
+      logic_uScriptAct_GetRendererBounds_rendererObject_89 = (UnityEngine.GameObject) ModelMeshPreview;
       logic_uScriptAct_GetRendererBounds_uScriptAct_GetRendererBounds_89.In(logic_uScriptAct_GetRendererBounds_rendererObject_89, out logic_uScriptAct_GetRendererBounds_bounds_89);
       // The bounds are cached before Out is checked. If the renderer lookup fails, the stale value
       // stays in local_91 and nothing downstream is recomputed.
@@ -741,7 +741,7 @@ public partial class LoadoutCameraControl : uScriptLogic
       }
       // The position comes back in the coordinate system held in the coordinateSystem field.
       // local_CurrentPos is shared with Relay_In_79, which places mounts at this same value.
-      logic_uScriptAct_GetGameObjectPosition_target_144 = (System.Object) local_SelectedHardPoint_UnityEngine_GameObject;
+      logic_uScriptAct_GetGameObjectPosition_target_144 = (UnityEngine.GameObject) local_SelectedHardPoint_UnityEngine_GameObject;
       logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_144.In(logic_uScriptAct_GetGameObjectPosition_target_144, out logic_uScriptAct_GetGameObjectPosition_position_144, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_144);
       local_CurrentPos_UnityEngine_Vector3 = (UnityEngine.Vector3) logic_uScriptAct_GetGameObjectPosition_position_144;
       {

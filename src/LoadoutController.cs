@@ -391,6 +391,7 @@ public class LoadoutController : uScriptLogic
     private System.String logic_uScriptAct_GetPersistentDataString_collection_170 = string.Empty;
     private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_170 = (PersistentData.DataType) PersistentData.DataType.Temporary;
     private System.String logic_uScriptAct_GetPersistentDataString_defaultValue_170 = string.Empty;
+    private System.String logic_uScriptAct_GetPersistentDataString_valueData_170 = string.Empty;
     private System.Boolean logic_uScriptAct_GetPersistentDataString_Out_170 = true;
     private uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_173 = new uScriptCon_StringNullOrEmpty( );
     private System.String logic_uScriptCon_StringNullOrEmpty_Target_173 = string.Empty;

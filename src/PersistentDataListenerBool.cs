@@ -56,14 +56,14 @@ public class PersistentDataListenerBool : PersistentDataListenerGeneric<bool>
     {
         // When handlers cannot be attached the entry stays unsubscribed, so OnEnable and
         // SubscribeToAllData try it again.
-        if (!PersistentData.Instance.AssignBoolDataEventHandlers(data.stringKey, data.collection, data.type, OnModification, OnRemoval))
+        if (!PersistentData.Instance.AssignBoolDataEventHandlers(data.stringKey, data.collection, data.type, OnModification, OnRemoval, false))
         {
         }
         else
         {
             // Starting point and current value both begin at the stored value at the moment of
             // subscribing.
-            data.Initial = data.Current = PersistentData.Instance.GetBool(data.stringKey, data.collection, data.type);
+            data.Initial = data.Current = PersistentData.Instance.GetBool(data.stringKey, data.collection, data.type, false);
             data.Subscribed = true;
         }
     }

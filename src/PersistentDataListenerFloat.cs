@@ -140,12 +140,12 @@ public class PersistentDataListenerFloat : PersistentDataListenerGeneric<float>
 
     protected override void SubscribeToData(TargetData data)
     {
-        if (!PersistentData.Instance.AssignFloatDataEventHandlers(data.stringKey, data.collection, data.type, OnModification, OnRemoval))
+        if (!PersistentData.Instance.AssignFloatDataEventHandlers(data.stringKey, data.collection, data.type, OnModification, OnRemoval, 0f))
         {
         }
         else
         {
-            data.Initial = data.Current = PersistentData.Instance.GetFloat(data.stringKey, data.collection, data.type);
+            data.Initial = data.Current = PersistentData.Instance.GetFloat(data.stringKey, data.collection, data.type, 0f);
             data.Subscribed = true;
         }
     }

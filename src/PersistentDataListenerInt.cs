@@ -132,12 +132,12 @@ public class PersistentDataListenerInt : PersistentDataListenerGeneric<int>
 
     protected override void SubscribeToData(TargetData data)
     {
-        if (!PersistentData.Instance.AssignIntDataEventHandlers(data.stringKey, data.collection, data.type, OnModification, OnRemoval))
+        if (!PersistentData.Instance.AssignIntDataEventHandlers(data.stringKey, data.collection, data.type, OnModification, OnRemoval, 0))
         {
         }
         else
         {
-            data.Initial = data.Current = PersistentData.Instance.GetInt(data.stringKey, data.collection, data.type);
+            data.Initial = data.Current = PersistentData.Instance.GetInt(data.stringKey, data.collection, data.type, 0);
             data.Subscribed = true;
         }
     }

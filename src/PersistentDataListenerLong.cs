@@ -140,7 +140,7 @@ public class PersistentDataListenerLong : PersistentDataListenerGeneric<long>
 
     protected override void SubscribeToData(TargetData data)
     {
-        if (!PersistentData.Instance.AssignLongDataEventHandlers(data.stringKey, data.collection, data.type, OnModification, OnRemoval))
+        if (!PersistentData.Instance.AssignLongDataEventHandlers(data.stringKey, data.collection, data.type, OnModification, OnRemoval, 0L))
         {
         }
         else

@@ -593,7 +593,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       }
       // Both inputs are read fresh on every call, so changes to the target or to the signal name
       // take effect on the next send.
-      logic_uScriptAct_SendSignal_objectToSignal_118 = (System.Object)local_ConfirmationTarget_UnityEngine_GameObject;
+      logic_uScriptAct_SendSignal_objectToSignal_118 = (UnityEngine.GameObject)local_ConfirmationTarget_UnityEngine_GameObject;
       logic_uScriptAct_SendSignal_signalName_118 = (System.String)local_ConfirmationSignal_System_String;
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_118.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_118, logic_uScriptAct_SendSignal_signalName_118);
    }

@@ -862,4 +862,88 @@ public partial class SoundManager : uScriptLogic
          Relay_Finished_311();
       }
 
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_328(object o, System.EventArgs e)
+      {
+         Relay_Finished_328();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_338(object o, System.EventArgs e)
+      {
+         Relay_Finished_338();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_359(object o, System.EventArgs e)
+      {
+         Relay_Finished_359();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_363(object o, System.EventArgs e)
+      {
+         Relay_Finished_363();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_366(object o, System.EventArgs e)
+      {
+         Relay_Finished_366();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_380(object o, System.EventArgs e)
+      {
+         Relay_Finished_380();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_396(object o, System.EventArgs e)
+      {
+         Relay_Finished_396();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_405(object o, System.EventArgs e)
+      {
+         Relay_Finished_405();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_416(object o, System.EventArgs e)
+      {
+         Relay_Finished_416();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_430(object o, System.EventArgs e)
+      {
+         Relay_Finished_430();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_443(object o, System.EventArgs e)
+      {
+         Relay_Finished_443();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_458(object o, System.EventArgs e)
+      {
+         Relay_Finished_458();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_466(object o, System.EventArgs e)
+      {
+         Relay_Finished_466();
+      }
+
+   
+   private void uScriptAct_PlayAudioSourceSingleArgument_Finished_480(object o, System.EventArgs e)
+      {
+         Relay_Finished_480();
+      }
+
 }

@@ -1,6 +1,342 @@
 public partial class SoundManager : uScriptLogic
 {
    /// <summary>
+   /// Coin listener on Coins (0): as with the other listeners, only the modification event goes on
+   /// to the key check (4), the SFX gate (7) and the coin sound (60).
+   /// </summary>
+   private void Relay_ModificationEvent_0()
+   {
+      local_Event_System_String = (string)event_UnityEngine_GameObject_Key_0;
+      local_1_System_Int32 = (int)event_UnityEngine_GameObject_CurrentValue_0;
+      Relay_In_4();
+   }
+
+   private void Relay_EqualToTargetEvent_0()
+   {
+      local_Event_System_String = (string)event_UnityEngine_GameObject_Key_0;
+      local_1_System_Int32 = (int)event_UnityEngine_GameObject_CurrentValue_0;
+   }
+
+   private void Relay_LessThanTargetEvent_0()
+   {
+      local_Event_System_String = (string)event_UnityEngine_GameObject_Key_0;
+      local_1_System_Int32 = (int)event_UnityEngine_GameObject_CurrentValue_0;
+   }
+
+   private void Relay_GreaterThanTargetEvent_0()
+   {
+      local_Event_System_String = (string)event_UnityEngine_GameObject_Key_0;
+      local_1_System_Int32 = (int)event_UnityEngine_GameObject_CurrentValue_0;
+   }
+
+   private void Relay_In_4()
+   {
+      logic_uScriptCon_CompareString_A_4 = (string)local_Event_System_String;
+      logic_uScriptCon_CompareString_B_4 = (string)local_6_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_4.In(logic_uScriptCon_CompareString_A_4, logic_uScriptCon_CompareString_B_4);
+      {
+         bool temp = logic_uScriptCon_CompareString_uScriptCon_CompareString_4.Same;
+         if ((bool)temp)
+         {
+            Relay_In_7();
+         }
+      }
+   }
+
+   private void Relay_In_7()
+   {
+      logic_uScriptCon_CompareBool_Bool_7 = (bool)local_SFXOff__System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_7.In(logic_uScriptCon_CompareBool_Bool_7);
+      {
+         bool temp = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_7.False;
+         if ((bool)temp)
+         {
+            Relay_In_60();
+         }
+      }
+   }
+
+   /// <summary>
+   /// Puts the hovercraft source at the node's volume and pitch, then starts it through 258 (which
+   /// begins the idle fades 31 and 214 that going offline stops).
+   /// </summary>
+   private void Relay_In_12()
+   {
+      if (Hovercraft_previous != Hovercraft || false == m_RegisteredForEvents)
+      {
+         if (null != Hovercraft_previous)
+         {
+            uScript_PersistentDataListenerBool component = Hovercraft_previous.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null != component)
+            {
+               component.ModificationEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_536);
+               component.EqualToTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_536);
+               component.LessThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_536);
+               component.GreaterThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_536);
+            }
+
+            uScript_PersistentDataListenerInt temp2 = Hovercraft_previous.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null != temp2)
+            {
+               temp2.ModificationEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_20);
+               temp2.EqualToTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_20);
+               temp2.LessThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_20);
+               temp2.GreaterThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_20);
+            }
+
+            uScript_PersistentDataListenerFloat temp3 = Hovercraft_previous.GetComponent<uScript_PersistentDataListenerFloat>();
+            if (null != temp3)
+            {
+               temp3.ModificationEvent -= new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_ModificationEvent_167);
+               temp3.EqualToTargetEvent -= new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_EqualToTargetEvent_167);
+               temp3.LessThanTargetEvent -= new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_LessThanTargetEvent_167);
+               temp3.GreaterThanTargetEvent -= new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_GreaterThanTargetEvent_167);
+            }
+
+            uScript_PersistentDataListenerInt component2 = Hovercraft_previous.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null != component2)
+            {
+               component2.ModificationEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_187);
+               component2.EqualToTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_187);
+               component2.LessThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_187);
+               component2.GreaterThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_187);
+            }
+
+            uScript_PersistentDataListenerBool component3 = Hovercraft_previous.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null != component3)
+            {
+               component3.ModificationEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_527);
+               component3.EqualToTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_527);
+               component3.LessThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_527);
+               component3.GreaterThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_527);
+            }
+         }
+         Hovercraft_previous = Hovercraft;
+         if (null != Hovercraft)
+         {
+            uScript_PersistentDataListenerBool component4 = Hovercraft.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null == component4)
+            {
+               component4 = Hovercraft.AddComponent<uScript_PersistentDataListenerBool>();
+            }
+
+            if (null != component4)
+            {
+               component4.ModificationEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_536);
+               component4.EqualToTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_536);
+               component4.LessThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_536);
+               component4.GreaterThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_536);
+            }
+
+            uScript_PersistentDataListenerInt temp2 = Hovercraft.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == temp2)
+            {
+               temp2 = Hovercraft.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+
+            if (null != temp2)
+            {
+               temp2.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_20);
+               temp2.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_20);
+               temp2.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_20);
+               temp2.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_20);
+            }
+
+            uScript_PersistentDataListenerFloat temp3 = Hovercraft.GetComponent<uScript_PersistentDataListenerFloat>();
+            if (null == temp3)
+            {
+               temp3 = Hovercraft.AddComponent<uScript_PersistentDataListenerFloat>();
+            }
+
+            if (null != temp3)
+            {
+               temp3.ModificationEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_ModificationEvent_167);
+               temp3.EqualToTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_EqualToTargetEvent_167);
+               temp3.LessThanTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_LessThanTargetEvent_167);
+               temp3.GreaterThanTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_GreaterThanTargetEvent_167);
+            }
+
+            uScript_PersistentDataListenerInt component5 = Hovercraft.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == component5)
+            {
+               component5 = Hovercraft.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+
+            if (null != component5)
+            {
+               component5.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_187);
+               component5.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_187);
+               component5.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_187);
+               component5.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_187);
+            }
+
+            uScript_PersistentDataListenerBool component6 = Hovercraft.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null == component6)
+            {
+               component6 = Hovercraft.AddComponent<uScript_PersistentDataListenerBool>();
+            }
+
+            if (null != component6)
+            {
+               component6.ModificationEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_527);
+               component6.EqualToTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_527);
+               component6.LessThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_527);
+               component6.GreaterThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_527);
+            }
+         }
+      }
+
+      logic_uScriptAct_SetAudioSourceProperties_audioObject_12 = (Hovercraft as UnityEngine.GameObject);
+      logic_uScriptAct_SetAudioSourceProperties_uScriptAct_SetAudioSourceProperties_12.In(logic_uScriptAct_SetAudioSourceProperties_audioObject_12, logic_uScriptAct_SetAudioSourceProperties_volume_12, logic_uScriptAct_SetAudioSourceProperties_pitch_12);
+      {
+         bool temp = logic_uScriptAct_SetAudioSourceProperties_uScriptAct_SetAudioSourceProperties_12.Out;
+         if ((bool)temp)
+         {
+            Relay_Play_258();
+         }
+      }
+   }
+
+   /// <summary>
+   /// Fuel listener on Hovercraft (20): a modification whose key is local_19 ("OutOfFuel") goes to
+   /// the wind-down at 24, the same step that losing the power cores starts.
+   /// </summary>
+   private void Relay_ModificationEvent_20()
+   {
+      local_Event_System_String = (string)event_UnityEngine_GameObject_Key_20;
+      local_16_System_Int32 = (int)event_UnityEngine_GameObject_CurrentValue_20;
+      Relay_In_21();
+   }
+
+   private void Relay_EqualToTargetEvent_20()
+   {
+      local_Event_System_String = (string)event_UnityEngine_GameObject_Key_20;
+      local_16_System_Int32 = (int)event_UnityEngine_GameObject_CurrentValue_20;
+   }
+
+   private void Relay_LessThanTargetEvent_20()
+   {
+      local_Event_System_String = (string)event_UnityEngine_GameObject_Key_20;
+      local_16_System_Int32 = (int)event_UnityEngine_GameObject_CurrentValue_20;
+   }
+
+   private void Relay_GreaterThanTargetEvent_20()
+   {
+      local_Event_System_String = (string)event_UnityEngine_GameObject_Key_20;
+      local_16_System_Int32 = (int)event_UnityEngine_GameObject_CurrentValue_20;
+   }
+
+   private void Relay_In_21()
+   {
+      logic_uScriptCon_CompareString_A_21 = (string)local_Event_System_String;
+      logic_uScriptCon_CompareString_B_21 = (string)local_19_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_21.In(logic_uScriptCon_CompareString_A_21, logic_uScriptCon_CompareString_B_21);
+      {
+         bool temp = logic_uScriptCon_CompareString_uScriptCon_CompareString_21.Same;
+         if ((bool)temp)
+         {
+            Relay_In_24();
+         }
+      }
+   }
+
+   /// <summary>
+   /// SFX gate of the wind-down: with effects on, pitch is blocked (203) and the volume and pitch
+   /// fades 27 and 210 begin through Relay_In_33.
+   /// </summary>
+   private void Relay_In_24()
+   {
+      logic_uScriptCon_CompareBool_Bool_24 = (bool)local_SFXOff__System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_24.In(logic_uScriptCon_CompareBool_Bool_24);
+      {
+         bool temp = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_24.False;
+         if ((bool)temp)
+         {
+            Relay_True_203();
+         }
+      }
+   }
+
+   private void Relay_Begin_27()
+   {
+      // The volume counterpart of node 210: it starts from the current volume in local_HCVolInterp
+      // and takes its time from local_26, as 210 takes its own from local_209.
+      logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_27 = local_HCVolInterp_System_Single;
+      logic_uScriptAct_InterpolateFloatLinearSmooth_time_27 = local_26_System_Single;
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Begin( logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_27, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_27, logic_uScriptAct_InterpolateFloatLinearSmooth_time_27, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_27, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_27, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_27, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_27, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_27 );
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_27 = true;
+      local_HCVolInterp_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_27;
+      bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Stopped = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Stopped;
+      bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Interpolating = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Interpolating;
+      bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Finished = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Finished;
+      //Call relays when the associated output is true
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Stopped )
+      {
+         Relay_False_35();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Interpolating )
+      {
+         Relay_In_28();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Finished )
+      {
+         Relay_False_35();
+      }
+   }
+
+   private void Relay_Stop_27()
+   {
+      logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_27 = local_HCVolInterp_System_Single;
+      logic_uScriptAct_InterpolateFloatLinearSmooth_time_27 = local_26_System_Single;
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Stop( logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_27, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_27, logic_uScriptAct_InterpolateFloatLinearSmooth_time_27, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_27, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_27, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_27, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_27, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_27 );
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_27 = true;
+      local_HCVolInterp_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_27;
+      bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Stopped = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Stopped;
+      bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Interpolating = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Interpolating;
+      bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Finished = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Finished;
+      //Call relays when the associated output is true
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Stopped )
+      {
+         Relay_False_35();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Interpolating )
+      {
+         Relay_In_28();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Finished )
+      {
+         Relay_False_35();
+      }
+   }
+
+   private void Relay_Driven_27()
+   {
+      logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_27 = local_HCVolInterp_System_Single;
+      logic_uScriptAct_InterpolateFloatLinearSmooth_time_27 = local_26_System_Single;
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_27 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Driven( out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_27 );
+      if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_27 )
+      {
+         local_HCVolInterp_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_27;
+         bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Stopped = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Stopped;
+         bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Interpolating = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Interpolating;
+         bool logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Finished = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27.Finished;
+         //Call relays when the associated output is true
+         if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Stopped )
+         {
+            Relay_False_35();
+         }
+         if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Interpolating )
+         {
+            Relay_In_28();
+         }
+         if ( logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_27_Finished )
+         {
+            Relay_False_35();
+         }
+      }
+   }
+
+   /// <summary>
    /// Re-binds the data listeners whenever the Hovercraft reference has changed or events are not
    /// yet registered. It then pushes the current interpolated volume and pitch to the hovercraft's
    /// audio source.

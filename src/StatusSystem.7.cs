@@ -532,7 +532,7 @@ public partial class StatusSystem : uScriptLogic
             System.Array.Copy(InputVariable, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_217, i, InputVariable.Length);
             i += InputVariable.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.AddToList((UnityEngine.GameObject) logic_uScriptAct_ModifyListGameObject_Target_217, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_217, out logic_uScriptAct_ModifyListGameObject_ListCount_217);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.AddToList(logic_uScriptAct_ModifyListGameObject_Target_217, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_217, out logic_uScriptAct_ModifyListGameObject_ListCount_217);
         local_WeaponNodes_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_217;
         local_WeaponNodeCount_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_217;
     }
@@ -554,7 +554,7 @@ public partial class StatusSystem : uScriptLogic
             System.Array.Copy(InputVariable, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_217, i, InputVariable.Length);
             i += InputVariable.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.RemoveFromList((UnityEngine.GameObject) logic_uScriptAct_ModifyListGameObject_Target_217, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_217, out logic_uScriptAct_ModifyListGameObject_ListCount_217);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_217, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_217, out logic_uScriptAct_ModifyListGameObject_ListCount_217);
         local_WeaponNodes_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_217;
         local_WeaponNodeCount_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_217;
     }
@@ -576,7 +576,7 @@ public partial class StatusSystem : uScriptLogic
             System.Array.Copy(InputVariable, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_217, i, InputVariable.Length);
             i += InputVariable.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.EmptyList((UnityEngine.GameObject) logic_uScriptAct_ModifyListGameObject_Target_217, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_217, out logic_uScriptAct_ModifyListGameObject_ListCount_217);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_217, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_217, out logic_uScriptAct_ModifyListGameObject_ListCount_217);
         local_WeaponNodes_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_217;
         local_WeaponNodeCount_System_Int32 = logic_uScriptAct_ModifyListGameObject_ListCount_217;
     }

@@ -86,28 +86,28 @@ public partial class TimeManagement : uScriptLogic
    /// differ only in which relay they call.
    /// </summary>
    private void Instance_ModificationEvent_594(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
-      event_UnityEngine_GameObject_Key_594 = (UnityEngine.GameObject)e.Key;
+      event_UnityEngine_GameObject_Key_594 = (System.String)e.Key;
       event_UnityEngine_GameObject_PreviousValue_594 = (System.Boolean)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_594 = (System.Boolean)e.CurrentValue;
       Relay_ModificationEvent_594();
    }
    
    private void Instance_EqualToTargetEvent_594(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
-      event_UnityEngine_GameObject_Key_594 = (UnityEngine.GameObject)e.Key;
+      event_UnityEngine_GameObject_Key_594 = (System.String)e.Key;
       event_UnityEngine_GameObject_PreviousValue_594 = (System.Boolean)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_594 = (System.Boolean)e.CurrentValue;
       Relay_EqualToTargetEvent_594();
    }
    
    private void Instance_LessThanTargetEvent_594(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
-      event_UnityEngine_GameObject_Key_594 = (UnityEngine.GameObject)e.Key;
+      event_UnityEngine_GameObject_Key_594 = (System.String)e.Key;
       event_UnityEngine_GameObject_PreviousValue_594 = (System.Boolean)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_594 = (System.Boolean)e.CurrentValue;
       Relay_LessThanTargetEvent_594();
    }
    
    private void Instance_GreaterThanTargetEvent_594(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
-      event_UnityEngine_GameObject_Key_594 = (UnityEngine.GameObject)e.Key;
+      event_UnityEngine_GameObject_Key_594 = (System.String)e.Key;
       event_UnityEngine_GameObject_PreviousValue_594 = (System.Boolean)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_594 = (System.Boolean)e.CurrentValue;
       Relay_GreaterThanTargetEvent_594();

@@ -210,6 +210,7 @@ public class VoxelAllocator : uScriptLogic
 	UnityEngine.GameObject[] logic_uScriptCon_ForLoopGameObject_objectList_85 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptCon_ForLoopGameObject_reverseIteration_85 = (bool)false;
 	UnityEngine.GameObject logic_uScriptCon_ForLoopGameObject_eventListener_85 = default(UnityEngine.GameObject);
+	uScriptCon_ForLoopGameObject logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_85 = new uScriptCon_ForLoopGameObject( );
 	int event_UnityEngine_GameObject_Iteration_84 = default(System.Int32);
 	UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_84 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Target_86 = default(UnityEngine.GameObject);

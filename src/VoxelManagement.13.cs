@@ -17,7 +17,7 @@ public partial class VoxelManagement : uScriptLogic
         // Sprite, then special type, then node 467 form one chain. Node 531 only reaches this
         // method after its own send reports Out, so a failed sprite send also skips the special
         // type.
-        logic_uScriptAct_SendSignalInt_objectToSignal_527 = (System.Object) local_TargetObject_UnityEngine_GameObject;
+        logic_uScriptAct_SendSignalInt_objectToSignal_527 = (UnityEngine.GameObject) local_TargetObject_UnityEngine_GameObject;
         logic_uScriptAct_SendSignalInt_signalName_527 = (System.String) local_SetSpecialType_System_String;
         logic_uScriptAct_SendSignalInt_signalData_527 = (System.Int32) local_SpecialType_System_Int32;
         logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_527.SendSignal( logic_uScriptAct_SendSignalInt_objectToSignal_527, logic_uScriptAct_SendSignalInt_signalName_527, logic_uScriptAct_SendSignalInt_signalData_527 );
@@ -37,7 +37,7 @@ public partial class VoxelManagement : uScriptLogic
 
         // Starts the voxel update chain. The special-type signal in 527 is sent only if this
         // sprite signal reports Out.
-        logic_uScriptAct_SendSignalString_objectToSignal_531 = (System.Object) local_TargetObject_UnityEngine_GameObject;
+        logic_uScriptAct_SendSignalString_objectToSignal_531 = (UnityEngine.GameObject) local_TargetObject_UnityEngine_GameObject;
         logic_uScriptAct_SendSignalString_signalName_531 = (System.String) local_SetSprite_System_String;
         logic_uScriptAct_SendSignalString_signalData_531 = (System.String) local_Sprite_System_String;
         logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_531.SendSignal( logic_uScriptAct_SendSignalString_objectToSignal_531, logic_uScriptAct_SendSignalString_signalName_531, logic_uScriptAct_SendSignalString_signalData_531 );
@@ -227,7 +227,7 @@ public partial class VoxelManagement : uScriptLogic
 
     void Relay_In_552()
     {
-        logic_uScriptAct_SetColor_Value_552 = (System.Object) local_SignalData_UnityEngine_Color;
+        logic_uScriptAct_SetColor_Value_552 = (UnityEngine.Color) local_SignalData_UnityEngine_Color;
         logic_uScriptAct_SetColor_uScriptAct_SetColor_552.In(logic_uScriptAct_SetColor_Value_552, out logic_uScriptAct_SetColor_TargetColor_552);
         // The colour is stored in local_RGBA and nothing follows from this node.
         local_RGBA_UnityEngine_Color = (UnityEngine.Color) logic_uScriptAct_SetColor_TargetColor_552;
@@ -240,11 +240,11 @@ public partial class VoxelManagement : uScriptLogic
             local_TargetObject_UnityEngine_GameObject_previous = local_TargetObject_UnityEngine_GameObject;
         }
 
-        logic_uScriptAct_SendSignalGameObject_objectToSignal_557 = (System.Object) local_TargetObject_UnityEngine_GameObject;
+        logic_uScriptAct_SendSignalGameObject_objectToSignal_557 = (UnityEngine.GameObject) local_TargetObject_UnityEngine_GameObject;
         logic_uScriptAct_SendSignalGameObject_signalName_557 = (System.String) local_GetColor_System_String;
         // The owner connection is sent as the signal data, presumably so the voxel can reply with
         // its colour. Node 525 then runs once the send reports Out.
-        logic_uScriptAct_SendSignalGameObject_signalData_557 = (System.Object) owner_Connection_558;
+        logic_uScriptAct_SendSignalGameObject_signalData_557 = (UnityEngine.GameObject) owner_Connection_558;
         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_557.SendSignal( logic_uScriptAct_SendSignalGameObject_objectToSignal_557, logic_uScriptAct_SendSignalGameObject_signalName_557, logic_uScriptAct_SendSignalGameObject_signalData_557 );
         bool test = logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_557.Out;
         if ( test == true ) 
@@ -262,7 +262,7 @@ public partial class VoxelManagement : uScriptLogic
 
         // The new instance is appended to the allocated-voxel list. The list's new length becomes
         // the voxel count.
-        logic_uScriptAct_AddToListGameObject_Target_559 = (System.Object) local_Instance_UnityEngine_GameObject;
+        logic_uScriptAct_AddToListGameObject_Target_559 = (UnityEngine.GameObject) local_Instance_UnityEngine_GameObject;
         {
             int numArrays = 0;
             System.Array arrayValues;
@@ -287,7 +287,7 @@ public partial class VoxelManagement : uScriptLogic
             local_Instance_UnityEngine_GameObject_previous = local_Instance_UnityEngine_GameObject;
         }
 
-        logic_uScriptAct_AddToListGameObject_Target_559 = (System.Object) local_Instance_UnityEngine_GameObject;
+        logic_uScriptAct_AddToListGameObject_Target_559 = (UnityEngine.GameObject) local_Instance_UnityEngine_GameObject;
         {
             int numArrays = 0;
             System.Array arrayValues;
@@ -400,7 +400,7 @@ public partial class VoxelManagement : uScriptLogic
             local_Loader_UnityEngine_GameObject_previous = local_Loader_UnityEngine_GameObject;
         }
 
-        logic_uScriptAct_SendSignal_objectToSignal_568 = (System.Object) local_Loader_UnityEngine_GameObject;
+        logic_uScriptAct_SendSignal_objectToSignal_568 = (UnityEngine.GameObject) local_Loader_UnityEngine_GameObject;
         logic_uScriptAct_SendSignal_signalName_568 = (System.String) local_566_System_String;
         // The signal name comes from local_566. No Out check follows, so the chain ends here.
         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_568.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_568, logic_uScriptAct_SendSignal_signalName_568 );
@@ -414,7 +414,7 @@ public partial class VoxelManagement : uScriptLogic
         }
 
         // The event sender becomes the loader object that later signals are sent to.
-        logic_uScriptAct_SetGameObject_Value_571 = (System.Object) local_EventSender_UnityEngine_GameObject;
+        logic_uScriptAct_SetGameObject_Value_571 = (UnityEngine.GameObject) local_EventSender_UnityEngine_GameObject;
         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_571.In(logic_uScriptAct_SetGameObject_Value_571, out logic_uScriptAct_SetGameObject_TargetGameObject_571);
         local_Loader_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_571;
         if ( local_Loader_UnityEngine_GameObject_previous != local_Loader_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -489,7 +489,7 @@ public partial class VoxelManagement : uScriptLogic
 
         // The owner's position is read using the coordinate system stored in the node's field, not
         // one chosen here. Node 197 runs with the fresh value.
-        logic_uScriptAct_GetGameObjectPosition_target_577 = (System.Object) VoxelWorldOwner;
+        logic_uScriptAct_GetGameObjectPosition_target_577 = (UnityEngine.GameObject) VoxelWorldOwner;
         logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_577.In(logic_uScriptAct_GetGameObjectPosition_target_577, out logic_uScriptAct_GetGameObjectPosition_position_577, logic_uScriptAct_GetGameObjectPosition_coordinateSystem_577);
         local_OwnerPos_UnityEngine_Vector3 = (UnityEngine.Vector3) logic_uScriptAct_GetGameObjectPosition_position_577;
         bool test = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_577.Out;
@@ -635,7 +635,7 @@ public partial class VoxelManagement : uScriptLogic
     {
         // Resets the allocation to the current voxel count. Node 587 subtracting the same count
         // afterwards would give 0.
-        logic_uScriptAct_SetInt_Value_590 = (System.Object) local_VoxelCount_System_Int32;
+        logic_uScriptAct_SetInt_Value_590 = (System.Int32) local_VoxelCount_System_Int32;
         logic_uScriptAct_SetInt_uScriptAct_SetInt_590.In(logic_uScriptAct_SetInt_Value_590, out logic_uScriptAct_SetInt_Target_590);
         local_AllocateCount_System_Int32 = (System.Int32) logic_uScriptAct_SetInt_Target_590;
         bool test = logic_uScriptAct_SetInt_uScriptAct_SetInt_590.Out;

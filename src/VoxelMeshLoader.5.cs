@@ -425,7 +425,7 @@ public partial class VoxelMeshLoader : uScriptLogic
       logic_uScriptAct_BuildVoxelMesh_vertColor_32 = (UnityEngine.Color)local_VoxelColor_UnityEngine_Color;
       logic_uScriptAct_BuildVoxelMesh_faceMask_32 = (System.Int32)local_VoxelFaces_System_Int32;
       logic_uScriptAct_BuildVoxelMesh_sprite_32 = (System.String)local_VoxelSprite_System_String;
-      logic_uScriptAct_BuildVoxelMesh_atlas_32 = (UnityEngine.Texture2D)VoxelAtlas;
+      logic_uScriptAct_BuildVoxelMesh_atlas_32 = (UIAtlas)VoxelAtlas;
       // SourceMesh is passed as the existing mesh on every call, including Reset. Whatever the
       // builder produces comes back in FinalMesh.
       logic_uScriptAct_BuildVoxelMesh_existingMesh_32 = (UnityEngine.Mesh)local_SourceMesh_UnityEngine_Mesh;
@@ -453,7 +453,7 @@ public partial class VoxelMeshLoader : uScriptLogic
       logic_uScriptAct_BuildVoxelMesh_vertColor_32 = (UnityEngine.Color)local_VoxelColor_UnityEngine_Color;
       logic_uScriptAct_BuildVoxelMesh_faceMask_32 = (System.Int32)local_VoxelFaces_System_Int32;
       logic_uScriptAct_BuildVoxelMesh_sprite_32 = (System.String)local_VoxelSprite_System_String;
-      logic_uScriptAct_BuildVoxelMesh_atlas_32 = (UnityEngine.Texture2D)VoxelAtlas;
+      logic_uScriptAct_BuildVoxelMesh_atlas_32 = (UIAtlas)VoxelAtlas;
       logic_uScriptAct_BuildVoxelMesh_existingMesh_32 = (UnityEngine.Mesh)local_SourceMesh_UnityEngine_Mesh;
       logic_uScriptAct_BuildVoxelMesh_uScriptAct_BuildVoxelMesh_32.FlushToMesh( logic_uScriptAct_BuildVoxelMesh_position_32, logic_uScriptAct_BuildVoxelMesh_vertColor_32, logic_uScriptAct_BuildVoxelMesh_faceMask_32, logic_uScriptAct_BuildVoxelMesh_sprite_32, logic_uScriptAct_BuildVoxelMesh_atlas_32, logic_uScriptAct_BuildVoxelMesh_existingMesh_32, out logic_uScriptAct_BuildVoxelMesh_finalMesh_32 );
       local_FinalMesh_UnityEngine_Mesh = logic_uScriptAct_BuildVoxelMesh_finalMesh_32;
@@ -477,7 +477,7 @@ public partial class VoxelMeshLoader : uScriptLogic
       logic_uScriptAct_BuildVoxelMesh_vertColor_32 = (UnityEngine.Color)local_VoxelColor_UnityEngine_Color;
       logic_uScriptAct_BuildVoxelMesh_faceMask_32 = (System.Int32)local_VoxelFaces_System_Int32;
       logic_uScriptAct_BuildVoxelMesh_sprite_32 = (System.String)local_VoxelSprite_System_String;
-      logic_uScriptAct_BuildVoxelMesh_atlas_32 = (UnityEngine.Texture2D)VoxelAtlas;
+      logic_uScriptAct_BuildVoxelMesh_atlas_32 = (UIAtlas)VoxelAtlas;
       logic_uScriptAct_BuildVoxelMesh_existingMesh_32 = (UnityEngine.Mesh)local_SourceMesh_UnityEngine_Mesh;
       logic_uScriptAct_BuildVoxelMesh_uScriptAct_BuildVoxelMesh_32.Reset( logic_uScriptAct_BuildVoxelMesh_position_32, logic_uScriptAct_BuildVoxelMesh_vertColor_32, logic_uScriptAct_BuildVoxelMesh_faceMask_32, logic_uScriptAct_BuildVoxelMesh_sprite_32, logic_uScriptAct_BuildVoxelMesh_atlas_32, logic_uScriptAct_BuildVoxelMesh_existingMesh_32, out logic_uScriptAct_BuildVoxelMesh_finalMesh_32 );
       local_FinalMesh_UnityEngine_Mesh = logic_uScriptAct_BuildVoxelMesh_finalMesh_32;

@@ -293,7 +293,7 @@ public partial class VoxelMeshLoader : uScriptLogic
       logic_uScriptAct_SendSignalGameObject_signalName_176 = (System.String)local_GetModel_System_String;
       // The signal data comes from the owner connection for this node. That connection is separate
       // from the one SendSignal_177 uses.
-      logic_uScriptAct_SendSignalGameObject_signalData_176 = (System.String)owner_Connection_182;
+      logic_uScriptAct_SendSignalGameObject_signalData_176 = (UnityEngine.GameObject)owner_Connection_182;
       logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_176.SendSignal(logic_uScriptAct_SendSignalGameObject_objectToSignal_176, logic_uScriptAct_SendSignalGameObject_signalName_176, logic_uScriptAct_SendSignalGameObject_signalData_176);
       {
          bool test = logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_176.Out;
@@ -313,7 +313,7 @@ public partial class VoxelMeshLoader : uScriptLogic
       }
       logic_uScriptAct_SendSignalGameObject_objectToSignal_177 = (UnityEngine.GameObject)local_CurrentRequest_UnityEngine_GameObject;
       logic_uScriptAct_SendSignalGameObject_signalName_177 = (System.String)local_GetType_System_String;
-      logic_uScriptAct_SendSignalGameObject_signalData_177 = (System.String)owner_Connection_183;
+      logic_uScriptAct_SendSignalGameObject_signalData_177 = (UnityEngine.GameObject)owner_Connection_183;
       logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_177.SendSignal(logic_uScriptAct_SendSignalGameObject_objectToSignal_177, logic_uScriptAct_SendSignalGameObject_signalName_177, logic_uScriptAct_SendSignalGameObject_signalData_177);
       {
          bool test = logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_177.Out;

@@ -25,7 +25,7 @@ public partial class WeaponLoadout : uScriptLogic
          }
          // The voxel game object travels as the signal data, so the receiving weapon system knows
          // which mounting point is meant.
-         logic_uScriptAct_SendSignalGameObject_signalData_387 = (object)local_Voxel_UnityEngine_GameObject;
+         logic_uScriptAct_SendSignalGameObject_signalData_387 = (GameObject)local_Voxel_UnityEngine_GameObject;
       }
       
       
@@ -326,7 +326,7 @@ public partial class WeaponLoadout : uScriptLogic
                local_Voxel_UnityEngine_GameObject_previous = local_Voxel_UnityEngine_GameObject;
             }
          }
-         logic_uScriptAct_SendSignalGameObject_signalData_408 = (object)local_Voxel_UnityEngine_GameObject;
+         logic_uScriptAct_SendSignalGameObject_signalData_408 = (GameObject)local_Voxel_UnityEngine_GameObject;
       }
       
       

@@ -9,17 +9,11 @@ namespace UnityEngine
 
         T Get<T>(string name) => m_Parameters.TryGetValue(name, out object v) && v is T t ? t : default;
 
-        public float speed { get; set; } = 1f;
-        public bool applyRootMotion { get; set; }
-
         public bool GetBool(string name) => Get<bool>(name);
         public void SetBool(string name, bool value) => m_Parameters[name] = value;
         public float GetFloat(string name) => Get<float>(name);
         public void SetFloat(string name, float value) => m_Parameters[name] = value;
         public int GetInteger(string name) => Get<int>(name);
         public void SetInteger(string name, int value) => m_Parameters[name] = value;
-        public void SetTrigger(string name) => m_Parameters[name] = true;
-        public void ResetTrigger(string name) => m_Parameters[name] = false;
-        public void Play(string stateName) { }
     }
 }

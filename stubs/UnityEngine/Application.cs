@@ -3,7 +3,7 @@ using System.IO;
 
 namespace UnityEngine
 {
-    public class AsyncOperation : YieldInstruction
+    public class AsyncOperation
     {
         internal bool m_Done;
         internal float m_Progress;
@@ -11,7 +11,6 @@ namespace UnityEngine
         public bool isDone => m_Done;
         public float progress => m_Progress;
         public bool allowSceneActivation { get; set; } = true;
-        public int priority { get; set; }
     }
 
     public sealed class Application
@@ -19,6 +18,7 @@ namespace UnityEngine
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
         public static event LogCallback logMessageReceived;
 
+        static Application() => Reset();
         internal static void Reset()
         {
             logMessageReceived = null;
@@ -31,7 +31,6 @@ namespace UnityEngine
         public static RuntimePlatform platform => Player.Platform;
         public static bool isEditor => false;
         public static bool isPlaying => true;
-        public static bool isMobilePlatform => platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer;
         public static bool webSecurityEnabled => false;
         public static string webSecurityHostUrl => "";
         public static bool isWebPlayer => false;
@@ -43,9 +42,9 @@ namespace UnityEngine
         public static string bundleIdentifier => "com.Company.ProductName";
         public static SystemLanguage systemLanguage => Player.Language;
         public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
-        public static int targetFrameRate { get; set; } = -1;
+        public static int targetFrameRate { get; set; }
         public static bool runInBackground { get; set; }
-        public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.BelowNormal;
+        public static ThreadPriority backgroundLoadingPriority { get; set; }
 
         public static string persistentDataPath => Player.Folder("");
         public static string temporaryCachePath => Player.Folder("Cache");
@@ -56,9 +55,7 @@ namespace UnityEngine
         public static void Quit() => Player.QuitRequested = true;
 
         public static void LoadLevel(string name) => PlayerLoop.RequestLoad(name, false);
-        public static void LoadLevel(int index) => PlayerLoop.RequestLoad(SceneName(index), false);
         public static AsyncOperation LoadLevelAsync(string levelName) => PlayerLoop.RequestLoad(levelName, false);
-        public static AsyncOperation LoadLevelAsync(int index) => PlayerLoop.RequestLoad(SceneName(index), false);
         public static void LoadLevelAdditive(string name) => PlayerLoop.RequestLoad(name, true);
         public static AsyncOperation LoadLevelAdditiveAsync(string levelName) => PlayerLoop.RequestLoad(levelName, true);
         public static bool isLoadingLevel => PlayerLoop.Loading;

@@ -15,8 +15,6 @@ namespace UnityEngine
 
         public static Camera main => s_All.Find(c => c.Live && c.m_GameObject.tag == "MainCamera");
         public static Camera current { get; private set; }
-        public static Camera[] allCameras => s_All.FindAll(c => c.Live).ToArray();
-        public static int allCamerasCount => allCameras.Length;
 
         bool Live => !m_Destroyed && m_Enabled && m_GameObject.activeInHierarchy;
 
@@ -27,13 +25,10 @@ namespace UnityEngine
         public float orthographicSize { get; set; } = 5f;
         public float depth { get; set; }
         public int cullingMask { get; set; } = -1;
-        public int eventMask { get; set; } = -1;
         public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
         public Color backgroundColor { get; set; } = new Color(0.192f, 0.302f, 0.475f, 0f);
         public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
         public RenderTexture targetTexture { get; set; }
-        public bool useOcclusionCulling { get; set; } = true;
-        public bool hdr { get; set; }
 
         public Rect pixelRect
         {
@@ -56,13 +51,18 @@ namespace UnityEngine
             get => m_Aspect ?? (pixelRect.height > 0f ? pixelRect.width / pixelRect.height : 1f);
             set => m_Aspect = value;
         }
-        public void ResetAspect() => m_Aspect = null;
 
         public Matrix4x4 worldToCameraMatrix => Matrix4x4.Scale(new Vector3(1f, 1f, -1f)) * Matrix4x4.TRS(transform.position, transform.rotation, Vector3.one).inverse;
         public Matrix4x4 cameraToWorldMatrix => worldToCameraMatrix.inverse;
-        public Matrix4x4 projectionMatrix => orthographic
-            ? Matrix4x4.Ortho(-orthographicSize * aspect, orthographicSize * aspect, -orthographicSize, orthographicSize, nearClipPlane, farClipPlane)
-            : Matrix4x4.Perspective(fieldOfView, aspect, nearClipPlane, farClipPlane);
+        // Once set, the camera keeps the given matrix instead of computing it.
+        Matrix4x4? m_Projection;
+        public Matrix4x4 projectionMatrix
+        {
+            get => m_Projection ?? (orthographic
+                ? Matrix4x4.Ortho(-orthographicSize * aspect, orthographicSize * aspect, -orthographicSize, orthographicSize, nearClipPlane, farClipPlane)
+                : Matrix4x4.Perspective(fieldOfView, aspect, nearClipPlane, farClipPlane));
+            set => m_Projection = value;
+        }
 
         public Vector3 WorldToViewportPoint(Vector3 position)
         {

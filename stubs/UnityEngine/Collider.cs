@@ -1,4 +1,4 @@
-// Plain stand-in for Unity's engine (UnityEngine.Collider and its shapes): colliders keep what is set on them and answer with their world bounds.
+// Plain stand-in for Unity's engine (UnityEngine.Collider and its shapes, Collision, ContactPoint): colliders keep what is set on them and answer with their world bounds.
 using System;
 using System.Collections.Generic;
 
@@ -37,10 +37,6 @@ namespace UnityEngine
                 return b;
             }
         }
-
-        public Vector3 ClosestPointOnBounds(Vector3 position) => bounds.ClosestPoint(position);
-
-        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) => Cast(ray, 0f, maxDistance, out hitInfo);
 
         // A ray (or a sphere of the given radius swept along it) against the bounds; a cast starting inside reports nothing, like Unity.
         internal virtual bool Cast(Ray ray, float radius, float maxDistance, out RaycastHit hit)
@@ -109,16 +105,8 @@ namespace UnityEngine
         }
     }
 
-    public class MeshCollider : Collider
-    {
-        public Mesh sharedMesh { get; set; }
-        public bool convex { get; set; }
-        internal override Bounds LocalBounds => sharedMesh != null ? sharedMesh.bounds : base.LocalBounds;
-    }
-
     public class Collider2D : Behaviour
     {
-        public bool isTrigger { get; set; }
         public Bounds bounds => new Bounds(transform.position, Vector3.zero);
     }
 

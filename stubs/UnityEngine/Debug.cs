@@ -16,31 +16,21 @@ namespace UnityEngine
 
         public static void Log(object message) => Write(LogType.Log, message, "");
         public static void Log(object message, Object context) => Write(LogType.Log, message, "");
-        public static void LogFormat(string format, params object[] args) => Write(LogType.Log, string.Format(format, args), "");
         public static void LogWarning(object message) => Write(LogType.Warning, message, "");
         public static void LogWarning(object message, Object context) => Write(LogType.Warning, message, "");
-        public static void LogWarningFormat(string format, params object[] args) => Write(LogType.Warning, string.Format(format, args), "");
         public static void LogError(object message) => Write(LogType.Error, message, Environment.StackTrace);
         public static void LogError(object message, Object context) => Write(LogType.Error, message, Environment.StackTrace);
-        public static void LogErrorFormat(string format, params object[] args) => Write(LogType.Error, string.Format(format, args), Environment.StackTrace);
         public static void LogException(Exception exception) => Write(LogType.Exception, exception.GetType().Name + ": " + exception.Message, exception.StackTrace ?? "");
-        public static void LogException(Exception exception, Object context) => LogException(exception);
 
         public static void Break() { }
         public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration, bool depthTest) { }
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration, bool depthTest) { }
     }
 
     public sealed class Profiler
     {
         public static bool enabled { get; set; }
-        public static void BeginSample(string name) { }
-        public static void EndSample() { }
     }
 }

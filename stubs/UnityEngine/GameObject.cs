@@ -26,9 +26,7 @@ namespace UnityEngine
         }
 
         public Transform transform => (Transform)m_Components[0];
-        public GameObject gameObject => this;
         public string tag { get; set; } = "Untagged";
-        public bool CompareTag(string tag) => this.tag == tag;
         public bool isStatic { get; set; }
 
         public int layer
@@ -64,8 +62,7 @@ namespace UnityEngine
             if (type == typeof(Transform) && m_Components.Count > 0) return transform;
             if (lifecycle)
                 foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true))
-                    foreach (Type t in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-                        if (t != null && GetComponent(t) == null) AddComponent(t);
+                    if (GetComponent(req.m_Type0) == null) AddComponent(req.m_Type0);
             var c = (Component)Activator.CreateInstance(type, true);
             c.m_GameObject = this;
             m_Components.Add(c);
@@ -89,7 +86,6 @@ namespace UnityEngine
 
         public Component[] GetComponents(Type type) => Collect(type, false, false, true).ToArray();
         public T[] GetComponents<T>() => Collect(typeof(T), false, false, true).ConvertAll(c => (T)(object)c).ToArray();
-        public void GetComponents<T>(List<T> results) { results.Clear(); results.AddRange(GetComponents<T>()); }
 
         public Component GetComponentInChildren(Type type) => GetComponentInChildren(type, false);
         public Component GetComponentInChildren(Type type, bool includeInactive)
@@ -103,15 +99,7 @@ namespace UnityEngine
         public Component[] GetComponentsInChildren(Type type, bool includeInactive) => Collect(type, true, false, includeInactive).ToArray();
         public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
         public T[] GetComponentsInChildren<T>(bool includeInactive) => Collect(typeof(T), true, false, includeInactive).ConvertAll(c => (T)(object)c).ToArray();
-
-        public Component GetComponentInParent(Type type)
-        {
-            List<Component> all = Collect(type, false, true, false);
-            return all.Count > 0 ? all[0] : null;
-        }
-        public T GetComponentInParent<T>() => (T)(object)GetComponentInParent(typeof(T));
-        public Component[] GetComponentsInParent(Type type, bool includeInactive = false) => Collect(type, false, true, includeInactive).ToArray();
-        public T[] GetComponentsInParent<T>() => GetComponentsInParent<T>(false);
+        public T GetComponentInParent<T>() { List<Component> all = Collect(typeof(T), false, true, false); return all.Count > 0 ? (T)(object)all[0] : default; }
         public T[] GetComponentsInParent<T>(bool includeInactive) => Collect(typeof(T), false, true, includeInactive).ConvertAll(c => (T)(object)c).ToArray();
 
         // Components of this object, then of its children (depth first) or of its parents.
@@ -134,29 +122,17 @@ namespace UnityEngine
             else Add(this);
             return found;
         }
-
-        public void SendMessage(string methodName) => SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
-        public void SendMessage(string methodName, object value) => SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
-        public void SendMessage(string methodName, SendMessageOptions options) => SendMessage(methodName, null, options);
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
             if (!PlayerLoop.Deliver(this, methodName, value) && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-
-        public void SendMessageUpwards(string methodName) => SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver);
-        public void SendMessageUpwards(string methodName, object value) => SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver);
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) => SendMessageUpwards(methodName, null, options);
         public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
         {
             bool received = false;
             for (Transform t = transform; t != null; t = t.m_Parent) received |= PlayerLoop.Deliver(t.m_GameObject, methodName, value);
             if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-
-        public void BroadcastMessage(string methodName) => BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver);
-        public void BroadcastMessage(string methodName, object parameter) => BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver);
-        public void BroadcastMessage(string methodName, SendMessageOptions options) => BroadcastMessage(methodName, null, options);
         public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
         {
             bool received = false;

@@ -8,8 +8,6 @@ namespace UnityEngine
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
         public Vector2 deltaPosition { get; set; }
-        public float deltaTime { get; set; }
-        public int tapCount { get; set; }
         public TouchPhase phase { get; set; }
     }
 
@@ -22,6 +20,7 @@ namespace UnityEngine
         static string[] s_Joysticks = new string[0];
         static Vector3 s_MousePosition;
 
+        static Input() => Reset();
         internal static void Reset()
         {
             s_Held.Clear(); s_Down.Clear(); s_Up.Clear(); s_PendingDown.Clear(); s_PendingUp.Clear();
@@ -77,15 +76,12 @@ namespace UnityEngine
 
         public static Vector3 mousePosition => s_MousePosition;
         public static Vector2 mouseScrollDelta => new Vector2(0f, GetAxis("Mouse ScrollWheel"));
-        public static bool mousePresent => false;
 
         public static int touchCount => s_Touches.Count;
         public static Touch[] touches => s_Touches.ToArray();
         public static Touch GetTouch(int index) => s_Touches[index];
-        public static bool touchSupported => true;
-        public static bool multiTouchEnabled { get; set; } = true;
-        public static bool simulateMouseWithTouches { get; set; } = true;
+        public static bool multiTouchEnabled { get; set; }
+        public static bool simulateMouseWithTouches { get; set; }
         public static string[] GetJoystickNames() => (string[])s_Joysticks.Clone();
-        public static Vector3 acceleration => new Vector3(0f, 0f, -1f);
     }
 }

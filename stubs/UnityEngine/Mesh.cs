@@ -20,10 +20,8 @@ namespace UnityEngine
         public Vector2[] uv { get => (Vector2[])m_UV.Clone(); set => m_UV = (Vector2[])(value ?? new Vector2[0]).Clone(); }
         public Vector2[] uv2 { get => (Vector2[])m_UV2.Clone(); set => m_UV2 = (Vector2[])(value ?? new Vector2[0]).Clone(); }
         public Color[] colors { get => (Color[])m_Colors.Clone(); set => m_Colors = (Color[])(value ?? new Color[0]).Clone(); }
-        public Color32[] colors32 { get => Array.ConvertAll(m_Colors, c => (Color32)c); set => m_Colors = Array.ConvertAll(value ?? new Color32[0], c => (Color)c); }
         public int vertexCount => m_Vertices.Length;
         public Bounds bounds { get; set; }
-        public bool isReadable => true;
 
         public int subMeshCount
         {
@@ -35,7 +33,6 @@ namespace UnityEngine
             get { var all = new List<int>(); foreach (int[] s in m_SubMeshes) all.AddRange(s); return all.ToArray(); }
             set { m_SubMeshes = new List<int[]> { (int[])(value ?? new int[0]).Clone() }; RecalculateBounds(); }
         }
-        public int[] GetTriangles(int submesh) => (int[])m_SubMeshes[submesh].Clone();
         public void SetTriangles(int[] triangles, int submesh)
         {
             if (submesh >= subMeshCount) subMeshCount = submesh + 1;
@@ -74,11 +71,8 @@ namespace UnityEngine
         }
 
         public void Optimize() { }
-        public void MarkDynamic() { }
-        public void UploadMeshData(bool markNoLogerReadable) { }
 
         public void CombineMeshes(CombineInstance[] combine) => CombineMeshes(combine, true, true);
-        public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes) => CombineMeshes(combine, mergeSubMeshes, true);
         public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes, bool useMatrices)
         {
             var verts = new List<Vector3>(); var norms = new List<Vector3>(); var uvs = new List<Vector2>(); var cols = new List<Color>();
@@ -135,6 +129,5 @@ namespace UnityEngine
     public sealed class StaticBatchingUtility
     {
         public static void Combine(GameObject staticBatchRoot) { }
-        public static void Combine(GameObject[] gos, GameObject staticBatchRoot) { }
     }
 }

@@ -43,9 +43,7 @@ namespace UnityEngine
         public static void Destroy(Object obj) => PlayerLoop.Destroy(obj, 0f);
         public static void Destroy(Object obj, float t) => PlayerLoop.Destroy(obj, t);
         public static void DestroyObject(Object obj) => PlayerLoop.Destroy(obj, 0f);
-        public static void DestroyObject(Object obj, float t) => PlayerLoop.Destroy(obj, t);
         public static void DestroyImmediate(Object obj) => PlayerLoop.DestroyNow(obj);
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) => PlayerLoop.DestroyNow(obj);
 
         public static void DontDestroyOnLoad(Object target)
         {

@@ -12,9 +12,6 @@ namespace UnityEngine
             public Vector3 velocity { get; set; }
             public float lifetime { get; set; }
             public float startLifetime { get; set; }
-            public float size { get; set; }
-            public float rotation { get; set; }
-            public Color32 color { get; set; }
         }
 
         List<Particle> m_Particles = new List<Particle>();
@@ -30,22 +27,12 @@ namespace UnityEngine
         public int maxParticles { get; set; } = 1000;
         public float duration { get; set; } = 5f;
         public bool loop { get; set; } = true;
-        public bool playOnAwake { get; set; } = true;
-        public float playbackSpeed { get; set; } = 1f;
-        public float emissionRate { get; set; } = 10f;
-        public bool enableEmission { get; set; } = true;
         public ParticleSystemSimulationSpace simulationSpace { get; set; }
 
         // A system that does not loop stops once its duration and its particles' lifetime have passed.
         public bool isPlaying => m_Playing && !m_Paused && (loop || Time.time - m_PlayTime < startDelay + duration + startLifetime);
-        public bool isPaused => m_Paused;
-        public bool isStopped => !isPlaying && !m_Paused;
-        public int particleCount => m_Particles.Count;
-        public float time => m_Playing ? Time.time - m_PlayTime : 0f;
 
         IEnumerable<ParticleSystem> Systems(bool withChildren) => withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this };
-
-        public void Play() => Play(true);
         public void Play(bool withChildren)
         {
             foreach (ParticleSystem s in Systems(withChildren))
@@ -54,21 +41,9 @@ namespace UnityEngine
                 s.m_Playing = true; s.m_Paused = false;
             }
         }
-        public void Stop() => Stop(true);
         public void Stop(bool withChildren) { foreach (ParticleSystem s in Systems(withChildren)) { s.m_Playing = false; s.m_Paused = false; } }
-        public void Pause() => Pause(true);
-        public void Pause(bool withChildren) { foreach (ParticleSystem s in Systems(withChildren)) s.m_Paused = s.m_Playing; }
         public void Clear() => Clear(true);
         public void Clear(bool withChildren) { foreach (ParticleSystem s in Systems(withChildren)) s.m_Particles.Clear(); }
-        public bool IsAlive() => IsAlive(true);
-        public bool IsAlive(bool withChildren) { foreach (ParticleSystem s in Systems(withChildren)) if (s.isPlaying || s.m_Particles.Count > 0) return true; return false; }
-
-        public void Emit(int count)
-        {
-            Vector3 origin = simulationSpace == ParticleSystemSimulationSpace.World ? transform.position : Vector3.zero;
-            for (int i = 0; i < count && m_Particles.Count < maxParticles; i++)
-                m_Particles.Add(new Particle { position = origin, lifetime = startLifetime, startLifetime = startLifetime, size = startSize, rotation = startRotation, color = startColor });
-        }
 
         public int GetParticles(Particle[] particles)
         {

@@ -49,6 +49,15 @@ namespace UnityEngine
             OpenedURLs.Clear(); QuitRequested = false; SceneLoaded = null;
         }
 
+        // A prefab made in code (the scenes' prefabs are lost): an asset outside the scene, with no
+        // lifecycle, built by build; Object.Instantiate gives live copies.
+        public static GameObject Prefab(string name, Action<GameObject> build)
+        {
+            PlayerLoop.s_CreatingAssets++;
+            try { var go = new GameObject(name); build(go); return go; }
+            finally { PlayerLoop.s_CreatingAssets--; }
+        }
+
         public static void RegisterScene(string name, Action build)
         {
             if (!PlayerLoop.s_Scenes.ContainsKey(name)) PlayerLoop.s_SceneOrder.Add(name);

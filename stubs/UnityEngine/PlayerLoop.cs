@@ -148,7 +148,7 @@ namespace UnityEngine
         }
 
         // The method a message with this argument reaches: one taking the argument, else one taking nothing.
-        internal static MethodInfo FindMethod(Type type, string name, object arg)
+        static MethodInfo FindMethod(Type type, string name, object arg)
         {
             MethodInfo none = null, nullable = null;
             foreach (MethodInfo m in Methods(type, name))
@@ -175,7 +175,7 @@ namespace UnityEngine
                 ParameterInfo[] p = m.GetParameters();
                 object value = p.Length == 1 && arg == null && p[0].ParameterType.IsValueType ? Activator.CreateInstance(p[0].ParameterType) : arg;
                 object r = m.Invoke(target, p.Length == 1 ? new[] { value } : null);
-                if (r is IEnumerator e) StartCoroutine(target, e, m.Name);
+                if (r is IEnumerator e) StartCoroutine(target, e);
                 return r;
             }
             catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException ?? ex); }
@@ -200,7 +200,7 @@ namespace UnityEngine
 
         // ---- coroutines ----
 
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
             if (routine == null) return null;
             if (owner.m_GameObject == null || !owner.m_GameObject.activeInHierarchy)
@@ -208,7 +208,7 @@ namespace UnityEngine
                 Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
                 return null;
             }
-            var c = new Coroutine { m_Owner = owner, m_Root = routine, m_MethodName = methodName };
+            var c = new Coroutine { m_Owner = owner, m_Root = routine };
             c.m_Stack.Push(routine);
             s_Coroutines.Add(c);
             Step(c);
@@ -235,7 +235,7 @@ namespace UnityEngine
             }
         }
 
-        enum Phase { Fixed, Update, EndOfFrame }
+        enum Phase { Update, EndOfFrame }
 
         static void ResumeCoroutines(Phase phase)
         {
@@ -247,10 +247,9 @@ namespace UnityEngine
                 bool ready;
                 switch (phase)
                 {
-                    case Phase.Fixed: ready = w is WaitForFixedUpdate; break;
                     case Phase.EndOfFrame: ready = w is WaitForEndOfFrame; break;
                     default:
-                        if (w is WaitForFixedUpdate || w is WaitForEndOfFrame || c.m_StepFrame >= Time.frameCount) ready = false;
+                        if (w is WaitForEndOfFrame || c.m_StepFrame >= Time.frameCount) ready = false;
                         else if (w is WaitForSeconds) ready = Time.time >= c.m_ResumeTime;
                         else if (w is Coroutine other) ready = other.m_Done;
                         else if (w is AsyncOperation op) ready = op.isDone;
@@ -275,9 +274,6 @@ namespace UnityEngine
 
         internal static void CancelInvoke(MonoBehaviour owner, string name) =>
             s_Invokes.RemoveAll(i => i.owner == (object)owner && (name == null || i.name == name));
-
-        internal static bool IsInvoking(MonoBehaviour owner, string name) =>
-            s_Invokes.Exists(i => i.owner == (object)owner && (name == null || i.name == name));
 
         static void RunInvokes()
         {
@@ -388,7 +384,6 @@ namespace UnityEngine
                     if (go.transform.m_Parent == null) Activate(go);
                 op.m_Progress = 1f;
                 op.m_Done = true;
-                SendToAll("OnLevelWasLoaded", s_LoadedLevel);
                 Player.RaiseSceneLoaded(name);
             }
         }
@@ -409,7 +404,6 @@ namespace UnityEngine
                 {
                     RunAll("FixedUpdate");
                     Physics.Step(Time.fixedDeltaTime);
-                    ResumeCoroutines(Phase.Fixed);
                 }
                 Time.EndFixedSteps();
                 RunStarts();

@@ -17,9 +17,6 @@ namespace UnityEngine
         internal bool m_Visible;
 
         public bool enabled { get; set; } = true;
-        public bool isVisible => m_Visible;
-        public bool receiveShadows { get; set; } = true;
-        public int sortingOrder { get; set; }
 
         public Material sharedMaterial
         {
@@ -69,38 +66,23 @@ namespace UnityEngine
     {
         Vector3[] m_Positions = new Vector3[2];
         public bool useWorldSpace { get; set; } = true;
-        public Color startColor { get; private set; } = Color.white;
-        public Color endColor { get; private set; } = Color.white;
-        public float startWidth { get; private set; } = 1f;
-        public float endWidth { get; private set; } = 1f;
+        Color m_StartColor = Color.white, m_EndColor = Color.white;
+        float m_StartWidth = 1f, m_EndWidth = 1f;
         public void SetVertexCount(int count) => Array.Resize(ref m_Positions, Math.Max(0, count));
         public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
-        public void SetColors(Color start, Color end) { startColor = start; endColor = end; }
-        public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
+        public void SetColors(Color start, Color end) { m_StartColor = start; m_EndColor = end; }
+        public void SetWidth(float start, float end) { m_StartWidth = start; m_EndWidth = end; }
     }
-
-    public enum LightType { Spot, Directional, Point, Area }
 
     public sealed class Light : Behaviour
     {
-        public LightType type { get; set; } = LightType.Point;
         public Color color { get; set; } = Color.white;
         public float intensity { get; set; } = 1f;
-        public float range { get; set; } = 10f;
-        public float spotAngle { get; set; } = 30f;
-        public int cullingMask { get; set; } = -1;
     }
 
     public sealed class Projector : Behaviour
     {
         public Material material { get; set; }
-        public float nearClipPlane { get; set; } = 0.1f;
-        public float farClipPlane { get; set; } = 100f;
-        public float fieldOfView { get; set; } = 60f;
-        public float aspectRatio { get; set; } = 1f;
-        public bool orthographic { get; set; }
-        public float orthographicSize { get; set; } = 10f;
-        public int ignoreLayers { get; set; }
     }
 
     public sealed class Skybox : Behaviour
@@ -110,21 +92,22 @@ namespace UnityEngine
 
     public sealed class RenderSettings : Object
     {
+        static RenderSettings() => Reset();
         internal static void Reset()
         {
             fog = false; fogColor = Color.gray; fogMode = FogMode.ExponentialSquared; fogDensity = 0.01f; fogStartDistance = 0f; fogEndDistance = 300f;
             ambientLight = new Color(0.2f, 0.2f, 0.2f, 1f); skybox = null; haloStrength = 0.5f; flareStrength = 1f; flareFadeSpeed = 3f;
         }
         public static bool fog { get; set; }
-        public static Color fogColor { get; set; } = Color.gray;
-        public static FogMode fogMode { get; set; } = FogMode.ExponentialSquared;
-        public static float fogDensity { get; set; } = 0.01f;
+        public static Color fogColor { get; set; }
+        public static FogMode fogMode { get; set; }
+        public static float fogDensity { get; set; }
         public static float fogStartDistance { get; set; }
-        public static float fogEndDistance { get; set; } = 300f;
-        public static Color ambientLight { get; set; } = new Color(0.2f, 0.2f, 0.2f, 1f);
+        public static float fogEndDistance { get; set; }
+        public static Color ambientLight { get; set; }
         public static Material skybox { get; set; }
-        public static float haloStrength { get; set; } = 0.5f;
-        public static float flareStrength { get; set; } = 1f;
-        public static float flareFadeSpeed { get; set; } = 3f;
+        public static float haloStrength { get; set; }
+        public static float flareStrength { get; set; }
+        public static float flareFadeSpeed { get; set; }
     }
 }

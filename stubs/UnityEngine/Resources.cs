@@ -7,16 +7,13 @@ namespace UnityEngine
 {
     public class ScriptableObject : Object
     {
-        public static ScriptableObject CreateInstance(string className) => CreateInstance(PrefabJson.FindType(className));
         public static ScriptableObject CreateInstance(Type type) => type == null ? null : (ScriptableObject)Activator.CreateInstance(type, true);
-        public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
     }
 
     public class TextAsset : Object
     {
         internal byte[] m_Bytes = new byte[0];
         public string text => System.Text.Encoding.UTF8.GetString(m_Bytes);
-        public byte[] bytes => m_Bytes;
         public override string ToString() => text;
     }
 
@@ -41,8 +38,6 @@ namespace UnityEngine
                     foreach (Object o in Select(file, systemTypeInstance)) return o;
             return null;
         }
-
-        public static Object[] LoadAll(string path) => LoadAll(path, typeof(Object));
         public static T[] LoadAll<T>(string path) where T : Object => Array.ConvertAll(LoadAll(path, typeof(T)), o => (T)o);
         public static Object[] LoadAll(string path, Type systemTypeInstance)
         {

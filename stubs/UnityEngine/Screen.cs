@@ -11,44 +11,34 @@ namespace UnityEngine
 
     public sealed class Screen
     {
-        static int s_Width = 1280, s_Height = 720;
+        static int s_Width, s_Height;
 
+        static Screen() => Reset();
         internal static void Reset()
         {
             s_Width = 1280; s_Height = 720;
             orientation = ScreenOrientation.LandscapeLeft;
             sleepTimeout = SleepTimeout.SystemSetting;
+            fullScreen = true;
         }
         internal static void SetSize(int width, int height) { s_Width = width; s_Height = height; }
 
         public static int width => s_Width;
         public static int height => s_Height;
         public static float dpi => 320f;
-        public static bool fullScreen { get; set; } = true;
+        public static bool fullScreen { get; set; }
         public static Resolution currentResolution => new Resolution { width = s_Width, height = s_Height, refreshRate = 60 };
-        public static Resolution[] resolutions => new[] { currentResolution };
-        public static void SetResolution(int width, int height, bool fullscreen) { SetSize(width, height); fullScreen = fullscreen; }
-        public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
-        public static bool autorotateToPortrait { get; set; }
-        public static bool autorotateToPortraitUpsideDown { get; set; }
-        public static bool autorotateToLandscapeLeft { get; set; } = true;
-        public static bool autorotateToLandscapeRight { get; set; } = true;
-        public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
+        public static ScreenOrientation orientation { get; set; }
+        public static int sleepTimeout { get; set; }
     }
 
     public sealed class SleepTimeout
     {
-        public const int NeverSleep = -1;
         public const int SystemSetting = -2;
     }
 
     public class Display
     {
         public static Display[] displays { get; } = { new Display() };
-        public static Display main => displays[0];
-        public int systemWidth => Screen.width;
-        public int systemHeight => Screen.height;
-        public int renderingWidth => Screen.width;
-        public int renderingHeight => Screen.height;
     }
 }

@@ -11,9 +11,6 @@ namespace UnityEngine
         public virtual int width { get => m_Width; set => m_Width = value; }
         public virtual int height { get => m_Height; set => m_Height = value; }
         public TextureWrapMode wrapMode { get; set; }
-        public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
-        public int anisoLevel { get; set; } = 1;
-        public float mipMapBias { get; set; }
     }
 
     public sealed class RenderTexture : Texture
@@ -33,13 +30,7 @@ namespace UnityEngine
         public int antiAliasing { get; set; } = 1;
         public bool generateMips { get; set; } = true;
         public bool useMipMap { get; set; }
-        public bool isPowerOfTwo { get; set; }
         public bool Create() => m_Created = true;
-        public bool IsCreated() => m_Created;
-        public void Release() => m_Created = false;
-        public void DiscardContents() { }
-        public static RenderTexture GetTemporary(int width, int height, int depthBuffer = 0, RenderTextureFormat format = RenderTextureFormat.Default) => new RenderTexture(width, height, depthBuffer, format);
-        public static void ReleaseTemporary(RenderTexture temp) { }
     }
 
     public sealed class Texture2D : Texture
@@ -57,28 +48,16 @@ namespace UnityEngine
         public int mipmapCount { get; private set; }
 
         Color32[] Pixels => m_Pixels != null && m_Pixels.Length == m_Width * m_Height ? m_Pixels : m_Pixels = new Color32[m_Width * m_Height];
-
-        public Color GetPixel(int x, int y) => Pixels[Mathf.Clamp(y, 0, m_Height - 1) * m_Width + Mathf.Clamp(x, 0, m_Width - 1)];
         public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < m_Width && y < m_Height) Pixels[y * m_Width + x] = color; }
-        public Color[] GetPixels() => Array.ConvertAll(Pixels, c => (Color)c);
-        public void SetPixels(Color[] colors) { for (int i = 0; i < colors.Length && i < Pixels.Length; i++) Pixels[i] = colors[i]; }
-        public Color32[] GetPixels32() => (Color32[])Pixels.Clone();
-        public void SetPixels32(Color32[] colors) { for (int i = 0; i < colors.Length && i < Pixels.Length; i++) Pixels[i] = colors[i]; }
-
-        // Copies from the active render target: what the stand-in draws there is its clear colour.
-        public void ReadPixels(Rect source, int destX, int destY) => ReadPixels(source, destX, destY, true);
         public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps)
         {
             Color fill = RenderTexture.active != null ? RenderTexture.active.m_Fill : Color.black;
             for (int y = 0; y < (int)source.height; y++)
                 for (int x = 0; x < (int)source.width; x++) SetPixel(destX + x, destY + y, fill);
         }
-        public void Apply() { }
         public void Apply(bool updateMipmaps) { }
-        public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
         public void Compress(bool highQuality) { format = TextureFormat.DXT5; }
         public bool Resize(int width, int height) { m_Width = width; m_Height = height; m_Pixels = null; return true; }
-        public bool Resize(int width, int height, TextureFormat format, bool hasMipMap) { this.format = format; return Resize(width, height); }
 
         public byte[] EncodeToPNG()
         {

@@ -6,12 +6,13 @@ namespace UnityEngine
     public sealed class Time
     {
         internal const float FrameStep = 1f / 30f;
-        static float s_Time, s_DeltaTime, s_UnscaledTime, s_UnscaledDeltaTime, s_FixedTime, s_TimeScale = 1f, s_FixedDeltaTime = 0.02f;
+        static float s_Time, s_DeltaTime, s_UnscaledTime, s_UnscaledDeltaTime, s_FixedTime, s_TimeScale, s_FixedDeltaTime;
         static int s_FrameCount;
         static bool s_InFixedStep;
         static double s_RealBase;
-        static Stopwatch s_Clock = Stopwatch.StartNew();
+        static Stopwatch s_Clock;
 
+        static Time() => Reset();
         internal static void Reset()
         {
             s_Time = s_DeltaTime = s_UnscaledTime = s_UnscaledDeltaTime = s_FixedTime = 0f;
@@ -48,7 +49,7 @@ namespace UnityEngine
         public static float fixedDeltaTime { get => s_FixedDeltaTime; set => s_FixedDeltaTime = value; }
         public static float timeScale { get => s_TimeScale; set => s_TimeScale = value < 0f ? 0f : value; }
         public static int frameCount => s_FrameCount;
-        public static float maximumDeltaTime { get; set; } = 0.3333333f;
+        public static float maximumDeltaTime { get; set; }
         // At least one frame step per frame, and running on with the wall clock inside a frame.
         public static float realtimeSinceStartup => (float)(s_RealBase + s_Clock.Elapsed.TotalSeconds);
     }

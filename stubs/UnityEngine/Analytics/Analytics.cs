@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine.Analytics
 {
-    public enum AnalyticsResult { Ok, NotInitialized, AnalyticsDisabled, TooManyItems, SizeLimitReached, TooManyRequests, InvalidData, UnsupportedPlatform }
+    public enum AnalyticsResult { Ok }
 
     public static class Analytics
     {
@@ -16,12 +16,6 @@ namespace UnityEngine.Analytics
             var parts = new List<string>();
             if (eventData != null) foreach (var pair in eventData) parts.Add(pair.Key + "=" + pair.Value);
             Recorded.Add("CustomEvent " + customEventName + " {" + string.Join(", ", parts) + "}");
-            return AnalyticsResult.Ok;
-        }
-
-        public static AnalyticsResult Transaction(string productId, decimal amount, string currency)
-        {
-            Recorded.Add("Transaction " + productId + " " + amount + " " + currency);
             return AnalyticsResult.Ok;
         }
         public static AnalyticsResult Transaction(string productId, decimal amount, string currency, string receiptPurchaseData, string signature)

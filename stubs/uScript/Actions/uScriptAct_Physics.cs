@@ -2,7 +2,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// Force times Scale on the target's rigidbody, with the force mode when UseForceMode.
+// Force times Scale (a Scale of 0 leaves the force as given) on the target's rigidbody, with the force mode when UseForceMode.
 public class uScriptAct_AddForce : uScriptLogic
 {
 	public bool Out { get { return true; } }
@@ -11,8 +11,8 @@ public class uScriptAct_AddForce : uScriptLogic
 	{
 		Rigidbody body = Target.GetComponent<Rigidbody>();
 		if (body == null) return;
-		if (UseForceMode) body.AddForce(Force * Scale, ForceModeType);
-		else body.AddForce(Force * Scale);
+		if (UseForceMode) body.AddForce(Force * (Scale != 0f ? Scale : 1f), ForceModeType);
+		else body.AddForce(Force * (Scale != 0f ? Scale : 1f));
 	}
 }
 
@@ -24,8 +24,8 @@ public class uScriptAct_AddForceAtPosition : uScriptLogic
 	{
 		Rigidbody body = Target.GetComponent<Rigidbody>();
 		if (body == null) return;
-		if (UseForceMode) body.AddForceAtPosition(Force * Scale, ForcePosition, ForceModeType);
-		else body.AddForceAtPosition(Force * Scale, ForcePosition);
+		if (UseForceMode) body.AddForceAtPosition(Force * (Scale != 0f ? Scale : 1f), ForcePosition, ForceModeType);
+		else body.AddForceAtPosition(Force * (Scale != 0f ? Scale : 1f), ForcePosition);
 	}
 }
 
@@ -37,8 +37,8 @@ public class uScriptAct_AddTorque : uScriptLogic
 	{
 		Rigidbody body = Target.GetComponent<Rigidbody>();
 		if (body == null) return;
-		if (UseForceMode) body.AddTorque(Force * Scale, ForceModeType);
-		else body.AddTorque(Force * Scale);
+		if (UseForceMode) body.AddTorque(Force * (Scale != 0f ? Scale : 1f), ForceModeType);
+		else body.AddTorque(Force * (Scale != 0f ? Scale : 1f));
 	}
 }
 

@@ -1,6 +1,6 @@
 // Small working replacement of uScript's condition nodes uScriptCon_ManualSwitch/RandomSwitch/StringSwitch/StringSwitchSingleArgument (outside code that can't be had).
 
-// Raises exactly one of Output1..Output6, the one numbered by CurrentOutput (kept within 1..6).
+// Raises the one of Output1..Output6 numbered by CurrentOutput; a number outside 1..6 raises none.
 public class uScriptCon_ManualSwitch : uScriptLogic
 {
 	public delegate void uScriptEventHandler(object sender, System.EventArgs args);
@@ -14,8 +14,9 @@ public class uScriptCon_ManualSwitch : uScriptLogic
 
 	public void In(int CurrentOutput)
 	{
+		if (CurrentOutput < 1 || CurrentOutput > 6) return;
 		uScriptEventHandler[] outputs = { Output1, Output2, Output3, Output4, Output5, Output6 };
-		uScriptEventHandler output = outputs[System.Math.Max(1, System.Math.Min(6, CurrentOutput)) - 1];
+		uScriptEventHandler output = outputs[CurrentOutput - 1];
 		if (output != null) output(this, new System.EventArgs());
 	}
 }

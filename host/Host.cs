@@ -1,0 +1,131 @@
+// The host: does the engine's part for the game (data folder, screen, the scene builders, frames,
+// scripted input) and notes what happens (scene loads, traced events and signals) in order.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using UnityEngine;
+
+public class Host
+{
+	public readonly List<string> Trace = new List<string>();
+	public TextWriter Out = Console.Out;
+	int lastFrame = -1;
+	readonly HashSet<string> seenThisFrame = new HashSet<string>();
+
+	public Host(string dataFolder, bool debugBuild)
+	{
+		Player.Reset();
+		if (dataFolder != null) Player.DataFolder = dataFolder;
+		Player.DebugBuild = debugBuild;
+		Player.SetScreenSize(1280, 720);
+		Player.SceneLoaded += name => Note("scene " + name);
+		Scenes.Register(this);
+	}
+
+	public void Note(string line)
+	{
+		// An event sent to a group reaches every traced object in it: note it once a frame.
+		if (lastFrame != Time.frameCount) { lastFrame = Time.frameCount; seenThisFrame.Clear(); }
+		if (!seenThisFrame.Add(line)) return;
+		Trace.Add(line);
+		Out.WriteLine(line);
+	}
+
+	public bool Saw(string line) { return Trace.Contains(line); }
+
+	// Notes every custom event that reaches go, and every signal that reaches it.
+	public void TraceEvents(GameObject go)
+	{
+		uScript_CustomEvent events = go.AddComponent<uScript_CustomEvent>();
+		events.OnCustomEvent += (sender, e) => Note("event " + e.EventName);
+		uScript_ReceiveSignal signals = go.GetComponent<uScript_ReceiveSignal>() ?? go.AddComponent<uScript_ReceiveSignal>();
+		signals.OnReceiveSignal += (sender, e) => Note("signal " + e.Signal + " -> " + go.name);
+	}
+
+	public void Start()
+	{
+		Application.LoadLevel("Init");
+	}
+
+	// Runs frames until the trace holds line, at most maxFrames; true when it was seen.
+	public bool RunUntil(string line, int maxFrames)
+	{
+		for (int i = 0; i < maxFrames && !Saw(line); i++) Player.Frame();
+		return Saw(line);
+	}
+
+	// One scripted command; false ends the script.
+	public bool Run(string command)
+	{
+		string[] a = command.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+		if (a.Length == 0 || a[0].StartsWith("#")) return true;
+		string rest = command.Trim().Substring(a[0].Length).Trim();
+		switch (a[0])
+		{
+			case "frames": Player.Frames(int.Parse(a[1])); break;
+			case "until":
+				if (!RunUntil(a[1] + " " + a[2], a.Length > 3 ? int.Parse(a[3]) : 3000)) Out.WriteLine("not seen: " + a[1] + " " + a[2]);
+				break;
+			case "click": UICamera.Click(Require(rest)); Player.Frame(); break;
+			case "event": uScriptCustomEvent.BroadcastCustomEvent(rest, null, null); Player.Frame(); break;
+			case "signal":
+				Require(a[1]).GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(Require(a[1]), a[2]);
+				Player.Frame();
+				break;
+			case "key":
+				KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), a[1]);
+				Player.SetKey(key, true); Player.Frame(); Player.SetKey(key, false); Player.Frame();
+				break;
+			case "touch":
+				Vector2 at = new Vector2(float.Parse(a[1], CultureInfo.InvariantCulture), float.Parse(a[2], CultureInfo.InvariantCulture));
+				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Began }); Player.Frame();
+				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Ended }); Player.Frame();
+				Player.SetTouches();
+				break;
+			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
+			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
+			case "print": Print(rest); break;
+			case "quit": return false;
+			default: Out.WriteLine("unknown command: " + command); break;
+		}
+		return true;
+	}
+
+	GameObject Require(string path)
+	{
+		GameObject go = GameObject.Find(path);
+		if (go == null) throw new ArgumentException("no object " + path);
+		return go;
+	}
+
+	// Prints Collection/Key (every type and store that holds it) or a whole Collection.
+	public void Print(string what)
+	{
+		int slash = what.IndexOf('/');
+		string collection = slash < 0 ? what : what.Substring(0, slash);
+		string key = slash < 0 ? null : what.Substring(slash + 1);
+		bool any = false;
+		foreach (string line in Values(collection, key)) { Out.WriteLine(line); any = true; }
+		if (!any) Out.WriteLine(what + " (not set)");
+	}
+
+	public static IEnumerable<string> Values(string collection, string key)
+	{
+		PersistentData data = PersistentData.Instance;
+		foreach (PersistentData.DataType type in new[] { PersistentData.DataType.Persistent, PersistentData.DataType.Temporary })
+		{
+			foreach (string k in data.GetBoolKeys(collection, type)) if (key == null || k == key) yield return Line(collection, k, type, data.GetBool(k, collection, type, false));
+			foreach (string k in data.GetIntKeys(collection, type)) if (key == null || k == key) yield return Line(collection, k, type, data.GetInt(k, collection, type, 0));
+			foreach (string k in data.GetLongKeys(collection, type)) if (key == null || k == key) yield return Line(collection, k, type, data.GetLong(k, collection, type, 0));
+			foreach (string k in data.GetFloatKeys(collection, type)) if (key == null || k == key) yield return Line(collection, k, type, data.GetFloat(k, collection, type, 0));
+			foreach (string k in data.GetStringKeys(collection, type)) if (key == null || k == key) yield return Line(collection, k, type, data.GetString(k, collection, type, ""));
+		}
+	}
+
+	static string Line(string collection, string key, PersistentData.DataType type, object value)
+	{
+		string text = value is bool ? value.ToString().ToLowerInvariant() : Convert.ToString(value, CultureInfo.InvariantCulture);
+		return collection + "/" + key + " = " + text + " (" + type + ")";
+	}
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+/// <summary>
+/// uScriptGraph Component, allows a uScriptGraph to run on a GameObject
+/// </summary>
+[AddComponentMenu("uScript/Graphs/NotifGarageChecker")]
+public class NotifGarageChecker_Component : uScriptCode
+{
+	public NotifGarageChecker ExposedVariables = new NotifGarageChecker();
+	
+	public GameObject GarageVariantsPanel { get {return ExposedVariables.GarageVariantsPanel;} set {ExposedVariables.GarageVariantsPanel = value;} }
+	public GameObject Notif { get {return ExposedVariables.Notif;} set {ExposedVariables.Notif = value;} }
+	public GameObject WeaponLoadoutManager { get {return ExposedVariables.WeaponLoadoutManager;} set {ExposedVariables.WeaponLoadoutManager = value;} }
+	
+	void Awake()
+	{
+		this.useGUILayout = false;
+		
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(this.gameObject);
+		
+		if ("1.CMR" != uScript_MasterComponent.Version)
+		{
+			uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+			ExposedVariables = null;
+			Debug.Break();
+		}
+	}
+	void Start(){ExposedVariables.Start();}
+	void OnEnable(){ExposedVariables.OnEnable();}
+	void OnDisable(){ExposedVariables.OnDisable();}
+	void Update(){ExposedVariables.Update();}
+	void OnDestroy(){ExposedVariables.OnDestroy();}
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+/// <summary>
+/// uScriptGraph Component, allows a uScriptGraph to run on a GameObject
+/// </summary>
+[AddComponentMenu("uScript/Graphs/OwnedButtonCheck")]
+public class OwnedButtonCheck_Component : uScriptCode
+{
+	public OwnedButtonCheck ExposedVariables = new OwnedButtonCheck();
+	
+	public GameObject BuyButton { get {return ExposedVariables.BuyButton;} set {ExposedVariables.BuyButton = value;} }
+	public GameObject OwnedButton { get {return ExposedVariables.OwnedButton;} set {ExposedVariables.OwnedButton = value;} }
+	public string Key { get {return ExposedVariables.Key;} set {ExposedVariables.Key = value;} }
+	
+	void Awake()
+	{
+		this.useGUILayout = false;
+		
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(this.gameObject);
+		
+		if ("1.CMR" != uScript_MasterComponent.Version)
+		{
+			uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+			ExposedVariables = null;
+			Debug.Break();
+		}
+	}
+	void Start(){ExposedVariables.Start();}
+	void OnEnable(){ExposedVariables.OnEnable();}
+	void OnDisable(){ExposedVariables.OnDisable();}
+	void Update(){ExposedVariables.Update();}
+	void OnDestroy(){ExposedVariables.OnDestroy();}
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+/// <summary>
+/// uScriptGraph Component, allows a uScriptGraph to run on a GameObject
+/// </summary>
+[AddComponentMenu("uScript/Graphs/UICameraSettings")]
+public class UICameraSettings_Component : uScriptCode
+{
+	public UICameraSettings ExposedVariables = new UICameraSettings();
+	
+	public UnityEngine.GameObject Camera { get {return ExposedVariables.Camera;} set {ExposedVariables.Camera = value;} }
+	public System.Single OrthographicSizeForTelevision { get {return ExposedVariables.OrthographicSizeForTelevision;} set {ExposedVariables.OrthographicSizeForTelevision = value;} }
+	public System.Single OrthographicSizeStandard { get {return ExposedVariables.OrthographicSizeStandard;} set {ExposedVariables.OrthographicSizeStandard = value;} }
+	
+	void Awake()
+	{
+		this.useGUILayout = false;
+		
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(this.gameObject);
+		
+		if ("1.CMR" != uScript_MasterComponent.Version)
+		{
+			uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+			ExposedVariables = null;
+			Debug.Break();
+		}
+	}
+	void Start(){ExposedVariables.Start();}
+	void OnEnable(){ExposedVariables.OnEnable();}
+	void OnDisable(){ExposedVariables.OnDisable();}
+	void Update(){ExposedVariables.Update();}
+	void OnDestroy(){ExposedVariables.OnDestroy();}
+}
