@@ -1,9 +1,10 @@
 // The host's scene builders: the game's scenes and prefabs are lost, so each builder makes the
 // objects that its scene's graphs find (by name or through their exposed variables), with the
-// game's real components; art is left blank.
+// game's real components; art is left blank. The MainMenu scene is built from a core of shared
+// objects (MainMenuScene) and one part per job area (Scenes.<Area>.cs).
 using UnityEngine;
 
-public static class Scenes
+public static partial class Scenes
 {
 	// Splash textures in the game's resources folder (blank placeholders).
 	const string Splash0480 = "Splash/Screen0480", Splash1280 = "Splash/Screen1280", SplashMax = "Splash/ScreenMax";
@@ -15,7 +16,7 @@ public static class Scenes
 		Player.RegisterScene("MainMenu", () => MainMenu(host));
 	}
 
-	static GameObject Node(string name, GameObject parent)
+	public static GameObject Node(string name, GameObject parent)
 	{
 		GameObject go = new GameObject(name);
 		if (parent != null) go.transform.SetParent(parent.transform, false);
@@ -77,11 +78,12 @@ public static class Scenes
 		host.TraceEvents(root);
 	}
 
-	static readonly string[] Products = { "coins_1", "coins_2", "coins_3", "coin_doubler", "starter_pack" };
+	// The store's product ids (placeholders; the store stand-in lists them as they are asked).
+	public static readonly string[] Products = { "coins_1", "coins_2", "coins_3", "coin_doubler", "starter_pack" };
 
 	// A voxel: the behaviour, node and collider on the root, the mesh on one child, the rigid body
 	// on another (VoxelBehavior's meshObject and rigidBodyObject).
-	static GameObject VoxelPrefab()
+	public static GameObject VoxelPrefab()
 	{
 		return Player.Prefab("Voxel", go =>
 		{
@@ -104,7 +106,7 @@ public static class Scenes
 
 	// A traffic car: the controller and avoidance graphs on the root, its rigid body, visuals and
 	// debris as children.
-	static GameObject CarPrefab()
+	public static GameObject CarPrefab()
 	{
 		return Player.Prefab("AICar", go =>
 		{
@@ -125,67 +127,136 @@ public static class Scenes
 		});
 	}
 
+	// Each job area adds its objects and components to the shared ones here.
+	static partial void BuildMenus(MainMenuScene s);
+	static partial void BuildModelling(MainMenuScene s);
+	static partial void BuildFlight(MainMenuScene s);
+	static partial void BuildWeapons(MainMenuScene s);
+	static partial void BuildShop(MainMenuScene s);
+	static partial void BuildServices(MainMenuScene s);
+
 	static void MainMenu(Host host)
 	{
-		GameObject mainMenuUI = Node("Main Menu UI", null);
-		Node("Modeling UI", null);
-		Node("Gameplay Camera", null).AddComponent<Camera>();
-		GameObject modelingRoot = Node("Modeling Root", null);
-		GameObject gameplayRoot = Node("Gameplay Manager Objects", null);
-		GameObject voxel = VoxelPrefab();
-		GameObject model = Node("Model", modelingRoot);
-		GameObject grid = Node("Grid", modelingRoot);
-		grid.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Transparent"));
-		GridCubic_Component cubic = grid.AddComponent<GridCubic_Component>();
-		cubic.GridObject = grid;
-		cubic.GridOrigin = model;
-		GameObject hovercraft = Node("Hovercraft", gameplayRoot);
+		MainMenuScene s = new MainMenuScene(host);
+		BuildMenus(s);
+		BuildModelling(s);
+		BuildFlight(s);
+		BuildWeapons(s);
+		BuildShop(s);
+		BuildServices(s);
+		host.TraceEvents(s.MainMenu);
+		host.TraceEvents(s.ModelingVoxels);
+		host.TraceEvents(s.GameplayVoxels);
+		host.TraceEvents(s.GameplayRoot);
+	}
+}
 
-		GameObject modelingVoxels = Node("Modeling Voxel Manager", modelingRoot);
-		VoxelManagement_Component modeling = modelingVoxels.AddComponent<VoxelManagement_Component>();
-		modeling.VoxelPrefab = voxel;
+// The MainMenu scene's shared objects: the ones the start needs, with their components, and the
+// named objects that several job areas point their graphs at (each area adds its components).
+public class MainMenuScene
+{
+	public readonly Host Host;
+	// Found by name by the Load graph.
+	public readonly GameObject MainMenuUI, ModelingUI, GameplayCamera, ModelingRoot, GameplayRoot, ModelingVoxels, GameplayVoxels;
+	// The modelling world: the model the voxels attach to and the grid.
+	public readonly GameObject Model, Grid;
+	// The hovercraft the gameplay voxels attach to (the flight area adds its graphs).
+	public readonly GameObject Hovercraft;
+	public readonly GameObject ProjectilePools, Traffic, TrafficSpawner, MainMenu;
+	// Cameras and interfaces of the three modes, and the shared managers of the job areas.
+	public readonly GameObject ModelingCamera, GarageCamera, GarageUI, GameplayHUD, CoreUI, TimeManager, PopUps,
+		CameraTransition, ScoreSystem, TrackManager, CurrencyHUD, Bank, GarageMenu, WeaponLoadout, TargetingManager,
+		LockOnManager, SoundManager, Settings, GameSummary, AdsManager, EnvironmentSettings;
+	public readonly GameObject VoxelPrefab;
+
+	public MainMenuScene(Host host)
+	{
+		Host = host;
+		MainMenuUI = Scenes.Node("Main Menu UI", null);
+		MainMenuUI.AddComponent<UIRoot>();
+		ModelingUI = Scenes.Node("Modeling UI", null);
+		GameplayCamera = Scenes.Node("Gameplay Camera", null);
+		GameplayCamera.AddComponent<Camera>();
+		GameplayCamera.tag = "MainCamera";
+		ModelingCamera = Scenes.Node("Modeling Camera", null);
+		ModelingCamera.AddComponent<Camera>().enabled = false;
+		GarageCamera = Scenes.Node("Garage Camera", null);
+		GarageCamera.AddComponent<Camera>().enabled = false;
+		GarageUI = Scenes.Node("Garage UI", MainMenuUI);
+		GameplayHUD = Scenes.Node("Gameplay HUD", MainMenuUI);
+		ModelingRoot = Scenes.Node("Modeling Root", null);
+		GameplayRoot = Scenes.Node("Gameplay Manager Objects", null);
+		VoxelPrefab = Scenes.VoxelPrefab();
+
+		Model = Scenes.Node("Model", ModelingRoot);
+		Grid = Scenes.Node("Grid", ModelingRoot);
+		Grid.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Transparent"));
+		GridCubic_Component cubic = Grid.AddComponent<GridCubic_Component>();
+		cubic.GridObject = Grid;
+		cubic.GridOrigin = Model;
+		Hovercraft = Scenes.Node("Hovercraft", GameplayRoot);
+
+		ModelingVoxels = Scenes.Node("Modeling Voxel Manager", ModelingRoot);
+		VoxelManagement_Component modeling = ModelingVoxels.AddComponent<VoxelManagement_Component>();
+		modeling.VoxelPrefab = VoxelPrefab;
 		modeling.DataCollection = "VoxelCounts";
 		modeling.ModelingIsEnabled = true;
 		modeling.VoxelLayerPool = 1;
 		modeling.VoxelLayerWorld = 1;
-		modeling.VoxelWorldOwner = model;
-		modeling.ModellingGridOrigin = model;
-		modeling.ModellingGrid = grid;
+		modeling.VoxelWorldOwner = Model;
+		modeling.ModellingGridOrigin = Model;
+		modeling.ModellingGrid = Grid;
 
-		GameObject gameplayVoxels = Node("Gameplay Voxel Manager", gameplayRoot);
-		VoxelManagement_Component gameplay = gameplayVoxels.AddComponent<VoxelManagement_Component>();
-		gameplay.VoxelPrefab = voxel;
+		GameplayVoxels = Scenes.Node("Gameplay Voxel Manager", GameplayRoot);
+		VoxelManagement_Component gameplay = GameplayVoxels.AddComponent<VoxelManagement_Component>();
+		gameplay.VoxelPrefab = VoxelPrefab;
 		gameplay.DataCollection = "GameplayCounts";
 		gameplay.VoxelLayerPool = 1;
 		gameplay.VoxelLayerWorld = 1;
-		gameplay.VoxelWorldOwner = hovercraft;
-		gameplay.ModellingGridOrigin = hovercraft;
-		gameplay.ModellingGrid = hovercraft;
+		gameplay.VoxelWorldOwner = Hovercraft;
+		gameplay.ModellingGridOrigin = Hovercraft;
+		gameplay.ModellingGrid = Hovercraft;
 
-		GameObject projectiles = Node("Projectile Pools", gameplayRoot);
-		ProjectilePoolManager_Component projectilePools = projectiles.AddComponent<ProjectilePoolManager_Component>();
-		projectilePools.GameplayEventRoot = gameplayRoot;
+		ProjectilePools = Scenes.Node("Projectile Pools", GameplayRoot);
+		ProjectilePools.AddComponent<ProjectilePoolManager_Component>().GameplayEventRoot = GameplayRoot;
 
-		GameObject traffic = Node("Traffic", gameplayRoot);
-		TrafficCoordinator_Component coordinator = traffic.AddComponent<TrafficCoordinator_Component>();
-		GameObject spawner = Node("Traffic Spawner", traffic);
-		TrafficObjectSpawner_Component spawn = spawner.AddComponent<TrafficObjectSpawner_Component>();
-		spawn.ObjectPrefab = CarPrefab();
-		spawn.TrafficCoordinator = traffic;
-		spawn.ObjectPoolRoot = spawner;
-		spawn.Owner = traffic;
-		spawn.SpawnEventListener = gameplayRoot;
-		coordinator.Pools = new[] { spawner };
+		Traffic = Scenes.Node("Traffic", GameplayRoot);
+		TrafficCoordinator_Component coordinator = Traffic.AddComponent<TrafficCoordinator_Component>();
+		TrafficSpawner = Scenes.Node("Traffic Spawner", Traffic);
+		TrafficObjectSpawner_Component spawn = TrafficSpawner.AddComponent<TrafficObjectSpawner_Component>();
+		spawn.ObjectPrefab = Scenes.CarPrefab();
+		spawn.TrafficCoordinator = Traffic;
+		spawn.ObjectPoolRoot = TrafficSpawner;
+		spawn.Owner = Traffic;
+		spawn.SpawnEventListener = GameplayRoot;
+		coordinator.Pools = new[] { TrafficSpawner };
 
-		GameObject mainMenu = Node("MainMenu", null);
-		MainMenu_Component menu = mainMenu.AddComponent<MainMenu_Component>();
-		menu.MainMenuRoot = mainMenuUI;
-		menu.GameplayEventRoot = gameplayRoot;
-		menu.VoxelManager = gameplayVoxels;
+		CoreUI = Scenes.Node("CoreUI", null);
+		TimeManager = Scenes.Node("TimeManager", null);
+		PopUps = Scenes.Node("PopUps", MainMenuUI);
+		CameraTransition = Scenes.Node("CameraTransition", null);
+		ScoreSystem = Scenes.Node("ScoreSystem", GameplayRoot);
+		TrackManager = Scenes.Node("TrackManager", GameplayRoot);
+		CurrencyHUD = Scenes.Node("CurrencyHUD", MainMenuUI);
+		Bank = Scenes.Node("Bank", MainMenuUI);
+		GarageMenu = Scenes.Node("GarageMenu", GarageUI);
+		WeaponLoadout = Scenes.Node("WeaponLoadout", GameplayRoot);
+		TargetingManager = Scenes.Node("TargetingManager", GameplayRoot);
+		LockOnManager = Scenes.Node("LockOnManager", GameplayRoot);
+		SoundManager = Scenes.Node("SoundManager", null);
+		Settings = Scenes.Node("Settings", MainMenuUI);
+		GameSummary = Scenes.Node("GameSummary", MainMenuUI);
+		AdsManager = Scenes.Node("AdsManager", null);
+		EnvironmentSettings = Scenes.Node("EnvironmentSettings", null);
 
-		host.TraceEvents(mainMenu);
-		host.TraceEvents(modelingVoxels);
-		host.TraceEvents(gameplayVoxels);
-		host.TraceEvents(gameplayRoot);
+		MainMenu = Scenes.Node("MainMenu", null);
+		MainMenu_Component menu = MainMenu.AddComponent<MainMenu_Component>();
+		menu.MainMenuRoot = MainMenuUI;
+		menu.GameplayEventRoot = GameplayRoot;
+		menu.VoxelManager = GameplayVoxels;
+		menu.Hovercraft = Hovercraft;
+		menu.TimeManager = TimeManager;
+		menu.GameplayHUD = GameplayHUD;
+		menu.EnvironmentSettings = EnvironmentSettings;
 	}
 }
