@@ -70,15 +70,21 @@ public class Host
 			case "click": UICamera.Click(Require(rest)); Player.Frame(); break;
 			case "event": uScriptCustomEvent.BroadcastCustomEvent(rest, null, null); Player.Frame(); break;
 			case "signal":
-				Require(a[1]).GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(Require(a[1]), a[2]);
+				if (a.Length > 3) Require(a[1]).GetComponent<uScript_ReceiveSignalString>().OnIncomingSignal(Require(a[1]), a[2], a[3]);
+				else Require(a[1]).GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(Require(a[1]), a[2]);
 				Player.Frame();
 				break;
+			case "drag": UICamera.Drag(Require(a[1]), new Vector2(Number(a[2]), Number(a[3]))); Player.Frame(); break;
+			case "select": UICamera.Select(Require(rest)); Player.Frame(); break;
+			case "axis": Player.SetAxis(a[1], Number(a[2])); break;
+			case "joystick": Player.SetJoystickNames(rest.Length == 0 ? new string[0] : rest.Split(',')); break;
+			case "screen": Player.SetScreenSize(int.Parse(a[1]), int.Parse(a[2])); break;
 			case "key":
 				KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), a[1]);
 				Player.SetKey(key, true); Player.Frame(); Player.SetKey(key, false); Player.Frame();
 				break;
 			case "touch":
-				Vector2 at = new Vector2(float.Parse(a[1], CultureInfo.InvariantCulture), float.Parse(a[2], CultureInfo.InvariantCulture));
+				Vector2 at = new Vector2(Number(a[1]), Number(a[2]));
 				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Began }); Player.Frame();
 				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Ended }); Player.Frame();
 				Player.SetTouches();
@@ -91,6 +97,8 @@ public class Host
 		}
 		return true;
 	}
+
+	static float Number(string text) { return float.Parse(text, CultureInfo.InvariantCulture); }
 
 	GameObject Require(string path)
 	{
