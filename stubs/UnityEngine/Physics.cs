@@ -12,11 +12,18 @@ namespace UnityEngine
         public static bool queriesHitTriggers { get; set; }
 
         static readonly Dictionary<long, (Collider a, Collider b, bool trigger)> s_Contacts = new Dictionary<long, (Collider, Collider, bool)>();
+        // The project's layer collision matrix: pairs of layers whose colliders never meet.
+        static readonly HashSet<int> s_IgnoredLayers = new HashSet<int>();
+        static int LayerPair(int a, int b) => a < b ? a * 32 + b : b * 32 + a;
+        public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore = true)
+        {
+            if (ignore) s_IgnoredLayers.Add(LayerPair(layer1, layer2)); else s_IgnoredLayers.Remove(LayerPair(layer1, layer2));
+        }
 
         static Physics() => Reset();
         internal static void Reset()
         {
-            Collider.s_All.Clear(); Rigidbody.s_All.Clear(); s_Contacts.Clear();
+            Collider.s_All.Clear(); Rigidbody.s_All.Clear(); s_Contacts.Clear(); s_IgnoredLayers.Clear();
             gravity = new Vector3(0f, -9.81f, 0f); queriesHitTriggers = true;
         }
 
@@ -74,6 +81,7 @@ namespace UnityEngine
                     var (a, ab, arb) = boxes[i];
                     var (b, bb, brb) = boxes[j];
                     if (arb == null && brb == null || arb == brb || !ab.Intersects(bb)) continue;
+                    if (s_IgnoredLayers.Contains(LayerPair(a.m_GameObject.layer, b.m_GameObject.layer))) continue;
                     bool trigger = a.isTrigger || b.isTrigger;
                     if (!trigger && (arb == null || arb.isKinematic) && (brb == null || brb.isKinematic)) continue;
                     if (a.m_InstanceID > b.m_InstanceID) { (a, b) = (b, a); (ab, bb) = (bb, ab); }
