@@ -92,6 +92,7 @@ public class Host
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
 			case "quit": return false;
 			default: Out.WriteLine("unknown command: " + command); break;
 		}

@@ -3,7 +3,7 @@
 //   frames N | until event|signal|scene NAME [maxFrames] | click OBJECT | select OBJECT |
 //   drag OBJECT DX DY | event NAME | signal OBJECT NAME [STRINGDATA] | key KEYCODE | touch X Y |
 //   axis NAME VALUE | joystick NAME[,NAME] | screen W H | focus on|off | pause on|off |
-//   print COLLECTION[/KEY] | quit
+//   print COLLECTION[/KEY] | show OBJECT | quit
 // Options: --data FOLDER (the player's data folder), --script FILE. A Debug build of the host is a
 // debug build of the game (Debug.isDebugBuild); `-c Release` runs a release build.
 using System;
