@@ -5,128 +5,250 @@ using UnityEngine;
 
 public static partial class Scenes
 {
-	// Weapon systems by weapon type (the loadout's index): machinegun and rocket.
-	public const string Machinegun = "Machinegun", Rocket = "Rocket";
-	// Layers: the craft's projectiles, and the traffic cars' visuals (TrafficObjectController's
-	// VisualsCollisionLayer) that the weapons target and damage.
-	const int ProjectileLayer = 10, EnemyLayer = 13;
-
 	static partial void BuildWeapons(MainMenuScene s)
 	{
-		GameObject root = s.GameplayRoot;
-		// The project's collision matrix: the craft's projectiles pass through each other and through
-		// the craft and everything else on the default layer.
-		Physics.IgnoreLayerCollision(ProjectileLayer, ProjectileLayer);
-		Physics.IgnoreLayerCollision(ProjectileLayer, 0);
-		GameObject bullet = ProjectilePrefab("Bullet", 60f, 0f);
-		GameObject rocket = ProjectilePrefab("RocketShell", 40f, 180f);
-
-		ProjectilePoolManager_Component pools = s.ProjectilePools.GetComponent<ProjectilePoolManager_Component>();
-		pools.ProjectilePrefabs = new[] { bullet, rocket };
-		pools.ProjectilePoolSizes = new[] { 12, 4 };
-		pools.PoolPrefab = Player.Prefab("ProjectilePool", go => go.AddComponent<ProjectilePool_Component>());
-
-		GameplayTargetingManager_Component targeting = s.TargetingManager.AddComponent<GameplayTargetingManager_Component>();
-		targeting.GameplayEventRoot = root;
-		targeting.EnvironmentLayers = 0;
-
-		// The craft's targeting: the attack nodes of its weapons register here.
-		GameObject playerTargeting = Node("PlayerTargeting", root);
-		GameplayTargeting_Component aim = playerTargeting.AddComponent<GameplayTargeting_Component>();
-		aim.TargetingManager = s.TargetingManager;
-		aim.GameplayEventRoot = root;
-		aim.TargetingMask = 1 << EnemyLayer;
-		aim.TargetingRadius = 100f;
-		aim.TargetingRadiusCollection = "TargetingRadius";
-
-		s.LockOnManager.AddComponent<EnemyLockOnManager_Component>();
-
-		GameObject machinegun = WeaponSystem(s, Machinegun, AttackNode("MachinegunNode", bullet, 0.1f), playerTargeting);
-		GameObject rockets = WeaponSystem(s, Rocket, AttackNode("RocketNode", rocket, 0.5f), playerTargeting);
-
-		WeaponLoadout_Component loadout = s.WeaponLoadout.AddComponent<WeaponLoadout_Component>();
-		loadout.GameplayEventRoot = root;
-		loadout.WeaponSystems = new[] { machinegun, rockets };
-		loadout.NodeSignalRoot = s.Hovercraft;
-		loadout.NodeSignalRegister = "Special1_Register";
-		loadout.NodeSignalUnregister = "Special1_Unregister";
-		loadout.HardPointVoxelType = 1;
-		loadout.ModelDataCollection = "VoxelCounts";
-
-		// The traffic cars are the targets: they take damage and can be targeted.
-		GameObject car = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>().ObjectPrefab;
-		GameObject body = car.transform.Find("RigidBody").gameObject;
-		GameObject visuals = car.transform.Find("Visuals").gameObject;
-		if (visuals.GetComponent<Collider>() == null) visuals.AddComponent<BoxCollider>();
-		car.layer = EnemyLayer;
-		DamageHandler_Component damage = car.AddComponent<DamageHandler_Component>();
-		damage.Enemy = true;
-		damage.HealthMax = 30f;
-		damage.Health = 30f;
-		damage.Collider = visuals;
-		damage.DamageReceiver = car;
-		damage.DamageReceiverRigidBody = body;
-		damage.DamageLocationNode = car;
-		damage.TargetableNode = car;
-		GameplayTargetable_Component targetable = car.AddComponent<GameplayTargetable_Component>();
-		targetable.Collider = visuals;
-		targetable.TargetableNode = car;
-		s.Host.TraceEvents(s.ProjectilePools);
+		WeaponsPart.Build(s);
 	}
 
-	// A projectile: flies forward (homing when HomingRate > 0) and deals its damage on impact.
-	static GameObject ProjectilePrefab(string name, float speed, float homingRate)
+	public static class WeaponsPart
 	{
-		return Player.Prefab(name, go =>
+		// Layers: the craft's projectiles, and the traffic cars' visuals (TrafficObjectController's
+		// VisualsCollisionLayer) that the weapons target and damage.
+		public const int ProjectileLayer = 10, EnemyLayer = 13;
+
+		public static void Build(MainMenuScene s)
 		{
-			go.layer = ProjectileLayer;
-			// As long as a frame's flight, so that no target is passed over between two frames.
-			BoxCollider box = go.AddComponent<BoxCollider>();
-			box.isTrigger = true;
-			box.size = new Vector3(0.1f, 0.1f, speed / 30f);
-			go.AddComponent<Rigidbody>().isKinematic = true;
-			Projectile_Component projectile = go.AddComponent<Projectile_Component>();
-			projectile.Speed = speed;
-			projectile.Lifetime = 3f;
-			projectile.HomingRate = homingRate;
-			projectile.MaxHomingRange = 200f;
-			ImpactDamage_Component impact = go.AddComponent<ImpactDamage_Component>();
-			impact.DamageLayers = 1 << EnemyLayer;
-		});
-	}
+			// The project's collision matrix: the craft's projectiles pass through each other and
+			// through the craft and everything else on the default layer.
+			Physics.IgnoreLayerCollision(ProjectileLayer, ProjectileLayer);
+			Physics.IgnoreLayerCollision(ProjectileLayer, 0);
+			Weapons(s);
+			Powerups(s);
+			Score(s);
+		}
 
-	// A weapon's attack node (placed on a hard point): fires projectiles at its closest target.
-	static GameObject AttackNode(string name, GameObject projectile, float fireRate)
-	{
-		return Player.Prefab(name, go =>
+		static void Weapons(MainMenuScene s)
 		{
-			AttackProjectile_Component attack = go.AddComponent<AttackProjectile_Component>();
-			attack.ProjectilePrefab = projectile;
-			attack.FireRate = fireRate;
-			attack.DelayWarmUp = 0.5f;
-			attack.DelayCoolDown = 0.5f;
-			attack.FireDuration = 1f;
-			attack.FireAtTarget = true;
-		});
-	}
+			GameObject root = s.GameplayRoot;
+			GameObject bullet = ProjectilePrefab("Bullet", 60f, 0f);
+			GameObject rocket = ProjectilePrefab("RocketShell", 40f, 180f);
 
-	// A weapon system: pools its attack nodes and puts one on each hard point the loadout gives it.
-	static GameObject WeaponSystem(MainMenuScene s, string name, GameObject node, GameObject targeting)
-	{
-		GameObject go = Node(name, s.GameplayRoot);
-		AttackCoordinator_Component coordinator = go.AddComponent<AttackCoordinator_Component>();
-		coordinator.NodePrefab = node;
-		coordinator.NodeCountKey = name;
-		coordinator.NodeCountCollection = "WeaponNodeCounts";
-		coordinator.GameplayEventRoot = s.GameplayRoot;
-		coordinator.GameplayTargetingObject = targeting;
-		coordinator.ProjectileManager = s.ProjectilePools;
-		coordinator.LockOnManager = s.LockOnManager;
-		coordinator.NodeSignalRoot = go;
-		coordinator.NodeSignalRegister = "Special1_Register";
-		coordinator.NodeSignalUnregister = "Special1_Unregister";
-		coordinator.Owner = s.Hovercraft;
-		coordinator.RegisterAllNodes = false;
-		return go;
+			ProjectilePoolManager_Component pools = s.ProjectilePools.GetComponent<ProjectilePoolManager_Component>();
+			pools.ProjectilePrefabs = new[] { bullet, rocket };
+			pools.ProjectilePoolSizes = new[] { 12, 4 };
+			pools.PoolPrefab = Player.Prefab("ProjectilePool", go => go.AddComponent<ProjectilePool_Component>());
+
+			GameplayTargetingManager_Component targeting = s.TargetingManager.AddComponent<GameplayTargetingManager_Component>();
+			targeting.GameplayEventRoot = root;
+			targeting.EnvironmentLayers = 0;
+
+			// The craft's targeting: the attack nodes of its weapons register here.
+			GameObject playerTargeting = Node("PlayerTargeting", root);
+			GameplayTargeting_Component aim = playerTargeting.AddComponent<GameplayTargeting_Component>();
+			aim.TargetingManager = s.TargetingManager;
+			aim.GameplayEventRoot = root;
+			aim.TargetingMask = 1 << EnemyLayer;
+			aim.TargetingRadius = 100f;
+			aim.TargetingRadiusCollection = "TargetingRadius";
+
+			s.LockOnManager.AddComponent<EnemyLockOnManager_Component>();
+
+			GameObject machinegun = WeaponSystem(s, "Machinegun", AttackNode("MachinegunNode", bullet, 0.1f), playerTargeting);
+			GameObject rockets = WeaponSystem(s, "Rocket", AttackNode("RocketNode", rocket, 0.5f), playerTargeting);
+
+			WeaponLoadout_Component loadout = s.WeaponLoadout.AddComponent<WeaponLoadout_Component>();
+			loadout.GameplayEventRoot = root;
+			loadout.WeaponSystems = new[] { machinegun, rockets };
+			loadout.NodeSignalRoot = s.Hovercraft;
+			loadout.NodeSignalRegister = "Special1_Register";
+			loadout.NodeSignalUnregister = "Special1_Unregister";
+			loadout.HardPointVoxelType = 1;
+			loadout.ModelDataCollection = "VoxelCounts";
+
+			// The traffic cars are the targets: they take damage and can be targeted.
+			GameObject car = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>().ObjectPrefab;
+			GameObject body = car.transform.Find("RigidBody").gameObject;
+			GameObject visuals = car.transform.Find("Visuals").gameObject;
+			if (visuals.GetComponent<Collider>() == null) visuals.AddComponent<BoxCollider>();
+			car.layer = EnemyLayer;
+			DamageHandler_Component damage = car.AddComponent<DamageHandler_Component>();
+			damage.Enemy = true;
+			damage.HealthMax = 30f;
+			damage.Health = 30f;
+			damage.Collider = visuals;
+			damage.DamageReceiver = car;
+			damage.DamageReceiverRigidBody = body;
+			damage.DamageLocationNode = car;
+			damage.TargetableNode = car;
+			GameplayTargetable_Component targetable = car.AddComponent<GameplayTargetable_Component>();
+			targetable.Collider = visuals;
+			targetable.TargetableNode = car;
+			s.Host.TraceEvents(s.ProjectilePools);
+		}
+
+		// A projectile: flies forward (homing when homingRate > 0) and deals its damage on impact.
+		static GameObject ProjectilePrefab(string name, float speed, float homingRate)
+		{
+			return Player.Prefab(name, go =>
+			{
+				go.layer = ProjectileLayer;
+				// As long as a frame's flight, so that no target is passed over between two frames.
+				BoxCollider box = go.AddComponent<BoxCollider>();
+				box.isTrigger = true;
+				box.size = new Vector3(0.1f, 0.1f, speed / 30f);
+				go.AddComponent<Rigidbody>().isKinematic = true;
+				Projectile_Component projectile = go.AddComponent<Projectile_Component>();
+				projectile.Speed = speed;
+				projectile.Lifetime = 3f;
+				projectile.HomingRate = homingRate;
+				projectile.MaxHomingRange = 200f;
+				go.AddComponent<ImpactDamage_Component>().DamageLayers = 1 << EnemyLayer;
+			});
+		}
+
+		// A weapon's attack node (placed on a hard point): fires projectiles at its closest target.
+		static GameObject AttackNode(string name, GameObject projectile, float fireRate)
+		{
+			return Player.Prefab(name, go =>
+			{
+				AttackProjectile_Component attack = go.AddComponent<AttackProjectile_Component>();
+				attack.ProjectilePrefab = projectile;
+				attack.FireRate = fireRate;
+				attack.DelayWarmUp = 0.5f;
+				attack.DelayCoolDown = 0.5f;
+				attack.FireDuration = 1f;
+				attack.FireAtTarget = true;
+			});
+		}
+
+		// A weapon system: pools its attack nodes and puts one on each hard point the loadout gives it.
+		static GameObject WeaponSystem(MainMenuScene s, string name, GameObject node, GameObject targeting)
+		{
+			GameObject go = Node(name, s.GameplayRoot);
+			AttackCoordinator_Component coordinator = go.AddComponent<AttackCoordinator_Component>();
+			coordinator.NodePrefab = node;
+			coordinator.NodeCountKey = name;
+			coordinator.NodeCountCollection = "WeaponNodeCounts";
+			coordinator.GameplayEventRoot = s.GameplayRoot;
+			coordinator.GameplayTargetingObject = targeting;
+			coordinator.ProjectileManager = s.ProjectilePools;
+			coordinator.LockOnManager = s.LockOnManager;
+			coordinator.NodeSignalRoot = go;
+			coordinator.NodeSignalRegister = "Special1_Register";
+			coordinator.NodeSignalUnregister = "Special1_Unregister";
+			coordinator.Owner = s.Hovercraft;
+			coordinator.RegisterAllNodes = false;
+			return go;
+		}
+
+		// Powerups: the menu's items (each "Select"s its powerup), the main menu's slot that spends
+		// one at the start of a run, and the in-game manager that turns its effect on and off.
+		// Each powerup is a category (the effect) at a rarity; PowerupDuration holds the powerup's
+		// duration under its key and the category's effect under the category.
+		public static readonly string[] PowerupCategories = { "Shield", "Damage", "Vaporizer", "CoinMagnet" };
+		public static readonly string[] PowerupKeys = { "ShieldCommon", "DamageRare", "VaporizerEpic", "CoinMagnetLegendary" };
+
+		static void Powerups(MainMenuScene s)
+		{
+			// The powerup menu opens from the main menu ("MenuOpen"); its items refresh as it opens.
+			GameObject menu = Node("PowerupMenu", s.MainMenuUI);
+			GameObject panel = Node("PowerupMenuPanel", menu);
+			MenuHandler_Component handler = menu.AddComponent<MenuHandler_Component>();
+			handler.MenuPanel = panel;
+			handler.SignalOnOpen = menu;
+			handler.SignalOnClose = menu;
+			ListenString(menu, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
+			for (int i = 0; i < PowerupKeys.Length; i++)
+			{
+				GameObject item = Node("Powerup" + PowerupKeys[i], panel);
+				item.AddComponent<UIWidget>();
+				item.AddComponent<BoxCollider>();
+				PowerupItems_Component pick = item.AddComponent<PowerupItems_Component>();
+				pick.PUKey = PowerupKeys[i];
+				pick.PUCatKey = PowerupCategories[i];
+				pick.PUDescKey = "powerup_" + PowerupCategories[i].ToLowerInvariant();
+				pick.Rarity = i + 1;
+				pick.PowerupMenu = menu;
+				pick.NameLabel = Label("Name", item);
+				pick.DescLabel = Label("Description", item);
+				pick.QuantityLabel = Label("Quantity", item);
+				pick.RarityLabel = Label("Rarity", item);
+				pick.Highlight = Node("Highlight", item);
+				pick.Notif = Node("Notif", item);
+			}
+			panel.SetActive(false);
+			s.Host.TraceEvents(menu);
+
+			GameObject slot = Node("Powerup Slot", s.MainMenuUI);
+			ListenString(slot, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
+			PowerupSystem_Component system = slot.AddComponent<PowerupSystem_Component>();
+			system.GameplayManagerObjects = s.GameplayRoot;
+			system.MainMenuPanel = slot;
+			system.MainMenuPUIcon = Node("Icon", slot);
+			system.MainMenuPUIcon.AddComponent<UISprite>();
+			system.MainMenuPUQty = Label("Quantity", slot);
+			system.MainMenuRarity = Label("Rarity", slot);
+
+			GameObject manager = Node("PowerupManager", s.GameplayRoot);
+			ListenInt(manager, "HovercraftImpacts", "Default", PersistentData.DataType.Temporary);
+			PowerupManager_Component effects = manager.AddComponent<PowerupManager_Component>();
+			effects.GameplayHUD = s.GameplayHUD;
+			effects.GameplayManagerObjects = s.GameplayRoot;
+			effects.Hovercraft = s.Hovercraft;
+			effects.HovercraftShield = Node("Shield", s.GameplayRoot);
+			effects.HUDPowerup = Node("HUD Powerup", s.GameplayHUD);
+			effects.HUDPowerup.AddComponent<UISprite>();
+			effects.HUDPUIcon = Node("HUD Powerup Icon", effects.HUDPowerup);
+			effects.HUDPUIcon.AddComponent<UISprite>();
+			effects.Timer = Label("Powerup Timer", effects.HUDPowerup);
+			s.Host.TraceEvents(manager);
+		}
+
+		static void ListenString(GameObject go, string key, string collection, PersistentData.DataType type)
+		{
+			go.AddComponent<PersistentDataListenerString>().persistentDataTargets = new[] { new PersistentDataListenerString.TargetDataString { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+		}
+
+		static void ListenInt(GameObject go, string key, string collection, PersistentData.DataType type)
+		{
+			go.AddComponent<PersistentDataListenerInt>().persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+		}
+
+		// The score in the HUD and the game summary menu that the score system opens at the end.
+		static void Score(MainMenuScene s)
+		{
+			GameObject summaryPanel = Node("Game Summary Panel", s.GameSummary);
+			MenuHandler_Component summary = s.GameSummary.AddComponent<MenuHandler_Component>();
+			summary.MenuPanel = summaryPanel;
+			summary.SignalOnOpen = s.GameSummary;
+			summary.SignalOnClose = s.GameSummary;
+
+			ScoreSystem_Component score = s.ScoreSystem.AddComponent<ScoreSystem_Component>();
+			score.GameplayEventRoot = s.GameplayRoot;
+			score.GameplayHUD = s.GameplayHUD;
+			score.ScoreDisplay = Label("ScoreDisplay", s.GameplayHUD);
+			score.MultiDisplay = Label("MultiDisplay", s.GameplayHUD);
+			score.CoinDisplay = Label("CoinDisplay", s.GameplayHUD);
+			score.Timer = Label("Timer", s.GameplayHUD);
+			score.FuryLabel = Label("FuryLabel", s.GameplayHUD);
+			score.CoinGotDisplay = Label("CoinGotDisplay", s.GameplayHUD);
+			score.WrapUp = s.GameSummary;
+			score.WrapUpPanel = summaryPanel;
+			score.SummaryScoreDisplay = Label("SummaryScoreDisplay", summaryPanel);
+			score.HighComboDisplay = Label("HighComboDisplay", summaryPanel);
+			score.EndCoinDisplay = Label("EndCoinDisplay", summaryPanel);
+			score.BestParent = Node("BestParent", summaryPanel);
+			score.BestLabel = Label("BestLabel", score.BestParent);
+			score.BestScoreDisplay = Label("BestScoreDisplay", score.BestParent);
+			s.Host.TraceEvents(s.GameSummary);
+			s.Host.TraceEvents(s.ScoreSystem);
+		}
+
+		static GameObject Label(string name, GameObject parent)
+		{
+			GameObject go = Node(name, parent);
+			go.AddComponent<UILabel>();
+			return go;
+		}
 	}
 }

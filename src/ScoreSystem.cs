@@ -442,7 +442,7 @@ public partial class ScoreSystem : uScriptLogic
     PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_416 = PersistentData.DataType.Persistent;
     int logic_uScriptAct_AddToPersistentDataInt_defaultValue_416 = (int)0;
     PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_417 = PersistentData.DataType.Persistent;
-    bool logic_uScriptAct_GetPersistentDataBool_defaultValue_417 = (bool)true;
+    bool logic_uScriptAct_GetPersistentDataBool_defaultValue_417 = (bool)false;
     bool logic_uScriptAct_GetPersistentDataBool_valueData_417 = default(System.Boolean);
     bool logic_uScriptCon_CompareBool_Bool_421 = default(System.Boolean);
     /// <summary>
