@@ -14,7 +14,7 @@ public static partial class Scenes
 	{
 		// Layers: the craft's projectiles, and the traffic cars' visuals (TrafficObjectController's
 		// VisualsCollisionLayer) that the weapons target and damage.
-		public const int ProjectileLayer = 10, EnemyLayer = 13;
+		public const int ProjectileLayer = 12, EnemyLayer = 13;
 
 		public static void Build(MainMenuScene s)
 		{
@@ -51,7 +51,28 @@ public static partial class Scenes
 			aim.TargetingRadius = 100f;
 			aim.TargetingRadiusCollection = "TargetingRadius";
 
-			s.LockOnManager.AddComponent<EnemyLockOnManager_Component>();
+			// Lock-on markers (taken by the attack nodes while they aim) and enemy health bars in the HUD.
+			GameObject[] lockOns = new GameObject[4], sliders = new GameObject[4];
+			for (int i = 0; i < lockOns.Length; i++)
+			{
+				lockOns[i] = Node("LockOn" + i, s.GameplayHUD);
+				lockOns[i].AddComponent<UISprite>();
+				EnemyLockOnPosition_Component place = lockOns[i].AddComponent<EnemyLockOnPosition_Component>();
+				place.EnemyLockOnSprite = lockOns[i];
+				place.EnemyLockOnOwner = lockOns[i];
+				place.CaneraWorld = s.GameplayCamera;
+				place.CaneraHUD = s.MainMenuUI;
+				sliders[i] = Node("EnemyHealth" + i, s.GameplayHUD);
+				sliders[i].AddComponent<UISlider>();
+				EnemyHealthPosition_Component bar = sliders[i].AddComponent<EnemyHealthPosition_Component>();
+				bar.EnemyHealthOwner = sliders[i];
+				bar.CaneraWorld = s.GameplayCamera;
+				bar.CaneraHUD = s.MainMenuUI;
+			}
+			s.LockOnManager.AddComponent<EnemyLockOnManager_Component>().LockOns = lockOns;
+			EnemyHealthManager_Component health = Node("EnemyHealth", s.GameplayHUD).AddComponent<EnemyHealthManager_Component>();
+			health.Sliders = sliders;
+			health.GameplayManager = root;
 
 			GameObject machinegun = WeaponSystem(s, "Machinegun", AttackNode("MachinegunNode", bullet, 0.1f), playerTargeting);
 			GameObject rockets = WeaponSystem(s, "Rocket", AttackNode("RocketNode", rocket, 0.5f), playerTargeting);
@@ -83,7 +104,56 @@ public static partial class Scenes
 			GameplayTargetable_Component targetable = car.AddComponent<GameplayTargetable_Component>();
 			targetable.Collider = visuals;
 			targetable.TargetableNode = car;
+			Craft(s);
 			s.Host.TraceEvents(s.ProjectilePools);
+		}
+
+		// The craft's side: its impacts knock voxels off through collision groups around the model,
+		// and the status display notes lost thrusters, power cores and weapons.
+		static void Craft(MainMenuScene s)
+		{
+			GameObject craft = s.Hovercraft;
+			Transform model = craft.transform.Find("Model");
+			GameObject groups = Node("CollisionGroups", craft);
+			VoxelCollisionManagement_Component collision = craft.AddComponent<VoxelCollisionManagement_Component>();
+			collision.ColliderGroupPrefab = Player.Prefab("CollisionGroup", go =>
+			{
+				go.AddComponent<BoxCollider>();
+				go.AddComponent<VoxelCollisionGroup_Component>();
+			});
+			collision.ColliderGroupRoot = groups;
+			collision.GameplayEventRoot = s.GameplayRoot;
+			collision.VoxelRoot = model != null ? model.gameObject : craft;
+			collision.GroupsXYPlane = 2;
+			collision.GroupsXZPlane = 2;
+			collision.GroupsZYPlane = 2;
+
+			HoverCraftCollisionHandling_Component impacts = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+			impacts.GameplayEventRoot = s.GameplayRoot;
+			impacts.ImpactLocation = Node("ImpactLocation", s.GameplayRoot);
+			impacts.VoxelDebrisRoot = Node("VoxelDebris", s.GameplayRoot);
+			impacts.EnvironmentLayers = 1 << EnemyLayer;
+
+			GameObject status = Node("Status", s.GameplayHUD);
+			StatusSystem_Component system = status.AddComponent<StatusSystem_Component>();
+			system.Hovercraft = craft;
+			system.HovercraftLoadout = s.WeaponLoadout;
+			system.TrafficCoord = s.Traffic;
+			system.StatusLabel = Label("StatusLabel", status);
+			GameObject[] weapons = new GameObject[2];
+			for (int i = 0; i < weapons.Length; i++)
+			{
+				weapons[i] = Node("WeaponStatus" + i, status);
+				StatusItemWeapon_Component item = weapons[i].AddComponent<StatusItemWeapon_Component>();
+				item.Visuals = weapons[i];
+				item.Icon = Node("Icon", weapons[i]);
+				item.Icon.AddComponent<UISprite>();
+				item.IconBackground = Node("Background", weapons[i]);
+				item.IconBackground.AddComponent<UISprite>();
+			}
+			system.WeaponStatusObjects = weapons;
+			system.WeaponStatusSprites = new[] { "machinegun", "rocket" };
+			s.Host.TraceEvents(status);
 		}
 
 		// A projectile: flies forward (homing when homingRate > 0) and deals its damage on impact.
@@ -118,6 +188,7 @@ public static partial class Scenes
 				attack.DelayCoolDown = 0.5f;
 				attack.FireDuration = 1f;
 				attack.FireAtTarget = true;
+				go.AddComponent<LookAtTarget_Component>().TargetingNode = go;
 			});
 		}
 
@@ -240,8 +311,86 @@ public static partial class Scenes
 			score.BestParent = Node("BestParent", summaryPanel);
 			score.BestLabel = Label("BestLabel", score.BestParent);
 			score.BestScoreDisplay = Label("BestScoreDisplay", score.BestParent);
+			score.CollisionPointsDisplay = PointsDisplay(s);
+			Summary(s, summaryPanel);
 			s.Host.TraceEvents(s.GameSummary);
 			s.Host.TraceEvents(s.ScoreSystem);
+		}
+
+		// Points labels that pop up where a car was hit.
+		static GameObject PointsDisplay(MainMenuScene s)
+		{
+			GameObject display = Node("PointsDisplay", s.GameplayHUD);
+			GameObject[] labels = new GameObject[3];
+			for (int i = 0; i < labels.Length; i++)
+			{
+				labels[i] = Label("Points" + i, display);
+				labels[i].AddComponent<TweenTransform>().enabled = false;
+				GameplayPointsItem_Component item = labels[i].AddComponent<GameplayPointsItem_Component>();
+				item.Parent = display;
+				item.Tweeners = labels[i];
+			}
+			GameplayPointsDisplay_Component points = display.AddComponent<GameplayPointsDisplay_Component>();
+			points.Labels = labels;
+			points.CaneraWorld = s.GameplayCamera;
+			points.CaneraHUD = s.MainMenuUI;
+			return display;
+		}
+
+		// The summary's snapshots of the run, the offer of a game model to buy, the coin display.
+		static void Summary(MainMenuScene s, GameObject panel)
+		{
+			GameObject purchase = Node("SummaryPurchase", panel);
+			GameSummaryModelPurchase_Component offer = purchase.AddComponent<GameSummaryModelPurchase_Component>();
+			offer.Root = purchase;
+			offer.ModelRoot = Node("ModelRoot", purchase);
+			offer.ModelRoot.AddComponent<TweenTransform>().enabled = false;
+			offer.Model = Node("Model", offer.ModelRoot);
+			offer.Camera = s.GameplayCamera;
+			offer.PurchaseButton = Node("PurchaseButton", purchase);
+			offer.PurchaseButton.AddComponent<UIButton>();
+			offer.VoxelManager = Node("SummaryVoxels", purchase);
+			purchase.AddComponent<GameModelSelection_Component>();
+			purchase.AddComponent<GiftChance_Component>();
+
+			GameObject shots = Node("SummarySnapshots", panel);
+			ListenBool(shots, "FullScreenAdActive", "Ads", PersistentData.DataType.Temporary);
+			GameSummarySnapshots_Component snapshots = shots.AddComponent<GameSummarySnapshots_Component>();
+			snapshots.GameSummary = s.GameSummary;
+			snapshots.PurchaseDisplay = purchase;
+			snapshots.DailyDisplay = Node("DailyDisplay", panel);
+			snapshots.GiftDisplay = Node("GiftDisplay", panel);
+			snapshots.ScreenCaptureOrigin = Node("ScreenCaptureOrigin", shots);
+			snapshots.ScreenCapture1 = Snapshot("ScreenCapture1", shots);
+			snapshots.ScreenCapture2 = Snapshot("ScreenCapture2", shots);
+			snapshots.ScreenCaptureTexture1 = Node("Texture", snapshots.ScreenCapture1);
+			snapshots.ScreenCaptureTexture1.AddComponent<UITexture>();
+			snapshots.ScreenCaptureTexture2 = Node("Texture", snapshots.ScreenCapture2);
+			snapshots.ScreenCaptureTexture2.AddComponent<UITexture>();
+			snapshots.ScreenCaptureFrame1 = Node("Frame", snapshots.ScreenCapture1);
+			snapshots.ScreenCaptureFrame2 = Node("Frame", snapshots.ScreenCapture2);
+			snapshots.ScreenCaptureButton1 = Node("Button", snapshots.ScreenCapture1);
+			snapshots.ScreenCaptureButton2 = Node("Button", snapshots.ScreenCapture2);
+
+			CoinDisplayHUD_Component coins = Node("SummaryCoins", panel).AddComponent<CoinDisplayHUD_Component>();
+			ListenInt(coins.gameObject, "Coins", "Default", PersistentData.DataType.Persistent);
+			coins.CoinDisplay = Label("Coins", coins.gameObject);
+			coins.UpgradeDisplay = Label("Upgrades", coins.gameObject);
+			coins.BlueprintDisplay = Label("Blueprints", coins.gameObject);
+			coins.CurrencyHUDPanel = coins.gameObject;
+		}
+
+		static GameObject Snapshot(string name, GameObject parent)
+		{
+			GameObject go = Node(name, parent);
+			go.AddComponent<UIWidget>();
+			go.AddComponent<TweenTransform>().enabled = false;
+			return go;
+		}
+
+		static void ListenBool(GameObject go, string key, string collection, PersistentData.DataType type)
+		{
+			go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = new[] { new PersistentDataListenerBool.TargetDataBool { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
 		}
 
 		static GameObject Label(string name, GameObject parent)
