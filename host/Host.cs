@@ -75,6 +75,7 @@ public class Host
 				Player.Frame();
 				break;
 			case "drag": UICamera.Drag(Require(a[1]), new Vector2(Number(a[2]), Number(a[3]))); Player.Frame(); break;
+			case "press": UICamera.Press(Require(a[1]), a[2] == "on"); Player.Frame(); break;
 			case "select": UICamera.Select(Require(rest)); Player.Frame(); break;
 			case "axis": Player.SetAxis(a[1], Number(a[2])); break;
 			case "joystick": Player.SetJoystickNames(rest.Length == 0 ? new string[0] : rest.Split(',')); break;
@@ -85,8 +86,8 @@ public class Host
 				break;
 			case "touch":
 				Vector2 at = new Vector2(Number(a[1]), Number(a[2]));
-				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Began }); Player.Frame();
-				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Ended }); Player.Frame();
+				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Began }); UICamera.Touch(at, true); Player.Frame();
+				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Ended }); UICamera.Touch(at, false); Player.Frame();
 				Player.SetTouches();
 				break;
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;

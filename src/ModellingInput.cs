@@ -190,10 +190,10 @@ public partial class ModellingInput : uScriptLogic
     bool logic_DragGestureHandling_Gesture_Active_89 = (bool)false;
     float logic_uScriptAct_WrapFloat_Target_93 = (float)0;
     /// <summary>
-    /// The WrapFloat bound is 360, so yaw stays in a single turn and never accumulates without
-    /// limit.
+    /// The WrapFloat lower bound is 0 (the upper is 360), so yaw stays in a single turn and never
+    /// accumulates without limit.
     /// </summary>
-    float logic_uScriptAct_WrapFloat_Min_93 = (float)360;
+    float logic_uScriptAct_WrapFloat_Min_93 = (float)0;
     float logic_uScriptAct_WrapFloat_FloatResult_93 = (float)0;
     int logic_uScriptAct_WrapFloat_IntResult_93 = (int)0;
     float logic_uScriptAct_AngleAxisRotationQuaternion_angle_99 = (float)0;

@@ -170,14 +170,25 @@ public class UICamera : MonoBehaviour
 	/// Puts the touch down on the target (which it selects), or lifts it over the target. Lifting
 	/// it over the object it pressed, without a drag, clicks that object.
 	/// </summary>
-	static public void Press (GameObject target, bool isPressed)
+	static public void Press (GameObject target, bool isPressed) { Press(target, isPressed, null); }
+
+	/// <summary>
+	/// Puts the touch down on, or lifts it at, a screen point: it lands on the collider the UI
+	/// cameras see there, else on fallThrough.
+	/// </summary>
+	static public void Touch (Vector2 pos, bool isPressed)
+	{
+		Press(Raycast(pos) ? lastHit.collider.gameObject : null, isPressed, pos);
+	}
+
+	static void Press (GameObject target, bool isPressed, Vector2? at)
 	{
 		MouseOrTouch touch;
 		if (isPressed)
 		{
 			touch = new MouseOrTouch();
 			touch.pressed = touch.current = Reached(target);
-			touch.pos = ScreenPos(touch.pressed);
+			touch.pos = at ?? ScreenPos(touch.pressed);
 			touch.pressStarted = true;
 			toucheEvents[0] = touch;
 			Begin(touch);
@@ -187,6 +198,7 @@ public class UICamera : MonoBehaviour
 		else if (toucheEvents.TryGetValue(0, out touch))
 		{
 			touch.current = Reached(target);
+			if (at != null) touch.pos = at.Value;
 			touch.pressStarted = false;
 			Begin(touch);
 			if (touch.dragStarted)
