@@ -89,6 +89,7 @@ public class Host
 				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Ended }); Player.Frame();
 				Player.SetTouches();
 				break;
+			case "button": Player.SetButton(a[1], true); Player.Frame(); Player.SetButton(a[1], false); Player.Frame(); break;
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;

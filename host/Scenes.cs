@@ -46,6 +46,7 @@ public static partial class Scenes
 		init.Screen0480 = Splash0480;
 		init.Screen1280 = Splash1280;
 		init.ScreenMax = SplashMax;
+		DeviceSettings();
 	}
 
 	static void Load(Host host)
