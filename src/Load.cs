@@ -2394,8 +2394,8 @@ public class Load : uScriptLogic
    
    void Relay_TurnOn_108()
    {
+      int index = 0;
       {
-         int index = 0;
          if ( this.local_ModelingMenu_UnityEngine_GameObject_previous != this.local_ModelingMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_ModelingMenu_UnityEngine_GameObject_previous = this.local_ModelingMenu_UnityEngine_GameObject;
@@ -2405,7 +2405,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_108[index++] = this.local_ModelingMenu_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_GameplayCamera_UnityEngine_GameObject_previous != this.local_GameplayCamera_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_GameplayCamera_UnityEngine_GameObject_previous = this.local_GameplayCamera_UnityEngine_GameObject;
@@ -2415,7 +2414,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_108[index++] = this.local_GameplayCamera_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_MainMenu_UnityEngine_GameObject_previous != this.local_MainMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_MainMenu_UnityEngine_GameObject_previous = this.local_MainMenu_UnityEngine_GameObject;
@@ -2433,8 +2431,8 @@ public class Load : uScriptLogic
    /// </summary>
    void Relay_TurnOff_108()
    {
+      int index = 0;
       {
-         int index = 0;
          if ( this.local_ModelingMenu_UnityEngine_GameObject_previous != this.local_ModelingMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_ModelingMenu_UnityEngine_GameObject_previous = this.local_ModelingMenu_UnityEngine_GameObject;
@@ -2444,7 +2442,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_108[index++] = this.local_ModelingMenu_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_GameplayCamera_UnityEngine_GameObject_previous != this.local_GameplayCamera_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_GameplayCamera_UnityEngine_GameObject_previous = this.local_GameplayCamera_UnityEngine_GameObject;
@@ -2454,7 +2451,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_108[index++] = this.local_GameplayCamera_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_MainMenu_UnityEngine_GameObject_previous != this.local_MainMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_MainMenu_UnityEngine_GameObject_previous = this.local_MainMenu_UnityEngine_GameObject;
@@ -2468,8 +2464,8 @@ public class Load : uScriptLogic
    
    void Relay_Toggle_108()
    {
+      int index = 0;
       {
-         int index = 0;
          if ( this.local_ModelingMenu_UnityEngine_GameObject_previous != this.local_ModelingMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_ModelingMenu_UnityEngine_GameObject_previous = this.local_ModelingMenu_UnityEngine_GameObject;
@@ -2479,7 +2475,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_108[index++] = this.local_ModelingMenu_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_GameplayCamera_UnityEngine_GameObject_previous != this.local_GameplayCamera_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_GameplayCamera_UnityEngine_GameObject_previous = this.local_GameplayCamera_UnityEngine_GameObject;
@@ -2489,7 +2484,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_108[index++] = this.local_GameplayCamera_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_MainMenu_UnityEngine_GameObject_previous != this.local_MainMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_MainMenu_UnityEngine_GameObject_previous = this.local_MainMenu_UnityEngine_GameObject;
@@ -2865,8 +2859,8 @@ public class Load : uScriptLogic
    /// </summary>
    void Relay_TurnOn_155()
    {
+      int index = 0;
       {
-         int index = 0;
          if ( this.local_GameplayCamera_UnityEngine_GameObject_previous != this.local_GameplayCamera_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_GameplayCamera_UnityEngine_GameObject_previous = this.local_GameplayCamera_UnityEngine_GameObject;
@@ -2876,7 +2870,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_155[index++] = this.local_GameplayCamera_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_MainMenu_UnityEngine_GameObject_previous != this.local_MainMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_MainMenu_UnityEngine_GameObject_previous = this.local_MainMenu_UnityEngine_GameObject;
@@ -2898,8 +2891,8 @@ public class Load : uScriptLogic
    
    void Relay_TurnOff_155()
    {
+      int index = 0;
       {
-         int index = 0;
          if ( this.local_GameplayCamera_UnityEngine_GameObject_previous != this.local_GameplayCamera_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_GameplayCamera_UnityEngine_GameObject_previous = this.local_GameplayCamera_UnityEngine_GameObject;
@@ -2909,7 +2902,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_155[index++] = this.local_GameplayCamera_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_MainMenu_UnityEngine_GameObject_previous != this.local_MainMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_MainMenu_UnityEngine_GameObject_previous = this.local_MainMenu_UnityEngine_GameObject;
@@ -2931,8 +2923,8 @@ public class Load : uScriptLogic
    
    void Relay_Toggle_155()
    {
+      int index = 0;
       {
-         int index = 0;
          if ( this.local_GameplayCamera_UnityEngine_GameObject_previous != this.local_GameplayCamera_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_GameplayCamera_UnityEngine_GameObject_previous = this.local_GameplayCamera_UnityEngine_GameObject;
@@ -2942,7 +2934,6 @@ public class Load : uScriptLogic
          logic_uScriptAct_Toggle_Target_155[index++] = this.local_GameplayCamera_UnityEngine_GameObject;
       }
       {
-         int index = 0;
          if ( this.local_MainMenu_UnityEngine_GameObject_previous != this.local_MainMenu_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             this.local_MainMenu_UnityEngine_GameObject_previous = this.local_MainMenu_UnityEngine_GameObject;
