@@ -84,7 +84,12 @@ public static partial class Scenes
 			loadout.NodeSignalRegister = "Special1_Register";
 			loadout.NodeSignalUnregister = "Special1_Unregister";
 			loadout.HardPointVoxelType = 1;
-			loadout.ModelDataCollection = "VoxelCounts";
+			// The flown model's loadout: loaded when the gameplay voxels finish loading a model, its
+			// hard points' positions taken from the voxels the model's data gives.
+			loadout.ModelDataCollection = "GameplayCounts";
+			loadout.ModelDataVoxelIO = s.GameplayVoxels;
+			loadout.ModelDataBoolListener = s.WeaponLoadout;
+			ListenBools(s.WeaponLoadout, "GameplayCounts", PersistentData.DataType.Temporary, "ModelLoadInProgress", "ModelSaveInProgress", "LoadoutChanged");
 
 			// The traffic cars are the targets: they take damage and can be targeted.
 			GameObject car = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>().ObjectPrefab;
@@ -280,6 +285,13 @@ public static partial class Scenes
 			go.AddComponent<PersistentDataListenerString>().persistentDataTargets = new[] { new PersistentDataListenerString.TargetDataString { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
 		}
 
+		static void ListenBools(GameObject go, string collection, PersistentData.DataType type, params string[] keys)
+		{
+			PersistentDataListenerBool.TargetDataBool[] targets = new PersistentDataListenerBool.TargetDataBool[keys.Length];
+			for (int i = 0; i < keys.Length; i++) targets[i] = new PersistentDataListenerBool.TargetDataBool { stringKey = keys[i], collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() };
+			go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = targets;
+		}
+
 		static void ListenInt(GameObject go, string key, string collection, PersistentData.DataType type)
 		{
 			go.AddComponent<PersistentDataListenerInt>().persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
@@ -337,7 +349,8 @@ public static partial class Scenes
 			return display;
 		}
 
-		// The summary's snapshots of the run, the offer of a game model to buy, the coin display.
+		// The summary's offer of a game model to buy (shown by the summary's snapshot graph) and its
+		// coin display.
 		static void Summary(MainMenuScene s, GameObject panel)
 		{
 			GameObject purchase = Node("SummaryPurchase", panel);
@@ -353,44 +366,12 @@ public static partial class Scenes
 			purchase.AddComponent<GameModelSelection_Component>();
 			purchase.AddComponent<GiftChance_Component>();
 
-			GameObject shots = Node("SummarySnapshots", panel);
-			ListenBool(shots, "FullScreenAdActive", "Ads", PersistentData.DataType.Temporary);
-			GameSummarySnapshots_Component snapshots = shots.AddComponent<GameSummarySnapshots_Component>();
-			snapshots.GameSummary = s.GameSummary;
-			snapshots.PurchaseDisplay = purchase;
-			snapshots.DailyDisplay = Node("DailyDisplay", panel);
-			snapshots.GiftDisplay = Node("GiftDisplay", panel);
-			snapshots.ScreenCaptureOrigin = Node("ScreenCaptureOrigin", shots);
-			snapshots.ScreenCapture1 = Snapshot("ScreenCapture1", shots);
-			snapshots.ScreenCapture2 = Snapshot("ScreenCapture2", shots);
-			snapshots.ScreenCaptureTexture1 = Node("Texture", snapshots.ScreenCapture1);
-			snapshots.ScreenCaptureTexture1.AddComponent<UITexture>();
-			snapshots.ScreenCaptureTexture2 = Node("Texture", snapshots.ScreenCapture2);
-			snapshots.ScreenCaptureTexture2.AddComponent<UITexture>();
-			snapshots.ScreenCaptureFrame1 = Node("Frame", snapshots.ScreenCapture1);
-			snapshots.ScreenCaptureFrame2 = Node("Frame", snapshots.ScreenCapture2);
-			snapshots.ScreenCaptureButton1 = Node("Button", snapshots.ScreenCapture1);
-			snapshots.ScreenCaptureButton2 = Node("Button", snapshots.ScreenCapture2);
-
 			CoinDisplayHUD_Component coins = Node("SummaryCoins", panel).AddComponent<CoinDisplayHUD_Component>();
 			ListenInt(coins.gameObject, "Coins", "Default", PersistentData.DataType.Persistent);
 			coins.CoinDisplay = Label("Coins", coins.gameObject);
 			coins.UpgradeDisplay = Label("Upgrades", coins.gameObject);
 			coins.BlueprintDisplay = Label("Blueprints", coins.gameObject);
 			coins.CurrencyHUDPanel = coins.gameObject;
-		}
-
-		static GameObject Snapshot(string name, GameObject parent)
-		{
-			GameObject go = Node(name, parent);
-			go.AddComponent<UIWidget>();
-			go.AddComponent<TweenTransform>().enabled = false;
-			return go;
-		}
-
-		static void ListenBool(GameObject go, string key, string collection, PersistentData.DataType type)
-		{
-			go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = new[] { new PersistentDataListenerBool.TargetDataBool { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
 		}
 
 		static GameObject Label(string name, GameObject parent)
