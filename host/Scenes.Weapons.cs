@@ -30,8 +30,13 @@ public static partial class Scenes
 		static void Weapons(MainMenuScene s)
 		{
 			GameObject root = s.GameplayRoot;
-			GameObject bullet = ProjectilePrefab("Bullet", 60f, 0f);
-			GameObject rocket = ProjectilePrefab("RocketShell", 40f, 180f);
+			// Effects: muzzle flashes and impact sparks, played from the particle manager's pools.
+			GameObject muzzle = Effect("MuzzleFlash"), spark = Effect("ImpactSpark");
+			GameObject particles = Node("ParticleManager", null);
+			particles.AddComponent<ParticleManager>();
+			particles.AddComponent<ParticlePoolLoader>().poolsToLoad = new[] { new ParticlePoolLoader.PoolInfo { effectPrefab = spark.GetComponent<ParticleSystem>(), maxInstances = 8, allowPoolGrowth = true } };
+			GameObject bullet = ProjectilePrefab("Bullet", 60f, 0f, spark);
+			GameObject rocket = ProjectilePrefab("RocketShell", 40f, 180f, spark);
 
 			ProjectilePoolManager_Component pools = s.ProjectilePools.GetComponent<ProjectilePoolManager_Component>();
 			pools.ProjectilePrefabs = new[] { bullet, rocket };
@@ -74,8 +79,8 @@ public static partial class Scenes
 			health.Sliders = sliders;
 			health.GameplayManager = root;
 
-			GameObject machinegun = WeaponSystem(s, "Machinegun", AttackNode("MachinegunNode", bullet, 0.1f), playerTargeting);
-			GameObject rockets = WeaponSystem(s, "Rocket", AttackNode("RocketNode", rocket, 0.5f), playerTargeting);
+			GameObject machinegun = WeaponSystem(s, "Machinegun", AttackNode("MachinegunNode", bullet, 0.1f, muzzle), playerTargeting);
+			GameObject rockets = WeaponSystem(s, "Rocket", AttackNode("RocketNode", rocket, 0.5f, muzzle), playerTargeting);
 
 			WeaponLoadout_Component loadout = s.WeaponLoadout.AddComponent<WeaponLoadout_Component>();
 			loadout.GameplayEventRoot = root;
@@ -162,7 +167,7 @@ public static partial class Scenes
 		}
 
 		// A projectile: flies forward (homing when homingRate > 0) and deals its damage on impact.
-		static GameObject ProjectilePrefab(string name, float speed, float homingRate)
+		static GameObject ProjectilePrefab(string name, float speed, float homingRate, GameObject impactEffect)
 		{
 			return Player.Prefab(name, go =>
 			{
@@ -177,12 +182,20 @@ public static partial class Scenes
 				projectile.Lifetime = 3f;
 				projectile.HomingRate = homingRate;
 				projectile.MaxHomingRange = 200f;
-				go.AddComponent<ImpactDamage_Component>().DamageLayers = 1 << EnemyLayer;
+				ImpactDamage_Component impact = go.AddComponent<ImpactDamage_Component>();
+				impact.DamageLayers = 1 << EnemyLayer;
+				impact.ImpactParticleEffects = new[] { impactEffect };
+				impact.ImpactParticlePoolSize = 4;
 			});
 		}
 
+		static GameObject Effect(string name)
+		{
+			return Player.Prefab(name, go => go.AddComponent<ParticleSystem>().loop = false);
+		}
+
 		// A weapon's attack node (placed on a hard point): fires projectiles at its closest target.
-		static GameObject AttackNode(string name, GameObject projectile, float fireRate)
+		static GameObject AttackNode(string name, GameObject projectile, float fireRate, GameObject muzzleEffect)
 		{
 			return Player.Prefab(name, go =>
 			{
@@ -193,6 +206,8 @@ public static partial class Scenes
 				attack.DelayCoolDown = 0.5f;
 				attack.FireDuration = 1f;
 				attack.FireAtTarget = true;
+				attack.MuzzleParticleEffects = new[] { muzzleEffect };
+				attack.MuzzleParticlePoolSize = 2;
 				go.AddComponent<LookAtTarget_Component>().TargetingNode = go;
 			});
 		}
