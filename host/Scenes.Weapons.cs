@@ -94,7 +94,7 @@ public static partial class Scenes
 			loadout.ModelDataCollection = "GameplayCounts";
 			loadout.ModelDataVoxelIO = s.GameplayVoxels;
 			loadout.ModelDataBoolListener = s.WeaponLoadout;
-			ListenBools(s.WeaponLoadout, "GameplayCounts", PersistentData.DataType.Temporary, "ModelLoadInProgress", "ModelSaveInProgress", "LoadoutChanged");
+			Menus.Listen<PersistentDataListenerBool>(s.WeaponLoadout, "ModelLoadInProgress", "GameplayCounts", PersistentData.DataType.Temporary, "ModelSaveInProgress", "LoadoutChanged");
 
 			// The traffic cars are the targets: they take damage and can be targeted.
 			GameObject car = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>().ObjectPrefab;
@@ -244,16 +244,11 @@ public static partial class Scenes
 			// The powerup menu opens from the main menu ("MenuOpen"); its items refresh as it opens.
 			GameObject menu = Node("PowerupMenu", s.MainMenuUI);
 			GameObject panel = Node("PowerupMenuPanel", menu);
-			MenuHandler_Component handler = menu.AddComponent<MenuHandler_Component>();
-			handler.MenuPanel = panel;
-			handler.SignalOnOpen = menu;
-			handler.SignalOnClose = menu;
-			ListenString(menu, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
+			Menus.Menu(menu, panel);
+			Menus.Listen<PersistentDataListenerString>(menu, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
 			for (int i = 0; i < PowerupKeys.Length; i++)
 			{
-				GameObject item = Node("Powerup" + PowerupKeys[i], panel);
-				item.AddComponent<UIWidget>();
-				item.AddComponent<BoxCollider>();
+				GameObject item = Menus.Widget("Powerup" + PowerupKeys[i], panel);
 				PowerupItems_Component pick = item.AddComponent<PowerupItems_Component>();
 				pick.PUKey = PowerupKeys[i];
 				pick.PUCatKey = PowerupCategories[i];
@@ -271,7 +266,7 @@ public static partial class Scenes
 			s.Host.TraceEvents(menu);
 
 			GameObject slot = Node("Powerup Slot", s.MainMenuUI);
-			ListenString(slot, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
+			Menus.Listen<PersistentDataListenerString>(slot, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
 			PowerupSystem_Component system = slot.AddComponent<PowerupSystem_Component>();
 			system.GameplayManagerObjects = s.GameplayRoot;
 			system.MainMenuPanel = slot;
@@ -281,7 +276,7 @@ public static partial class Scenes
 			system.MainMenuRarity = Label("Rarity", slot);
 
 			GameObject manager = Node("PowerupManager", s.GameplayRoot);
-			ListenInt(manager, "HovercraftImpacts", "Default", PersistentData.DataType.Temporary);
+			Menus.Listen<PersistentDataListenerInt>(manager, "HovercraftImpacts", "Default", PersistentData.DataType.Temporary);
 			PowerupManager_Component effects = manager.AddComponent<PowerupManager_Component>();
 			effects.GameplayHUD = s.GameplayHUD;
 			effects.GameplayManagerObjects = s.GameplayRoot;
@@ -295,31 +290,13 @@ public static partial class Scenes
 			s.Host.TraceEvents(manager);
 		}
 
-		static void ListenString(GameObject go, string key, string collection, PersistentData.DataType type)
-		{
-			go.AddComponent<PersistentDataListenerString>().persistentDataTargets = new[] { new PersistentDataListenerString.TargetDataString { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
-		}
-
-		static void ListenBools(GameObject go, string collection, PersistentData.DataType type, params string[] keys)
-		{
-			PersistentDataListenerBool.TargetDataBool[] targets = new PersistentDataListenerBool.TargetDataBool[keys.Length];
-			for (int i = 0; i < keys.Length; i++) targets[i] = new PersistentDataListenerBool.TargetDataBool { stringKey = keys[i], collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() };
-			go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = targets;
-		}
-
-		static void ListenInt(GameObject go, string key, string collection, PersistentData.DataType type)
-		{
-			go.AddComponent<PersistentDataListenerInt>().persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
-		}
-
 		// The score in the HUD and the game summary menu that the score system opens at the end.
 		static void Score(MainMenuScene s)
 		{
+			// The summary menu; its continue button takes the player back to the main menu.
 			GameObject summaryPanel = Node("Game Summary Panel", s.GameSummary);
-			MenuHandler_Component summary = s.GameSummary.AddComponent<MenuHandler_Component>();
-			summary.MenuPanel = summaryPanel;
-			summary.SignalOnOpen = s.GameSummary;
-			summary.SignalOnClose = s.GameSummary;
+			Menus.Menu(s.GameSummary, summaryPanel);
+			Menus.Button("Summary Continue", summaryPanel, s.CoreUI, "ResetScene");
 
 			ScoreSystem_Component score = s.ScoreSystem.AddComponent<ScoreSystem_Component>();
 			score.GameplayEventRoot = s.GameplayRoot;
@@ -382,18 +359,13 @@ public static partial class Scenes
 			purchase.AddComponent<GiftChance_Component>();
 
 			CoinDisplayHUD_Component coins = Node("SummaryCoins", panel).AddComponent<CoinDisplayHUD_Component>();
-			ListenInt(coins.gameObject, "Coins", "Default", PersistentData.DataType.Persistent);
+			Menus.Listen<PersistentDataListenerInt>(coins.gameObject, "Coins", "Default", PersistentData.DataType.Persistent);
 			coins.CoinDisplay = Label("Coins", coins.gameObject);
 			coins.UpgradeDisplay = Label("Upgrades", coins.gameObject);
 			coins.BlueprintDisplay = Label("Blueprints", coins.gameObject);
 			coins.CurrencyHUDPanel = coins.gameObject;
 		}
 
-		static GameObject Label(string name, GameObject parent)
-		{
-			GameObject go = Node(name, parent);
-			go.AddComponent<UILabel>();
-			return go;
-		}
+		static GameObject Label(string name, GameObject parent) { return Menus.Label(name, parent).gameObject; }
 	}
 }

@@ -1,0 +1,77 @@
+using UnityEngine;
+using Xunit;
+
+public class WeaponsTests
+{
+	static PersistentData Data { get { return PersistentData.Instance; } }
+
+	static int Int(string collection, string key) { return Data.GetInt(key, collection, PersistentData.DataType.Persistent, 0); }
+
+	// The text of a saved persistent-data file (Base64 of the text, each byte XORed with 0x81).
+	static string Saved(string file)
+	{
+		byte[] bytes = System.IO.File.ReadAllBytes(System.IO.Path.Combine(Player.DataFolder, "Default", file));
+		for (int i = 0; i < bytes.Length; i++) bytes[i] ^= 0x81;
+		return System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(System.Text.Encoding.ASCII.GetString(bytes)));
+	}
+
+	static void Until(Host host, string line, int frames)
+	{
+		Assert.True(host.RunUntil(line, frames), line + " not seen in: " + string.Join(" | ", host.Trace));
+	}
+
+	// The player starts a run from the main menu and closes the first flight's tutorial.
+	static void Launch(Host host)
+	{
+		host.Run("event HoverStart");
+		Player.Frames(70);
+		host.Run("click Tutorial Close");
+	}
+
+	// A powerup is picked in the powerup menu only while one is owned; the run spends it, turns its
+	// effect on after the start delay and off when its duration is over.
+	[Fact]
+	public void SelectedPowerupIsSpentAndItsEffectTurnsOnAndOff()
+	{
+		Host host = Run.Start();
+		Data.SetInt("DamageRare", "PowerupInventory", PersistentData.DataType.Persistent, 2);
+		host.Run("signal PowerupMenu MenuOpen");
+		host.Run("signal PowerupShieldCommon Select");
+		Assert.Equal("", Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
+		host.Run("signal PowerupDamageRare Select");
+		Assert.Equal("DamageRare", Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
+		host.Run("signal PowerupMenu MenuClose");
+		Launch(host);
+		Until(host, "signal PowerupOn -> Gameplay HUD", 600);
+		Assert.Equal(1, Int("PowerupInventory", "DamageRare"));
+		Assert.Equal(1, Int("Default", "UsedPowerUp"));
+		Assert.Equal(2f, Data.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, 0f));
+		Until(host, "signal PowerupOff -> Gameplay HUD", 600);
+		Assert.Equal(1f, Data.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, 0f));
+	}
+
+	// Takedowns and their multiplier, coins and distance add up in the run; at its end the last score,
+	// the high score (the larger), sessions and coins are written, the summary opens and continuing
+	// to the main menu saves them. A game over with no run started counts nothing.
+	[Fact]
+	public void RunIsScoredAtGameOverAndSavedOnContinue()
+	{
+		Host host = Run.Start();
+		host.Run("event GameOver");
+		Assert.Equal(0, Int("Default", "Sessions"));
+		Launch(host);
+		host.Run("event TrafficObjectHit");
+		host.Run("event MultiUp");
+		host.Run("event TrafficObjectHit");
+		host.Run("event CoinCollected");
+		host.Run("event GameOver");
+		Until(host, "signal MenuOpened -> GameSummary", 120);
+		Assert.Equal(150f, Data.GetFloat("LastScore", "Default", PersistentData.DataType.Persistent, 0f));
+		Assert.Equal(150f, Data.GetFloat("HighScore", "Default", PersistentData.DataType.Persistent, 0f));
+		Assert.Equal(1, Int("Default", "Sessions"));
+		Assert.Equal(1, Int("Default", "Coins"));
+		host.Run("click Summary Continue");
+		Player.Frames(60);
+		Assert.Contains("HighScore=150", Saved("Default_Float.data"));
+	}
+}
