@@ -143,12 +143,15 @@ public static partial class Scenes
 			impacts.ImpactLocation = Node("ImpactLocation", s.GameplayRoot);
 			impacts.VoxelDebrisRoot = Node("VoxelDebris", s.GameplayRoot);
 			impacts.EnvironmentLayers = 1 << EnemyLayer;
+			// Hard impacts shake the camera and take the crash shot (both listen on the camera).
+			impacts.SignalWithImpactMagnitude = s.GameplayCamera;
 
 			GameObject status = Node("Status", s.GameplayHUD);
 			StatusSystem_Component system = status.AddComponent<StatusSystem_Component>();
 			system.Hovercraft = craft;
 			system.HovercraftLoadout = s.WeaponLoadout;
-			system.TrafficCoord = s.Traffic;
+			// A lost weapon is signalled to the score system (its fury bonus) and the fury tutorial.
+			system.TrafficCoord = s.ScoreSystem;
 			system.StatusLabel = Label("StatusLabel", status);
 			GameObject[] weapons = new GameObject[2];
 			for (int i = 0; i < weapons.Length; i++)
