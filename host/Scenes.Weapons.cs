@@ -284,7 +284,12 @@ public static partial class Scenes
 			effects.GameplayHUD = s.GameplayHUD;
 			effects.GameplayManagerObjects = s.GameplayRoot;
 			effects.Hovercraft = s.Hovercraft;
+			// The shield: shown while the craft's damage is blocked, flashing on each hit it takes.
 			effects.HovercraftShield = Node("Shield", s.GameplayRoot);
+			ShieldEffect_Component shield = effects.HovercraftShield.AddComponent<ShieldEffect_Component>();
+			shield.SignalHandler = s.Hovercraft;
+			shield.ShieldMeshObject = Node("ShieldMesh", effects.HovercraftShield);
+			shield.ShieldMeshObject.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Transparent"));
 			effects.HUDPowerup = Node("HUD Powerup", s.GameplayHUD);
 			effects.HUDPowerup.AddComponent<UISprite>();
 			effects.HUDPUIcon = Node("HUD Powerup Icon", effects.HUDPowerup);
