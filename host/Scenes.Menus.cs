@@ -17,7 +17,8 @@ public static partial class Scenes
 		// The modes: cameras and interfaces. Gameplay (the main menu and flight) starts; the other
 		// modes' cameras and the garage menu start hidden (Load hides "Modeling UI"). Each interface
 		// root (the owner of that mode's menu graph) hears "DismissForTransition".
-		GameObject mainMenuPanel = Scenes.Node("Main Menu Panel", s.MainMenuUI);
+		GameObject gameplayInterface = Scenes.Node("Gameplay Interface", s.MainMenuUI);
+		GameObject mainMenuPanel = Scenes.Node("Main Menu Panel", gameplayInterface);
 		GameObject inputBlocker = Menus.Widget("Input Blocker", s.MainMenuUI);
 		inputBlocker.SetActive(false);
 		s.ModelingCamera.SetActive(false);
@@ -29,7 +30,7 @@ public static partial class Scenes
 		core.GameplayCamera = s.GameplayCamera;
 		core.ModelingCamera = s.ModelingCamera;
 		core.GarageCamera = s.GarageCamera;
-		core.GameplayInterface = mainMenuPanel;
+		core.GameplayInterface = gameplayInterface;
 		core.GameplayInterfaceRoot = s.MainMenu;
 		core.ModelingInterface = s.ModelingUI;
 		core.ModelingInterfaceRoot = s.ModelingUI;
@@ -192,9 +193,12 @@ public static partial class Scenes
 		{
 			Menu(s.MainMenuUI, panel);
 			GameObject tapToStart = Button("Tap To Start", panel, s.MainMenu, "TapToStart");
-			GameObject load = Button("Load Button", panel, s.CoreUI, "ModelingMode");
+			// The mode buttons name the menu that the transition calls back ("TransitionStart"/
+			// "TransitionComplete"): the target mode's menu owner.
+			GameObject load = Button("Load Button", panel, s.CoreUI, "ModelingMode", s.ModelingUI);
 			load.AddComponent<UISprite>();
-			Button("Garage Button", panel, s.CoreUI, "GarageMode");
+			Button("Garage Button", panel, s.CoreUI, "GarageMode", s.GarageMenu);
+			Button("Main Menu Button", s.ModelingUI, s.CoreUI, "GameplayMode", s.MainMenu);
 			MainMenu_Component menu = s.MainMenu.GetComponent<MainMenu_Component>();
 			menu.TapToStart = tapToStart;
 			menu.TapToStartPointer = Scenes.Node("Tap To Start Pointer", panel);
@@ -299,12 +303,12 @@ public static partial class Scenes
 			s.Host.TraceEvents(help);
 		}
 
-		// The pause menu in the gameplay HUD: its button (or the "Cancel" button, Escape on the
-		// device) pauses, the panel resumes or exits the session.
+		// The pause menu in the gameplay HUD (in play once the HUD shows): its button (or the
+		// "Cancel" button, Escape on the device) pauses, the panel resumes or exits the session.
 		public static void Pause(MainMenuScene s)
 		{
-			GameObject owner = Scenes.Node("Pause Menu", s.GameplayHUD);
 			GameObject hud = s.GameplayHUD.transform.Find("Gameplay HUD Panel").gameObject;
+			GameObject owner = Scenes.Node("Pause Menu", hud);
 			GameObject button = Button("Pause Button", hud, owner, "Pause");
 			button.GetComponent<ButtonSignal_Component>().InputAxisName = "Cancel";
 			GameObject panel = Scenes.Node("Pause Panel", owner);
@@ -439,7 +443,7 @@ public static partial class Scenes
 			furyTutorial.TrafficCood = s.Traffic;
 			Button("Tutorial Fury Close", furyPanel, fury, "TutorialClose");
 			furyPanel.SetActive(false);
-			s.GameplayHUD.transform.Find("Pause Menu").GetComponent<PauseMenu_Component>().TutorialFury = furyPanel;
+			hud.transform.Find("Pause Menu").GetComponent<PauseMenu_Component>().TutorialFury = furyPanel;
 
 			GameObject bankTutorial = Scenes.Node("Tutorial Bank", s.Bank);
 			GameObject cards = Scenes.Node("Tutorial Cards", bankTutorial);

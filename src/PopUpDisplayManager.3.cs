@@ -376,7 +376,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       }
       // The single target is the current title key, written to slot 0.
       logic_uScriptAct_ModifyListString_Target_36[iCurrent++] = local_TitleKey_System_String;
-      var test = local_TitleQueue_System_StringArray;
+      iCurrent = 0; var test = local_TitleQueue_System_StringArray;
       // The working list is sized to the target count plus the queue length. With 2 queued titles
       // it becomes 3 long, and the queue is copied starting at position 1.
       if (logic_uScriptAct_ModifyListString_StringList_36.Length != iCurrent + test.Length)
@@ -408,7 +408,7 @@ public partial class PopUpDisplayManager : uScriptLogic
          Array.Resize(ref logic_uScriptAct_ModifyListString_Target_36, iCurrent + 1);
       }
       logic_uScriptAct_ModifyListString_Target_36[iCurrent++] = local_TitleKey_System_String;
-      var test = local_TitleQueue_System_StringArray;
+      iCurrent = 0; var test = local_TitleQueue_System_StringArray;
       if (logic_uScriptAct_ModifyListString_StringList_36.Length != iCurrent + test.Length)
       {
          Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_36, iCurrent + test.Length);
@@ -435,7 +435,7 @@ public partial class PopUpDisplayManager : uScriptLogic
          Array.Resize(ref logic_uScriptAct_ModifyListString_Target_36, iCurrent + 1);
       }
       logic_uScriptAct_ModifyListString_Target_36[iCurrent++] = local_TitleKey_System_String;
-      var test = local_TitleQueue_System_StringArray;
+      iCurrent = 0; var test = local_TitleQueue_System_StringArray;
       if (logic_uScriptAct_ModifyListString_StringList_36.Length != iCurrent + test.Length)
       {
          Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_36, iCurrent + test.Length);
@@ -478,7 +478,7 @@ public partial class PopUpDisplayManager : uScriptLogic
          Array.Resize(ref logic_uScriptAct_ModifyListString_Target_41, iCurrent + 1);
       }
       logic_uScriptAct_ModifyListString_Target_41[iCurrent++] = local_MessageKey_System_String;
-      var test = local_MessageQueue_System_StringArray;
+      iCurrent = 0; var test = local_MessageQueue_System_StringArray;
       if (logic_uScriptAct_ModifyListString_StringList_41.Length != iCurrent + test.Length)
       {
          Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_41, iCurrent + test.Length);
@@ -506,7 +506,7 @@ public partial class PopUpDisplayManager : uScriptLogic
          Array.Resize(ref logic_uScriptAct_ModifyListString_Target_41, iCurrent + 1);
       }
       logic_uScriptAct_ModifyListString_Target_41[iCurrent++] = local_MessageKey_System_String;
-      var test = local_MessageQueue_System_StringArray;
+      iCurrent = 0; var test = local_MessageQueue_System_StringArray;
       if (logic_uScriptAct_ModifyListString_StringList_41.Length != iCurrent + test.Length)
       {
          Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_41, iCurrent + test.Length);
@@ -533,7 +533,7 @@ public partial class PopUpDisplayManager : uScriptLogic
          Array.Resize(ref logic_uScriptAct_ModifyListString_Target_41, iCurrent + 1);
       }
       logic_uScriptAct_ModifyListString_Target_41[iCurrent++] = local_MessageKey_System_String;
-      var test = local_MessageQueue_System_StringArray;
+      iCurrent = 0; var test = local_MessageQueue_System_StringArray;
       if (logic_uScriptAct_ModifyListString_StringList_41.Length != iCurrent + test.Length)
       {
          Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_41, iCurrent + test.Length);

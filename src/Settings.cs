@@ -215,7 +215,7 @@ public partial class Settings : uScriptLogic
     System.Boolean logic_uScriptAct_SetBool_Target_123 = (bool)true;
     UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_127 = default(UnityEngine.GameObject);
     PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_128 = PersistentData.DataType.Persistent;
-    System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_128 = (bool)true;
+    System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_128 = (bool)false;
     PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_129 = PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_129 = (bool)false;
     /// <summary>

@@ -20,10 +20,9 @@ public partial class SoundManager
 		}
 		
 		{
-			// CompareBool's True output is boxed and compared with boxed true. Only a set True
-			// output continues the chain.
+			// Only a set True output continues the chain.
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_508.True) == (System.Object)(true));
+			(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_508.True == true);
 			if (test == true)
 			{
 				Relay_In_511();
@@ -43,7 +42,7 @@ public partial class SoundManager
 			// The False output is checked here, not True. A frame that is still in game stops the
 			// chain at this point.
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_511.False) == (System.Object)(true));
+			(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_511.False == true);
 			if (test == true)
 			{
 				Relay_In_504();
@@ -61,7 +60,7 @@ public partial class SoundManager
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_512.In(logic_uScriptCon_CompareString_A_512, logic_uScriptCon_CompareString_B_512);
 		{
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareString_uScriptCon_CompareString_512.Same) == (System.Object)(true));
+			(logic_uScriptCon_CompareString_uScriptCon_CompareString_512.Same == true);
 			if (test == true)
 			{
 				Relay_In_150();
@@ -86,7 +85,7 @@ public partial class SoundManager
 			// The Out output follows the read whatever value was loaded. The on/off decision is
 			// left to Relay_In_519.
 			bool test = 
-			((System.Object)(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_516.Out) == (System.Object)(true));
+			(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_516.Out == true);
 			if (test == true)
 			{
 				Relay_In_519();
@@ -106,7 +105,7 @@ public partial class SoundManager
 			// Mode selection goes on only while the saved flag is false. A true value leaves the
 			// music chain untouched.
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_519.False) == (System.Object)(true));
+			(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_519.False == true);
 			if (test == true)
 			{
 				Relay_In_512();
@@ -130,7 +129,7 @@ public partial class SoundManager
 		
 		{
 			bool test = 
-			((System.Object)(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_520.Out) == (System.Object)(true));
+			(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_520.Out == true);
 			if (test == true)
 			{
 				Relay_In_521();
@@ -149,7 +148,7 @@ public partial class SoundManager
 		{
 			// Relay_In_499 runs only when this saved flag is false.
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_521.False) == (System.Object)(true));
+			(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_521.False == true);
 			if (test == true)
 			{
 				Relay_In_499();
@@ -198,7 +197,7 @@ public partial class SoundManager
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_530.In(logic_uScriptCon_CompareString_A_530, logic_uScriptCon_CompareString_B_530);
 		{
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareString_uScriptCon_CompareString_530.Same) == (System.Object)(true));
+			(logic_uScriptCon_CompareString_uScriptCon_CompareString_530.Same == true);
 			if (test == true)
 			{
 				Relay_In_532();
@@ -218,7 +217,7 @@ public partial class SoundManager
 			// Going online stops sources 27 and 210, and going offline starts Relay_In_24. Both
 			// branches are checked, but CompareBool sets only one of them for a given value.
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_532.True) == (System.Object)(true));
+			(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_532.True == true);
 			if (test == true)
 			{
 				Relay_Stop_27();
@@ -228,7 +227,7 @@ public partial class SoundManager
 		
 		{
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_532.False) == (System.Object)(true));
+			(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_532.False == true);
 			if (test == true)
 			{
 				Relay_In_24();
@@ -273,7 +272,7 @@ public partial class SoundManager
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_537.In(logic_uScriptCon_CompareString_A_537, logic_uScriptCon_CompareString_B_537);
 		{
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareString_uScriptCon_CompareString_537.Same) == (System.Object)(true));
+			(logic_uScriptCon_CompareString_uScriptCon_CompareString_537.Same == true);
 			if (test == true)
 			{
 				Relay_In_540();
@@ -293,7 +292,7 @@ public partial class SoundManager
 			// Here being online starts Relay_In_218 and being offline stops sources 31 and 214.
 			// This is the opposite of Relay_In_532.
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_540.True) == (System.Object)(true));
+			(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_540.True == true);
 			if (test == true)
 			{
 				Relay_In_218();
@@ -302,7 +301,7 @@ public partial class SoundManager
 		
 		{
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_540.False) == (System.Object)(true));
+			(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_540.False == true);
 			if (test == true)
 			{
 				Relay_Stop_31();
@@ -323,7 +322,7 @@ public partial class SoundManager
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_544.In(logic_uScriptCon_CompareString_A_544, logic_uScriptCon_CompareString_B_544);
 		{
 			bool test = 
-			((System.Object)(logic_uScriptCon_CompareString_uScriptCon_CompareString_544.Different) == (System.Object)(true));
+			(logic_uScriptCon_CompareString_uScriptCon_CompareString_544.Different == true);
 			if (test == true)
 			{
 				Relay_In_144();

@@ -1,39 +1,244 @@
+using System.IO;
 using UnityEngine;
 using Xunit;
 
+// The menus area's jobs from the start: modes, menus and pop-ups, pause, settings and sound,
+// tutorials and help, debug and cheats.
 public class MenusTests
 {
-	static void Signal(string target, string name)
+	static GameObject Find(string name) { return GameObject.Find(name); }
+	static bool Shown(string name) { return Find(name) != null; }
+
+	static void Click(string name, int frames = 5)
 	{
-		GameObject go = GameObject.Find(target);
-		go.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(go, name);
-		Player.Frames(120);
+		UICamera.Click(Find(name));
+		Player.Frames(frames);
 	}
 
+	static void Signal(string target, string name, int frames = 5)
+	{
+		GameObject go = Find(target);
+		go.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(go, name);
+		Player.Frames(frames);
+	}
+
+	static bool Bool(string key) { return PersistentData.Instance.GetBool(key, "Default", PersistentData.DataType.Persistent, false); }
 	static string UserMode() { return PersistentData.Instance.GetString("UserMode", "Default", PersistentData.DataType.Temporary, ""); }
+	static int Count(Host host, string line) { return host.Trace.FindAll(l => l == line).Count; }
 
-	static bool Shown(string name) { return GameObject.Find(name) != null; }
+	// Launch from the main menu: the hovercraft announces the flight start to the gameplay root.
+	static void Fly()
+	{
+		Click("Tap To Start");
+		uScriptCustomEvent.SendCustomEventDown("HoverStart", null, Find("Gameplay Manager Objects"));
+		Player.Frames(200);
+	}
 
-	// The mode signals switch camera and interface through the camera transition and write UserMode;
-	// a mode signal for the mode already on changes nothing.
+	// The mode buttons switch camera and interface through the camera transition, write UserMode
+	// and call the target mode's menu back; a mode signal for the mode already on changes nothing.
 	[Fact]
-	public void ModeSignalsSwitchCameraInterfaceAndUserMode()
+	public void ModeButtonsSwitchCameraInterfaceAndUserMode()
 	{
 		Host host = Run.Start();
-		Signal("CoreUI", "ModelingMode");
+		Click("Load Button", 120);
 		Assert.Equal("Modeling", UserMode());
-		Assert.True(Shown("Modeling Camera") && Shown("Modeling Root") && !Shown("Gameplay Camera") && !Shown("Main Menu Panel") && !Shown("Gameplay Manager Objects"));
-		Signal("CoreUI", "GameplayMode");
+		Assert.True(Shown("Modeling Camera") && Shown("Modeling UI") && Shown("Modeling Root"));
+		Assert.False(Shown("Gameplay Camera") || Shown("Main Menu Panel") || Shown("Gameplay Manager Objects"));
+		Click("Main Menu Button", 120);
 		Assert.Equal("Gameplay", UserMode());
-		Assert.True(Shown("Gameplay Camera") && Shown("Main Menu Panel") && !Shown("Modeling Camera") && !Shown("Modeling UI") && !Shown("Modeling Root"));
-		Signal("CoreUI", "GarageMode");
+		Assert.True(Shown("Gameplay Camera") && Shown("Tap To Start") && Shown("Gameplay Manager Objects"));
+		Assert.False(Shown("Modeling Camera") || Shown("Modeling UI") || Shown("Modeling Root"));
+		Click("Garage Button", 120);
 		Assert.Equal("Garage", UserMode());
 		Assert.True(Shown("Garage Camera") && Shown("GarageMenu") && !Shown("Gameplay Camera") && !Shown("Main Menu Panel"));
-		Signal("CoreUI", "GameplayMode");
+		Signal("CoreUI", "GameplayMode", 120);
 		Assert.True(Shown("Gameplay Camera") && !Shown("Garage Camera"));
-		int dismissals = host.Trace.FindAll(l => l == "signal DismissForTransition -> MainMenu").Count;
-		Signal("CoreUI", "GameplayMode");
+		int dismissed = Count(host, "signal DismissForTransition -> MainMenu");
+		Signal("CoreUI", "GameplayMode", 120);
 		Assert.Equal("Gameplay", UserMode());
-		Assert.Equal(dismissals, host.Trace.FindAll(l => l == "signal DismissForTransition -> MainMenu").Count);
+		Assert.Equal(dismissed, Count(host, "signal DismissForTransition -> MainMenu"));
+	}
+
+	// A menu answers "MenuOpen"/"MenuClose" with "MenuOpened"/"MenuClosed" and shows or hides its
+	// panel; opening an open menu is not answered again.
+	[Fact]
+	public void MenusAnswerOpenAndClose()
+	{
+		Host host = Run.Start();
+		Click("Settings Button", 30);
+		Assert.True(host.Saw("signal MenuOpened -> Settings") && Shown("Settings Panel"));
+		Signal("Settings", "MenuOpen", 30);
+		Assert.Equal(1, Count(host, "signal MenuOpened -> Settings"));
+		Click("Settings Close", 30);
+		Assert.True(host.Saw("signal MenuClosed -> Settings"));
+		Assert.False(Shown("Settings Panel"));
+	}
+
+	// Pop-ups: a prompt is dismissed, a confirm answers its opener "PopUp Positive"/"Negative";
+	// a prompt with no text shows nothing.
+	[Fact]
+	public void PopUpsAnswerTheirOpener()
+	{
+		Host host = Run.Start();
+		Click("Help Button", 30);
+		Assert.True(Shown("Prompt PopUp") && PersistentData.Instance.GetBool("data_popup_open", "Default", PersistentData.DataType.Temporary, false));
+		Assert.Equal("help_title", Find("Prompt PopUp/Title").GetComponent<UILabel>().text);
+		Click("PopUp OK", 30);
+		Assert.True(host.Saw("signal PopUp Dismissed -> Help Button") && !Shown("Prompt PopUp"));
+
+		GameObject opener = Find("Help Button");
+		uScriptCustomEvent.BroadcastCustomEvent("Display Confirm", new[] { "confirm_message", "confirm_title" }, opener);
+		Player.Frames(30);
+		Click("PopUp Yes", 30);
+		Assert.True(host.Saw("signal PopUp Positive -> Help Button") && !Shown("Confirm PopUp"));
+		uScriptCustomEvent.BroadcastCustomEvent("Display Confirm", new[] { "confirm_message", "confirm_title" }, opener);
+		Player.Frames(30);
+		Click("PopUp No", 30);
+		Assert.True(host.Saw("signal PopUp Negative -> Help Button"));
+
+		uScriptCustomEvent.BroadcastCustomEvent("Display Prompt", new string[0], opener);
+		Player.Frames(30);
+		Assert.False(Shown("Prompt PopUp"));
+	}
+
+	// In flight, the pause button, the Cancel button and losing focus pause (game time stops);
+	// resume restores it; exit ends the session back at the main menu. While the first-flight
+	// tutorial shows, the pause button does nothing.
+	[Fact]
+	public void PauseStopsGameTimeInFlight()
+	{
+		Run.Start();
+		Fly();
+		Click("Pause Button");
+		Assert.True(Shown("Tutorial") && !Shown("Pause Panel"));
+		Click("Tutorial Close", 30);
+		Click("Pause Button");
+		Assert.True(Time.timeScale == 0f && Shown("Pause Panel"));
+		Click("Resume Button", 30);
+		Assert.True(Time.timeScale == 1f && !Shown("Pause Panel"));
+		Player.SetButton("Cancel", true); Player.Frame(); Player.SetButton("Cancel", false); Player.Frames(5);
+		Assert.True(Time.timeScale == 0f && Shown("Pause Panel"));
+		Click("Resume Button", 30);
+		Player.SetFocus(false); Player.Frames(5);
+		Assert.True(Time.timeScale == 0f && Shown("Pause Panel"));
+		Player.SetFocus(true);
+		Click("Exit Button", 200);
+		Assert.True(Time.timeScale == 1f && Shown("Tap To Start") && !Shown("Gameplay HUD Panel"));
+		Assert.False(Bool("in_gameplay"));
+	}
+
+	// The settings toggles flip their keys and show the saved state after a restart; the about and
+	// privacy links open; restore purchases is not offered on this (Google Play) device.
+	[Fact]
+	public void SettingsTogglesAreSavedAndShownAfterRestart()
+	{
+		Run.Start();
+		string data = Player.DataFolder;
+		Click("Settings Button", 30);
+		Assert.True(Shown("Checkbox Music/Check") && Shown("Checkbox SFX/Check") && Shown("Checkbox Reminders/Check"));
+		Click("Checkbox Music");
+		Click("Checkbox SFX");
+		Click("Checkbox Reminders");
+		Assert.True(Bool("music_off") && Bool("sfx_off") && Bool("reminders_off"));
+		Click("Checkbox SFX");
+		Assert.False(Bool("sfx_off"));
+		Click("About Button");
+		Click("Privacy Button");
+		Assert.Equal(new[] { "https://example.invalid/about", "https://example.invalid/privacy" }, Player.OpenedURLs.ToArray());
+		Assert.False(Shown("Purchases Button") || Shown("Checkbox Replay"));
+		// The player leaves the game (it saves when paused) and starts it again.
+		Player.SetPause(true);
+
+		Host host = new Host(data, true) { Out = TextWriter.Null };
+		host.Start();
+		Assert.True(host.RunUntil("event LoadComplete", 3000));
+		Click("Settings Button", 30);
+		Assert.False(Shown("Checkbox Music/Check") || Shown("Checkbox Reminders/Check"));
+		Assert.True(Shown("Checkbox SFX/Check"));
+		Click("Checkbox Music");
+		Assert.True(!Bool("music_off") && Shown("Checkbox Music/Check"));
+	}
+
+	// The music plays, stops while music is off and plays again when it is back on; the modelling
+	// mode fades over to its own music and the fade ends.
+	[Fact]
+	public void MusicMutesUnmutesAndFadesBetweenModes()
+	{
+		Run.Start();
+		AudioSource music = Find("SoundManager/Music").GetComponent<AudioSource>();
+		Assert.True(music.isPlaying);
+		Click("Settings Button", 30);
+		Click("Checkbox Music", 10);
+		Assert.False(music.isPlaying);
+		Click("Checkbox Music", 10);
+		Assert.True(music.isPlaying);
+		Click("Settings Close", 30);
+		float volume = music.volume;
+		Click("Load Button", 120);
+		Assert.Equal("MusicModeling", music.clip.name);
+		Assert.Equal(volume, music.volume);
+		Player.Frames(10);
+		Assert.Equal(volume, music.volume);
+	}
+
+	// Each tutorial shows once and sets its "shown" key: the first flight's, the modelling help,
+	// the fury tutorial on the first lost weapon and the bank's cards.
+	[Fact]
+	public void TutorialsShowOnce()
+	{
+		Run.Start();
+		Fly();
+		Assert.True(Shown("Tutorial") && Time.timeScale == 0f);
+		Click("Tutorial Close", 30);
+		Assert.True(Bool("TutorialShown") && !Shown("Tutorial") && Time.timeScale == 1f);
+		Signal("Traffic", "WeaponLost", 120);
+		Assert.True(Shown("Tutorial Fury Panel"));
+		Click("Tutorial Fury Close", 30);
+		Assert.True(Bool("TutorialFuryShown") && !Shown("Tutorial Fury Panel"));
+		Signal("Traffic", "WeaponLost", 120);
+		Assert.False(Shown("Tutorial Fury Panel"));
+		Click("Exit Button", 200);
+
+		Click("Load Button", 120);
+		Assert.True(Shown("Help Screen"));
+		Click("Help Close");
+		Assert.True(Bool("ModelingTutorialShown") && !Shown("Help Screen"));
+		Click("Main Menu Button", 120);
+		Click("Load Button", 120);
+		Assert.False(Shown("Help Screen"));
+		Click("Help Open");
+		Assert.True(Shown("Help Screen"));
+
+		Signal("Bank", "MenuOpened", 120);
+		Assert.True(Shown("Tutorial Cards Panel") && Bool("TutorialCardsSaw"));
+		Click("Tutorial Cards Close", 30);
+		Assert.False(Shown("Tutorial Cards Panel"));
+		Signal("Bank", "MenuOpened", 120);
+		Assert.False(Shown("Tutorial Cards Panel"));
+	}
+
+	// In a debug build the cheat buttons give 1000 coins, upgrades and blueprints, and Reset clears
+	// the data and restores the default model; a release build removes the buttons.
+	[Fact]
+	public void CheatsRunOnlyInADebugBuild()
+	{
+		Run.Start();
+		Click("Cheat Coins");
+		Click("Cheat Coins");
+		Click("Cheat Upgrades");
+		Click("Cheat Blueprints");
+		PersistentData data = PersistentData.Instance;
+		Assert.Equal(2000, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+		Assert.Equal(1000, data.GetInt("Upgrades", "Default", PersistentData.DataType.Persistent, 0));
+		Assert.Equal(1000, data.GetInt("Blueprints", "Default", PersistentData.DataType.Persistent, 0));
+		Click("Cheat Reset", 200);
+		Assert.Equal(0, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+		Assert.True(data.GetBool("Starter", "PurchasedModels", PersistentData.DataType.Persistent, false));
+		Assert.True(Shown("Tap To Start"));
+
+		Host release = new Host(Path.Combine(Path.GetTempPath(), "game-tests", System.Guid.NewGuid().ToString("N")), false) { Out = TextWriter.Null };
+		release.Start();
+		Assert.True(release.RunUntil("event LoadComplete", 3000));
+		Assert.True(Shown("Cheats") && !Shown("Cheat Buttons"));
 	}
 }
