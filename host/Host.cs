@@ -93,6 +93,7 @@ public class Host
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "message": Require(rest.Substring(0, rest.LastIndexOf(' '))).SendMessage(a[a.Length - 1], null, SendMessageOptions.RequireReceiver); Player.Frame(); break;
 			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
 			case "quit": return false;
 			default: Out.WriteLine("unknown command: " + command); break;

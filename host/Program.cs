@@ -3,7 +3,7 @@
 //   frames N | until event|signal|scene NAME [maxFrames] | click OBJECT | select OBJECT |
 //   drag OBJECT DX DY | event NAME | signal OBJECT NAME [STRINGDATA] | key KEYCODE | button NAME | touch X Y |
 //   axis NAME VALUE | joystick NAME[,NAME] | screen W H | focus on|off | pause on|off |
-//   print COLLECTION[/KEY] | show OBJECT | quit
+//   print COLLECTION[/KEY] | show OBJECT | message OBJECT METHOD | quit
 // Options: --data FOLDER (the player's data folder), --script FILE. A Debug build of the host is a
 // debug build of the game (Debug.isDebugBuild); `-c Release` runs a release build.
 using System;

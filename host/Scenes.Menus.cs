@@ -243,7 +243,8 @@ public static partial class Scenes
 			currency.ModeChangeToGameplay = s.GarageMenu;
 			currency.MenuStack = new GameObject[0];
 
-			// Day and night settings; the main menu picks one ("SelectSettings").
+			// Day and night settings (day to begin with); the main menu picks one at random when a
+			// session ends ("SelectSettings").
 			GameObject backdrop = Scenes.Node("Backdrop", s.GameplayCamera);
 			backdrop.AddComponent<MeshRenderer>();
 			Material road = new Material(Shader.Find("Diffuse")), sky = new Material(Shader.Find("Unlit/Texture"));
@@ -258,7 +259,7 @@ public static partial class Scenes
 				environment.BackdropMaterial = sky;
 				environment.RoadMat = road;
 				environment.RoadMatColor = i == 0 ? Color.white : Color.gray;
-				environments[i].SetActive(false);
+				environments[i].SetActive(i == 0);
 			}
 			s.EnvironmentSettings.AddComponent<EnvironmentSettingsManager_Component>().Settings = environments;
 			GameObject sceneRender = Scenes.Node("Scene Render Settings", s.EnvironmentSettings);
@@ -456,8 +457,8 @@ public static partial class Scenes
 			tutorialBank.TutorialCards = cards;
 		}
 
-		// The debug HUD (speed and a reset button) and, in a debug build, the cheat buttons (a
-		// release build removes them).
+		// The debug HUD (speed, frame rate and a reset button), the cheat buttons (a release build
+		// removes them) and, in a debug build, the test tools.
 		public static void Debug(MainMenuScene s, GameObject mainMenuPanel)
 		{
 			GameObject debug = Scenes.Node("Debug HUD", s.MainMenuUI);
@@ -477,6 +478,46 @@ public static partial class Scenes
 			cheatsGraph.MainMenuRoot = s.MainMenu;
 			cheatsGraph.UIRoot = s.CoreUI;
 			s.Host.TraceEvents(cheats);
+			if (UnityEngine.Debug.isDebugBuild) TestTools(s);
+		}
+
+		// The test tools of a debug build: a small performance spike, copies of a block laid out in
+		// a cube, a camera with an oblique projection, and signal senders (their SendSignal is called
+		// by a message, e.g. the host's "message" command).
+		static void TestTools(MainMenuScene s)
+		{
+			GameObject tools = Scenes.Node("Test Tools", null);
+			DebugPerformanceSpike spike = tools.AddComponent<DebugPerformanceSpike>();
+			spike.spikeCount = 10000;
+			GameObject block = Scenes.Node("Test Block", tools);
+			block.AddComponent<BoxCollider>();
+			TestInstantiate copies = tools.AddComponent<TestInstantiate>();
+			copies.sources = new[] { new TestInstantiate.Source { source = block, instanceMax = 8 } };
+			copies.countX = copies.countY = copies.countZ = 2;
+			copies.origin = new Vector3(0, 50, 0);
+			copies.disableSource = true;
+			GameObject camera = Scenes.Node("Test Camera", tools);
+			camera.AddComponent<Camera>().enabled = false;
+			TestObliqueCameraProj oblique = camera.AddComponent<TestObliqueCameraProj>();
+			oblique.horizontalOffset = 0.1f;
+			oblique.verticalOffset = 0.05f;
+			uScriptSignalTest settings = Scenes.Node("Test Signal", tools).AddComponent<uScriptSignalTest>();
+			settings.objectToSignal = s.Settings;
+			settings.signalName = "MenuOpen";
+			uScriptSignalGameObjectTest garage = Scenes.Node("Test Signal GameObject", tools).AddComponent<uScriptSignalGameObjectTest>();
+			garage.objectToSignal = s.CoreUI;
+			garage.signalName = "GarageMode";
+			garage.signalValue = s.GarageMenu;
+			uScriptSignalBoolTest environment = Scenes.Node("Test Signal Bool", tools).AddComponent<uScriptSignalBoolTest>();
+			environment.objectToSignal = s.MainMenu;
+			environment.signalName = "TransitionStart";
+			environment.signalValue = true;
+			Scenes.Node("Test Signal Int", tools).AddComponent<uScriptSignalIntTest>();
+			Scenes.Node("Test Signal Float", tools).AddComponent<uScriptSignalFloatTest>();
+			Scenes.Node("Test Signal String", tools).AddComponent<uScriptSignalStringTest>();
+			Scenes.Node("Test Signal Color", tools).AddComponent<uScriptSignalColorTest>();
+			Scenes.Node("Test Signal Vector2", tools).AddComponent<uScriptSignalVector2Test>();
+			Scenes.Node("Test Signal Vector3", tools).AddComponent<uScriptSignalVector3Test>();
 		}
 	}
 }

@@ -36,17 +36,20 @@ public class MenusTests
 
 	// The mode buttons switch camera and interface through the camera transition, write UserMode
 	// and call the target mode's menu back; a mode signal for the mode already on changes nothing.
+	// The main menu's extra buttons show once a session has been played.
 	[Fact]
 	public void ModeButtonsSwitchCameraInterfaceAndUserMode()
 	{
 		Host host = Run.Start();
+		Assert.False(Shown("Buttons Left") || Shown("Buttons Bottom"));
+		PersistentData.Instance.SetInt("Sessions", "Default", PersistentData.DataType.Persistent, 2);
 		Click("Load Button", 120);
 		Assert.Equal("Modeling", UserMode());
 		Assert.True(Shown("Modeling Camera") && Shown("Modeling UI") && Shown("Modeling Root"));
 		Assert.False(Shown("Gameplay Camera") || Shown("Main Menu Panel") || Shown("Gameplay Manager Objects"));
 		Click("Main Menu Button", 120);
 		Assert.Equal("Gameplay", UserMode());
-		Assert.True(Shown("Gameplay Camera") && Shown("Tap To Start") && Shown("Gameplay Manager Objects"));
+		Assert.True(Shown("Gameplay Camera") && Shown("Tap To Start") && Shown("Gameplay Manager Objects") && Shown("Buttons Left"));
 		Assert.False(Shown("Modeling Camera") || Shown("Modeling UI") || Shown("Modeling Root"));
 		Click("Garage Button", 120);
 		Assert.Equal("Garage", UserMode());
@@ -101,8 +104,9 @@ public class MenusTests
 		Assert.False(Shown("Prompt PopUp"));
 	}
 
-	// In flight, the pause button, the Cancel button and losing focus pause (game time stops);
-	// resume restores it; exit ends the session back at the main menu. While the first-flight
+	// In flight, the pause button, the Cancel button, losing focus and a full-screen ad pause (game
+	// time stops); resume restores it; exit ends the session back at the main menu, in a day or night setting
+	// picked anew. While the first-flight
 	// tutorial shows, the pause button does nothing.
 	[Fact]
 	public void PauseStopsGameTimeInFlight()
@@ -122,9 +126,19 @@ public class MenusTests
 		Player.SetFocus(false); Player.Frames(5);
 		Assert.True(Time.timeScale == 0f && Shown("Pause Panel"));
 		Player.SetFocus(true);
+		Click("Resume Button", 30);
+		PersistentData.Instance.SetBool("FullScreenAdActive", "Ads", PersistentData.DataType.Temporary, true);
+		Player.Frames(30);
+		Assert.Equal(0f, Time.timeScale);
+		PersistentData.Instance.SetBool("FullScreenAdActive", "Ads", PersistentData.DataType.Temporary, false);
+		Player.Frames(30);
+		Assert.Equal(1f, Time.timeScale);
+		Click("Pause Button");
 		Click("Exit Button", 200);
 		Assert.True(Time.timeScale == 1f && Shown("Tap To Start") && !Shown("Gameplay HUD Panel"));
 		Assert.False(Bool("in_gameplay"));
+		bool night = PersistentData.Instance.GetBool("NightMode", "Default", PersistentData.DataType.Temporary, false);
+		Assert.True(Shown(night ? "Night" : "Day") && !Shown(night ? "Day" : "Night"));
 	}
 
 	// The settings toggles flip their keys and show the saved state after a restart; the about and
@@ -239,6 +253,23 @@ public class MenusTests
 		Host release = new Host(Path.Combine(Path.GetTempPath(), "game-tests", System.Guid.NewGuid().ToString("N")), false) { Out = TextWriter.Null };
 		release.Start();
 		Assert.True(release.RunUntil("event LoadComplete", 3000));
-		Assert.True(Shown("Cheats") && !Shown("Cheat Buttons"));
+		Assert.True(Shown("Cheats") && !Shown("Cheat Buttons") && !Shown("Test Tools"));
+	}
+
+	// The debug HUD shows the craft's speed and the frame rate; the test tools lay out their
+	// copies, skew their camera's projection and send their signal when told to.
+	[Fact]
+	public void DebugToolsRunInADebugBuild()
+	{
+		Host host = Run.Start();
+		Assert.StartsWith("SPD ", Find("Speed Label").GetComponent<UILabel>().text);
+		Assert.StartsWith("FPS: ", Find("FPS Label").GetComponent<UILabel>().text);
+		Assert.Equal(8, System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "Test Block(Clone)").Length);
+		Assert.False(Shown("Test Block"));
+		Matrix4x4 projection = Find("Test Camera").GetComponent<Camera>().projectionMatrix;
+		Assert.True(projection[0, 2] == 0.1f && projection[1, 2] == 0.05f);
+		Find("Test Signal").SendMessage("SendSignal", null, SendMessageOptions.RequireReceiver);
+		Player.Frames(30);
+		Assert.True(host.Saw("signal MenuOpened -> Settings") && Shown("Settings Panel"));
 	}
 }
