@@ -147,9 +147,11 @@ public static partial class Scenes
 		}
 
 		// The camera transition: a camera that renders the two screen buffers on the faces of a
-		// cube found by rays on the face layer (21). Returns its rollover signal receiver.
+		// cube found by rays on the face layer (21), away from the play areas. Returns its rollover
+		// signal receiver.
 		public static GameObject CameraTransition(MainMenuScene s)
 		{
+			s.CameraTransition.transform.position = new Vector3(0, -1000, 0);
 			GameObject transitionCamera = Scenes.Node("Transition Camera", s.CameraTransition);
 			transitionCamera.AddComponent<Camera>();
 			transitionCamera.SetActive(false);

@@ -11,6 +11,7 @@ public class MenusTests
 
 	static void Click(string name, int frames = 5)
 	{
+		Assert.True(Shown(name), name + " is not shown");
 		UICamera.Click(Find(name));
 		Player.Frames(frames);
 	}
@@ -211,6 +212,7 @@ public class MenusTests
 		Assert.True(Bool("TutorialFuryShown") && !Shown("Tutorial Fury Panel"));
 		Signal("Traffic", "WeaponLost", 120);
 		Assert.False(Shown("Tutorial Fury Panel"));
+		Click("Pause Button");
 		Click("Exit Button", 200);
 
 		Click("Load Button", 120);
