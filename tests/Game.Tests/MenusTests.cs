@@ -64,7 +64,7 @@ public class MenusTests
 	}
 
 	// A menu answers "MenuOpen"/"MenuClose" with "MenuOpened"/"MenuClosed" and shows or hides its
-	// panel; opening an open menu is not answered again.
+	// panel; opening an open menu is not answered again. The currency HUD closes the menu on top.
 	[Fact]
 	public void MenusAnswerOpenAndClose()
 	{
@@ -76,6 +76,15 @@ public class MenusTests
 		Click("Settings Close", 30);
 		Assert.True(host.Saw("signal MenuClosed -> Settings"));
 		Assert.False(Shown("Settings Panel"));
+
+		// A menu put on the currency HUD's stack shows the HUD; its back button closes that menu.
+		Click("Settings Button", 30);
+		GameObject hud = Find("CurrencyHUD");
+		hud.GetComponent<uScript_ReceiveSignalGameObject>().OnIncomingSignal(hud, "Enable", Find("Settings"));
+		Player.Frames(30);
+		Click("Back Button", 30);
+		Assert.Equal(2, Count(host, "signal MenuClosed -> Settings"));
+		Assert.False(Shown("Settings Panel") || Shown("Currency Panel"));
 	}
 
 	// Pop-ups: a prompt is dismissed, a confirm answers its opener "PopUp Positive"/"Negative";
