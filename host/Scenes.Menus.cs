@@ -17,7 +17,8 @@ public static partial class Scenes
 		// The modes: cameras and interfaces. Gameplay (the main menu and flight) starts; the other
 		// modes' cameras and the garage menu start hidden (Load hides "Modeling UI"). Each interface
 		// root (the owner of that mode's menu graph) hears "DismissForTransition".
-		GameObject mainMenuPanel = Scenes.Node("Main Menu Panel", s.MainMenuUI);
+		GameObject gameplayInterface = Scenes.Node("Gameplay Interface", s.MainMenuUI);
+		GameObject mainMenuPanel = Scenes.Node("Main Menu Panel", gameplayInterface);
 		GameObject inputBlocker = Menus.Widget("Input Blocker", s.MainMenuUI);
 		inputBlocker.SetActive(false);
 		s.ModelingCamera.SetActive(false);
@@ -29,7 +30,7 @@ public static partial class Scenes
 		core.GameplayCamera = s.GameplayCamera;
 		core.ModelingCamera = s.ModelingCamera;
 		core.GarageCamera = s.GarageCamera;
-		core.GameplayInterface = mainMenuPanel;
+		core.GameplayInterface = gameplayInterface;
 		core.GameplayInterfaceRoot = s.MainMenu;
 		core.ModelingInterface = s.ModelingUI;
 		core.ModelingInterfaceRoot = s.ModelingUI;
@@ -146,9 +147,11 @@ public static partial class Scenes
 		}
 
 		// The camera transition: a camera that renders the two screen buffers on the faces of a
-		// cube found by rays on the face layer (21). Returns its rollover signal receiver.
+		// cube found by rays on the face layer (21), away from the play areas. Returns its rollover
+		// signal receiver.
 		public static GameObject CameraTransition(MainMenuScene s)
 		{
+			s.CameraTransition.transform.position = new Vector3(0, -1000, 0);
 			GameObject transitionCamera = Scenes.Node("Transition Camera", s.CameraTransition);
 			transitionCamera.AddComponent<Camera>();
 			transitionCamera.SetActive(false);
@@ -192,9 +195,12 @@ public static partial class Scenes
 		{
 			Menu(s.MainMenuUI, panel);
 			GameObject tapToStart = Button("Tap To Start", panel, s.MainMenu, "TapToStart");
-			GameObject load = Button("Load Button", panel, s.CoreUI, "ModelingMode");
+			// The mode buttons name the menu that the transition calls back ("TransitionStart"/
+			// "TransitionComplete"): the target mode's menu owner.
+			GameObject load = Button("Load Button", panel, s.CoreUI, "ModelingMode", s.ModelingUI);
 			load.AddComponent<UISprite>();
-			Button("Garage Button", panel, s.CoreUI, "GarageMode");
+			Button("Garage Button", panel, s.CoreUI, "GarageMode", s.GarageMenu);
+			Button("Main Menu Button", s.ModelingUI, s.CoreUI, "GameplayMode", s.MainMenu);
 			MainMenu_Component menu = s.MainMenu.GetComponent<MainMenu_Component>();
 			menu.TapToStart = tapToStart;
 			menu.TapToStartPointer = Scenes.Node("Tap To Start Pointer", panel);
@@ -239,7 +245,8 @@ public static partial class Scenes
 			currency.ModeChangeToGameplay = s.GarageMenu;
 			currency.MenuStack = new GameObject[0];
 
-			// Day and night settings; the main menu picks one ("SelectSettings").
+			// Day and night settings (day to begin with); the main menu picks one at random when a
+			// session ends ("SelectSettings").
 			GameObject backdrop = Scenes.Node("Backdrop", s.GameplayCamera);
 			backdrop.AddComponent<MeshRenderer>();
 			Material road = new Material(Shader.Find("Diffuse")), sky = new Material(Shader.Find("Unlit/Texture"));
@@ -254,7 +261,7 @@ public static partial class Scenes
 				environment.BackdropMaterial = sky;
 				environment.RoadMat = road;
 				environment.RoadMatColor = i == 0 ? Color.white : Color.gray;
-				environments[i].SetActive(false);
+				environments[i].SetActive(i == 0);
 			}
 			s.EnvironmentSettings.AddComponent<EnvironmentSettingsManager_Component>().Settings = environments;
 			GameObject sceneRender = Scenes.Node("Scene Render Settings", s.EnvironmentSettings);
@@ -299,12 +306,12 @@ public static partial class Scenes
 			s.Host.TraceEvents(help);
 		}
 
-		// The pause menu in the gameplay HUD: its button (or the "Cancel" button, Escape on the
-		// device) pauses, the panel resumes or exits the session.
+		// The pause menu in the gameplay HUD (in play once the HUD shows): its button (or the
+		// "Cancel" button, Escape on the device) pauses, the panel resumes or exits the session.
 		public static void Pause(MainMenuScene s)
 		{
-			GameObject owner = Scenes.Node("Pause Menu", s.GameplayHUD);
 			GameObject hud = s.GameplayHUD.transform.Find("Gameplay HUD Panel").gameObject;
+			GameObject owner = Scenes.Node("Pause Menu", hud);
 			GameObject button = Button("Pause Button", hud, owner, "Pause");
 			button.GetComponent<ButtonSignal_Component>().InputAxisName = "Cancel";
 			GameObject panel = Scenes.Node("Pause Panel", owner);
@@ -439,7 +446,7 @@ public static partial class Scenes
 			furyTutorial.TrafficCood = s.Traffic;
 			Button("Tutorial Fury Close", furyPanel, fury, "TutorialClose");
 			furyPanel.SetActive(false);
-			s.GameplayHUD.transform.Find("Pause Menu").GetComponent<PauseMenu_Component>().TutorialFury = furyPanel;
+			hud.transform.Find("Pause Menu").GetComponent<PauseMenu_Component>().TutorialFury = furyPanel;
 
 			GameObject bankTutorial = Scenes.Node("Tutorial Bank", s.Bank);
 			GameObject cards = Scenes.Node("Tutorial Cards", bankTutorial);
@@ -452,8 +459,8 @@ public static partial class Scenes
 			tutorialBank.TutorialCards = cards;
 		}
 
-		// The debug HUD (speed and a reset button) and, in a debug build, the cheat buttons (a
-		// release build removes them).
+		// The debug HUD (speed, frame rate and a reset button), the cheat buttons (a release build
+		// removes them) and, in a debug build, the test tools.
 		public static void Debug(MainMenuScene s, GameObject mainMenuPanel)
 		{
 			GameObject debug = Scenes.Node("Debug HUD", s.MainMenuUI);
@@ -473,6 +480,46 @@ public static partial class Scenes
 			cheatsGraph.MainMenuRoot = s.MainMenu;
 			cheatsGraph.UIRoot = s.CoreUI;
 			s.Host.TraceEvents(cheats);
+			if (UnityEngine.Debug.isDebugBuild) TestTools(s);
+		}
+
+		// The test tools of a debug build: a small performance spike, copies of a block laid out in
+		// a cube, a camera with an oblique projection, and signal senders (their SendSignal is called
+		// by a message, e.g. the host's "message" command).
+		static void TestTools(MainMenuScene s)
+		{
+			GameObject tools = Scenes.Node("Test Tools", null);
+			DebugPerformanceSpike spike = tools.AddComponent<DebugPerformanceSpike>();
+			spike.spikeCount = 10000;
+			GameObject block = Scenes.Node("Test Block", tools);
+			block.AddComponent<BoxCollider>();
+			TestInstantiate copies = tools.AddComponent<TestInstantiate>();
+			copies.sources = new[] { new TestInstantiate.Source { source = block, instanceMax = 8 } };
+			copies.countX = copies.countY = copies.countZ = 2;
+			copies.origin = new Vector3(0, 50, 0);
+			copies.disableSource = true;
+			GameObject camera = Scenes.Node("Test Camera", tools);
+			camera.AddComponent<Camera>().enabled = false;
+			TestObliqueCameraProj oblique = camera.AddComponent<TestObliqueCameraProj>();
+			oblique.horizontalOffset = 0.1f;
+			oblique.verticalOffset = 0.05f;
+			uScriptSignalTest settings = Scenes.Node("Test Signal", tools).AddComponent<uScriptSignalTest>();
+			settings.objectToSignal = s.Settings;
+			settings.signalName = "MenuOpen";
+			uScriptSignalGameObjectTest garage = Scenes.Node("Test Signal GameObject", tools).AddComponent<uScriptSignalGameObjectTest>();
+			garage.objectToSignal = s.CoreUI;
+			garage.signalName = "GarageMode";
+			garage.signalValue = s.GarageMenu;
+			uScriptSignalBoolTest environment = Scenes.Node("Test Signal Bool", tools).AddComponent<uScriptSignalBoolTest>();
+			environment.objectToSignal = s.MainMenu;
+			environment.signalName = "TransitionStart";
+			environment.signalValue = true;
+			Scenes.Node("Test Signal Int", tools).AddComponent<uScriptSignalIntTest>();
+			Scenes.Node("Test Signal Float", tools).AddComponent<uScriptSignalFloatTest>();
+			Scenes.Node("Test Signal String", tools).AddComponent<uScriptSignalStringTest>();
+			Scenes.Node("Test Signal Color", tools).AddComponent<uScriptSignalColorTest>();
+			Scenes.Node("Test Signal Vector2", tools).AddComponent<uScriptSignalVector2Test>();
+			Scenes.Node("Test Signal Vector3", tools).AddComponent<uScriptSignalVector3Test>();
 		}
 	}
 }
