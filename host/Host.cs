@@ -48,11 +48,12 @@ public class Host
 		Application.LoadLevel("Init");
 	}
 
-	// Runs frames until the trace holds line, at most maxFrames; true when it was seen.
+	// Runs frames until line is noted (again), at most maxFrames; true when it was.
 	public bool RunUntil(string line, int maxFrames)
 	{
-		for (int i = 0; i < maxFrames && !Saw(line); i++) Player.Frame();
-		return Saw(line);
+		int start = Trace.Count;
+		for (int i = 0; i < maxFrames && Trace.IndexOf(line, start) < 0; i++) Player.Frame();
+		return Trace.IndexOf(line, start) >= 0;
 	}
 
 	// One scripted command; false ends the script.

@@ -283,4 +283,18 @@ public class MenusTests
 		Player.Frames(30);
 		Assert.True(host.Saw("signal MenuOpened -> Settings") && Shown("Settings Panel"));
 	}
+
+	// The debug HUD's Reset recalls the voxels, clears the data and loads "Init": the start runs
+	// again and the default model is owned again.
+	[Fact]
+	public void DebugResetStartsTheGameAgain()
+	{
+		Host host = Run.Start();
+		PersistentData.Instance.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 500);
+		UICamera.Click(Find("Reset Button"));
+		Assert.True(host.RunUntil("scene Init", 30));
+		Assert.True(host.RunUntil("event LoadComplete", 3000));
+		Assert.Equal(0, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+		Assert.True(PersistentData.Instance.GetBool("Starter", "PurchasedModels", PersistentData.DataType.Persistent, false));
+	}
 }
