@@ -48,11 +48,12 @@ public class Host
 		Application.LoadLevel("Init");
 	}
 
-	// Runs frames until the trace holds line, at most maxFrames; true when it was seen.
+	// Runs frames until line is noted (again), at most maxFrames; true when it was.
 	public bool RunUntil(string line, int maxFrames)
 	{
-		for (int i = 0; i < maxFrames && !Saw(line); i++) Player.Frame();
-		return Saw(line);
+		int start = Trace.Count;
+		for (int i = 0; i < maxFrames && Trace.IndexOf(line, start) < 0; i++) Player.Frame();
+		return Trace.IndexOf(line, start) >= 0;
 	}
 
 	// One scripted command; false ends the script.
@@ -94,6 +95,7 @@ public class Host
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "message": Require(rest.Substring(0, rest.LastIndexOf(' '))).SendMessage(a[a.Length - 1], null, SendMessageOptions.RequireReceiver); Player.Frame(); break;
 			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
 			case "quit": return false;
 			default: Out.WriteLine("unknown command: " + command); break;
