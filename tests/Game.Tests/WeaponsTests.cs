@@ -65,7 +65,8 @@ public class WeaponsTests
 		host.Run("event TrafficObjectHit");
 		host.Run("event CoinCollected");
 		host.Run("event GameOver");
-		Until(host, "signal MenuOpened -> GameSummary", 120);
+		Player.Frames(60);
+		Assert.True(host.Saw("signal MenuOpened -> GameSummary"));
 		Assert.Equal(150f, Data.GetFloat("LastScore", "Default", PersistentData.DataType.Persistent, 0f));
 		Assert.Equal(150f, Data.GetFloat("HighScore", "Default", PersistentData.DataType.Persistent, 0f));
 		Assert.Equal(1, Int("Default", "Sessions"));
