@@ -15,6 +15,10 @@ public static partial class Scenes
 		// Layers: the craft's projectiles, and the traffic cars' visuals (TrafficObjectController's
 		// VisualsCollisionLayer) that the weapons target and damage.
 		public const int ProjectileLayer = 12, EnemyLayer = 13;
+		// The weapon types in the loadout's order: a hard point's type picks the weapon system.
+		public static readonly string[] WeaponTypes = { "machinegun", "trackingmachinegun", "rifle", "trackingrifle", "laser", "trackinglaser", "pulselaser", "rocket", "rocketsalvo", "rocketswarm", "shotgun" };
+		static readonly float[] FireRates = { 0.1f, 0.1f, 0.5f, 0.5f, 0f, 0f, 0f, 0.5f, 0.15f, 0.1f, 0.05f };
+		static readonly float[] FireDurations = { 1f, 1f, 1f, 1f, 1f, 1f, 1f, 1f, 0.5f, 0.5f, 0.2f };
 
 		public static void Build(MainMenuScene s)
 		{
@@ -36,11 +40,13 @@ public static partial class Scenes
 			particles.AddComponent<ParticleManager>();
 			particles.AddComponent<ParticlePoolLoader>().poolsToLoad = new[] { new ParticlePoolLoader.PoolInfo { effectPrefab = spark.GetComponent<ParticleSystem>(), maxInstances = 8, allowPoolGrowth = true } };
 			GameObject bullet = ProjectilePrefab("Bullet", 60f, 0f, spark);
+			GameObject trackingBullet = ProjectilePrefab("TrackingBullet", 60f, 90f, spark);
 			GameObject rocket = ProjectilePrefab("RocketShell", 40f, 180f, spark);
+			GameObject[] projectiles = { bullet, trackingBullet, bullet, trackingBullet, null, null, null, rocket, rocket, rocket, bullet };
 
 			ProjectilePoolManager_Component pools = s.ProjectilePools.GetComponent<ProjectilePoolManager_Component>();
-			pools.ProjectilePrefabs = new[] { bullet, rocket };
-			pools.ProjectilePoolSizes = new[] { 12, 4 };
+			pools.ProjectilePrefabs = new[] { bullet, trackingBullet, rocket };
+			pools.ProjectilePoolSizes = new[] { 24, 24, 8 };
 			pools.PoolPrefab = Player.Prefab("ProjectilePool", go => go.AddComponent<ProjectilePool_Component>());
 
 			GameplayTargetingManager_Component targeting = s.TargetingManager.AddComponent<GameplayTargetingManager_Component>();
@@ -79,12 +85,17 @@ public static partial class Scenes
 			health.Sliders = sliders;
 			health.GameplayManager = root;
 
-			GameObject machinegun = WeaponSystem(s, "Machinegun", AttackNode("MachinegunNode", bullet, 0.1f, muzzle), playerTargeting);
-			GameObject rockets = WeaponSystem(s, "Rocket", AttackNode("RocketNode", rocket, 0.5f, muzzle), playerTargeting);
+			// Guns and rockets fire projectiles; lasers burn their target while they fire.
+			GameObject[] systems = new GameObject[WeaponTypes.Length];
+			for (int i = 0; i < systems.Length; i++)
+			{
+				GameObject node = projectiles[i] != null ? AttackNode(WeaponTypes[i], projectiles[i], FireRates[i], FireDurations[i], muzzle) : LaserNode(WeaponTypes[i], i, FireDurations[i]);
+				systems[i] = WeaponSystem(s, WeaponTypes[i], node, playerTargeting);
+			}
 
 			WeaponLoadout_Component loadout = s.WeaponLoadout.AddComponent<WeaponLoadout_Component>();
 			loadout.GameplayEventRoot = root;
-			loadout.WeaponSystems = new[] { machinegun, rockets };
+			loadout.WeaponSystems = systems;
 			loadout.NodeSignalRoot = s.Hovercraft;
 			loadout.NodeSignalRegister = "Special1_Register";
 			loadout.NodeSignalUnregister = "Special1_Unregister";
@@ -165,7 +176,7 @@ public static partial class Scenes
 				item.IconBackground.AddComponent<UISprite>();
 			}
 			system.WeaponStatusObjects = weapons;
-			system.WeaponStatusSprites = new[] { "machinegun", "rocket" };
+			system.WeaponStatusSprites = WeaponTypes;
 			s.Host.TraceEvents(status);
 		}
 
@@ -198,19 +209,46 @@ public static partial class Scenes
 		}
 
 		// A weapon's attack node (placed on a hard point): fires projectiles at its closest target.
-		static GameObject AttackNode(string name, GameObject projectile, float fireRate, GameObject muzzleEffect)
+		static GameObject AttackNode(string name, GameObject projectile, float fireRate, float fireDuration, GameObject muzzleEffect)
 		{
-			return Player.Prefab(name, go =>
+			return Player.Prefab(name + "Node", go =>
 			{
 				AttackProjectile_Component attack = go.AddComponent<AttackProjectile_Component>();
 				attack.ProjectilePrefab = projectile;
 				attack.FireRate = fireRate;
 				attack.DelayWarmUp = 0.5f;
 				attack.DelayCoolDown = 0.5f;
-				attack.FireDuration = 1f;
+				attack.FireDuration = fireDuration;
 				attack.FireAtTarget = true;
 				attack.MuzzleParticleEffects = new[] { muzzleEffect };
 				attack.MuzzleParticlePoolSize = 2;
+				go.AddComponent<LookAtTarget_Component>().TargetingNode = go;
+			});
+		}
+
+		// A laser's attack node: deals its damage and force to the target while its beam is on; its
+		// range, damage and force by level are in the type's WeaponCollection ("WeaponType{n}").
+		static GameObject LaserNode(string name, int type, float fireDuration)
+		{
+			return Player.Prefab(name + "Node", go =>
+			{
+				GameObject end = Node("BeamEnd", go);
+				GameObject beam = Node("Beam", go);
+				beam.AddComponent<LineRenderer>();
+				LaserEffect_Component effect = beam.AddComponent<LaserEffect_Component>();
+				effect.LineRenderer = beam;
+				effect.LocationStart = go;
+				effect.LocationEnd = end;
+				AttackDamageOverTime_Component attack = go.AddComponent<AttackDamageOverTime_Component>();
+				attack.WeaponCollection = "WeaponType" + type;
+				attack.DelayWarmUp = 0.5f;
+				attack.DelayCoolDown = 0.5f;
+				attack.FireDuration = fireDuration;
+				attack.FireAtTarget = true;
+				attack.TargetLeastTargeted = name == "trackinglaser";
+				attack.TargetLocationObject = end;
+				attack.AttackRenderer = beam;
+				attack.LineOfSightMask = 1 << EnemyLayer;
 				go.AddComponent<LookAtTarget_Component>().TargetingNode = go;
 			});
 		}
@@ -221,7 +259,7 @@ public static partial class Scenes
 			GameObject go = Node(name, s.GameplayRoot);
 			AttackCoordinator_Component coordinator = go.AddComponent<AttackCoordinator_Component>();
 			coordinator.NodePrefab = node;
-			coordinator.NodeCountKey = name;
+			coordinator.NodeCountKey = "HardPoints";
 			coordinator.NodeCountCollection = "WeaponNodeCounts";
 			coordinator.GameplayEventRoot = s.GameplayRoot;
 			coordinator.GameplayTargetingObject = targeting;
