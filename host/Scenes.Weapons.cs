@@ -306,11 +306,14 @@ public static partial class Scenes
 			panel.SetActive(false);
 			s.Host.TraceEvents(menu);
 
+			// The main menu's slot: shows the active powerup and clears it, once none is left, as the
+			// main menu's panel comes back after a run.
+			GameObject mainMenuPanel = s.MainMenuUI.transform.Find("Gameplay Interface/Main Menu Panel").gameObject;
 			GameObject slot = Node("Powerup Slot", s.MainMenuUI);
 			Menus.Listen<PersistentDataListenerString>(slot, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
 			PowerupSystem_Component system = slot.AddComponent<PowerupSystem_Component>();
 			system.GameplayManagerObjects = s.GameplayRoot;
-			system.MainMenuPanel = slot;
+			system.MainMenuPanel = mainMenuPanel;
 			system.MainMenuPUIcon = Node("Icon", slot);
 			system.MainMenuPUIcon.AddComponent<UISprite>();
 			system.MainMenuPUQty = Label("Quantity", slot);
@@ -339,10 +342,13 @@ public static partial class Scenes
 		// The score in the HUD and the game summary menu that the score system opens at the end.
 		static void Score(MainMenuScene s)
 		{
-			// The summary menu; its continue button takes the player back to the main menu.
+			// The summary menu; its continue button closes it and resets the scene back to the main menu.
 			GameObject summaryPanel = Node("Game Summary Panel", s.GameSummary);
 			Menus.Menu(s.GameSummary, summaryPanel);
-			Menus.Button("Summary Continue", summaryPanel, s.CoreUI, "ResetScene");
+			ButtonSignal_Component close = Menus.Button("Summary Continue", summaryPanel, s.CoreUI, "ResetScene", s.MainMenu).AddComponent<ButtonSignal_Component>();
+			close.Button = close.gameObject;
+			close.SignalTarget = s.GameSummary;
+			close.SignalName = "MenuClose";
 
 			ScoreSystem_Component score = s.ScoreSystem.AddComponent<ScoreSystem_Component>();
 			score.GameplayEventRoot = s.GameplayRoot;

@@ -20,21 +20,31 @@ public class WeaponsTests
 		Assert.True(host.RunUntil(line, frames), line + " not seen in: " + string.Join(" | ", host.Trace));
 	}
 
-	// The player starts a run from the main menu and closes the first flight's tutorial.
-	static void Launch(Host host)
+	// The player starts a run from the main menu and closes the tutorial the first flight shows.
+	static void Launch(Host host, bool first = true)
 	{
 		host.Run("event HoverStart");
 		Player.Frames(70);
-		host.Run("click Tutorial Close");
+		if (first) host.Run("click Tutorial Close");
+	}
+
+	// The run ends and the player continues from the summary back to the main menu.
+	static void EndRun(Host host)
+	{
+		host.Run("event GameOver");
+		Player.Frames(60);
+		host.Run("click Summary Continue");
+		Player.Frames(120);
 	}
 
 	// A powerup is picked in the powerup menu only while one is owned; the run spends it, turns its
-	// effect on after the start delay and off when its duration is over.
+	// effect on after the start delay and off when its duration is over. Once none is left the main
+	// menu clears the selection, so the next run neither spends nor turns on one.
 	[Fact]
 	public void SelectedPowerupIsSpentAndItsEffectTurnsOnAndOff()
 	{
 		Host host = Run.Start();
-		Data.SetInt("DamageRare", "PowerupInventory", PersistentData.DataType.Persistent, 2);
+		Data.SetInt("DamageRare", "PowerupInventory", PersistentData.DataType.Persistent, 1);
 		host.Run("signal PowerupMenu MenuOpen");
 		host.Run("signal PowerupShieldCommon Select");
 		Assert.Equal("", Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
@@ -43,11 +53,17 @@ public class WeaponsTests
 		host.Run("signal PowerupMenu MenuClose");
 		Launch(host);
 		Until(host, "signal PowerupOn -> Gameplay HUD", 600);
-		Assert.Equal(1, Int("PowerupInventory", "DamageRare"));
+		Assert.Equal(0, Int("PowerupInventory", "DamageRare"));
 		Assert.Equal(1, Int("Default", "UsedPowerUp"));
 		Assert.Equal(2f, Data.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, 0f));
 		Until(host, "signal PowerupOff -> Gameplay HUD", 600);
 		Assert.Equal(1f, Data.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, 0f));
+		EndRun(host);
+		Assert.Equal("", Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
+		Launch(host, false);
+		Player.Frames(150);
+		Assert.Equal(0, Int("PowerupInventory", "DamageRare"));
+		Assert.Equal(1, host.Trace.FindAll(l => l == "signal PowerupOn -> Gameplay HUD").Count);
 	}
 
 	// Takedowns and their multiplier, coins and distance add up in the run; at its end the last score,
@@ -72,7 +88,7 @@ public class WeaponsTests
 		Assert.Equal(1, Int("Default", "Sessions"));
 		Assert.Equal(1, Int("Default", "Coins"));
 		host.Run("click Summary Continue");
-		Player.Frames(60);
+		Player.Frames(120);
 		Assert.Contains("HighScore=150", Saved("Default_Float.data"));
 	}
 }
