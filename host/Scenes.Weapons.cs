@@ -14,7 +14,7 @@ public static partial class Scenes
 	{
 		// Layers: the craft's projectiles, and the traffic cars' visuals (TrafficObjectController's
 		// VisualsCollisionLayer) that the weapons target and damage.
-		public const int ProjectileLayer = 12, EnemyLayer = 13;
+		public const int ProjectileLayer = 12, EnemyLayer = 13, CollisionGroupLayer = 9;
 		// The weapon types in the loadout's order: a hard point's type picks the weapon system.
 		public static readonly string[] WeaponTypes = { "machinegun", "trackingmachinegun", "rifle", "trackingrifle", "laser", "trackinglaser", "pulselaser", "rocket", "rocketsalvo", "rocketswarm", "shotgun" };
 		static readonly float[] FireRates = { 0.1f, 0.1f, 0.5f, 0.5f, 0f, 0f, 0f, 0.5f, 0.15f, 0.1f, 0.05f };
@@ -137,8 +137,10 @@ public static partial class Scenes
 			Transform model = craft.transform.Find("Model");
 			GameObject groups = Node("CollisionGroups", craft);
 			VoxelCollisionManagement_Component collision = craft.AddComponent<VoxelCollisionManagement_Component>();
+			// Groups on the layer HoverCraftCollisionHandling looks for around an impact (9).
 			collision.ColliderGroupPrefab = Player.Prefab("CollisionGroup", go =>
 			{
+				go.layer = CollisionGroupLayer;
 				go.AddComponent<BoxCollider>();
 				go.AddComponent<VoxelCollisionGroup_Component>();
 			});
