@@ -14,7 +14,7 @@ public static partial class Scenes
 	{
 		// Layers: the craft's projectiles, and the traffic cars' visuals (TrafficObjectController's
 		// VisualsCollisionLayer) that the weapons target and damage.
-		public const int ProjectileLayer = 12, EnemyLayer = 13, CollisionGroupLayer = 9;
+		public const int ProjectileLayer = 12, EnemyLayer = 13, CollisionGroupLayer = 9, VoxelDebrisLayer = 10;
 		// The weapon types in the loadout's order: a hard point's type picks the weapon system.
 		public static readonly string[] WeaponTypes = { "machinegun", "trackingmachinegun", "rifle", "trackingrifle", "laser", "trackinglaser", "pulselaser", "rocket", "rocketsalvo", "rocketswarm", "shotgun" };
 		static readonly float[] FireRates = { 0.1f, 0.1f, 0.5f, 0.5f, 0f, 0f, 0f, 0.5f, 0.15f, 0.1f, 0.05f };
@@ -22,10 +22,9 @@ public static partial class Scenes
 
 		public static void Build(MainMenuScene s)
 		{
-			// The project's collision matrix: the craft's projectiles pass through each other and
-			// through the craft and everything else on the default layer.
-			Physics.IgnoreLayerCollision(ProjectileLayer, ProjectileLayer);
-			Physics.IgnoreLayerCollision(ProjectileLayer, 0);
+			// The project's collision matrix: the craft's projectiles pass through each other, the
+			// craft (its collision groups, its voxels and their debris) and the default layer.
+			foreach (int layer in new[] { ProjectileLayer, CollisionGroupLayer, VoxelDebrisLayer, 0 }) Physics.IgnoreLayerCollision(ProjectileLayer, layer);
 			Weapons(s);
 			Powerups(s);
 			Score(s);
