@@ -12,8 +12,9 @@ public static partial class Scenes
 
 	public static class WeaponsPart
 	{
-		// Layers: the craft's projectiles, and the traffic cars' visuals (TrafficObjectController's
-		// VisualsCollisionLayer) that the weapons target and damage.
+		// Layers: the craft's projectiles; the traffic cars' visuals (TrafficObjectController's
+		// VisualsCollisionLayer) that the weapons target and damage; the craft's collision groups;
+		// the voxels knocked off it (HoverCraftCollisionHandling's VoxelDebrisLayer).
 		public const int ProjectileLayer = 12, EnemyLayer = 13, CollisionGroupLayer = 9, VoxelDebrisLayer = 10;
 		// The weapon types in the loadout's order: a hard point's type picks the weapon system.
 		public static readonly string[] WeaponTypes = { "machinegun", "trackingmachinegun", "rifle", "trackingrifle", "laser", "trackinglaser", "pulselaser", "rocket", "rocketsalvo", "rocketswarm", "shotgun" };
