@@ -62,7 +62,9 @@ public static partial class Scenes
 			aim.TargetingRadius = 100f;
 			aim.TargetingRadiusCollection = "TargetingRadius";
 
-			// Lock-on markers (taken by the attack nodes while they aim) and enemy health bars in the HUD.
+			// Lock-on markers (taken by the attack nodes while they aim) and enemy health bars in the HUD,
+			// placed over their targets through the gameplay and UI cameras.
+			GameObject hudCamera = s.MainMenuUI.transform.Find("UI Camera").gameObject;
 			GameObject[] lockOns = new GameObject[4], sliders = new GameObject[4];
 			for (int i = 0; i < lockOns.Length; i++)
 			{
@@ -72,13 +74,13 @@ public static partial class Scenes
 				place.EnemyLockOnSprite = lockOns[i];
 				place.EnemyLockOnOwner = lockOns[i];
 				place.CaneraWorld = s.GameplayCamera;
-				place.CaneraHUD = s.MainMenuUI;
+				place.CaneraHUD = hudCamera;
 				sliders[i] = Node("EnemyHealth" + i, s.GameplayHUD);
 				sliders[i].AddComponent<UISlider>();
 				EnemyHealthPosition_Component bar = sliders[i].AddComponent<EnemyHealthPosition_Component>();
 				bar.EnemyHealthOwner = sliders[i];
 				bar.CaneraWorld = s.GameplayCamera;
-				bar.CaneraHUD = s.MainMenuUI;
+				bar.CaneraHUD = hudCamera;
 			}
 			s.LockOnManager.AddComponent<EnemyLockOnManager_Component>().LockOns = lockOns;
 			EnemyHealthManager_Component health = Node("EnemyHealth", s.GameplayHUD).AddComponent<EnemyHealthManager_Component>();
@@ -391,7 +393,7 @@ public static partial class Scenes
 			GameplayPointsDisplay_Component points = display.AddComponent<GameplayPointsDisplay_Component>();
 			points.Labels = labels;
 			points.CaneraWorld = s.GameplayCamera;
-			points.CaneraHUD = s.MainMenuUI;
+			points.CaneraHUD = s.MainMenuUI.transform.Find("UI Camera").gameObject;
 			return display;
 		}
 
