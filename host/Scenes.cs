@@ -96,6 +96,7 @@ public static partial class Scenes
 			GameObject body = Node("RigidBody", go);
 			body.AddComponent<Rigidbody>().isKinematic = true;
 			body.AddComponent<BoxCollider>();
+			go.AddComponent<VoxelNodeRoot>().enabled = false;
 			VoxelNode node = go.AddComponent<VoxelNode>();
 			node.voxelComp = voxel;
 			VoxelBehavior behavior = go.AddComponent<VoxelBehavior>();

@@ -29,9 +29,9 @@ public partial class MultiNodeHovering : uScriptLogic
    private GameObject PlatformRayCastNode_previous;
    private GameObject SignalWithPlatformInfo_previous;
    /// <summary>
-   /// Starts at 100, the same starting value as PredictionRange and TargetY.
+   /// The start of the current segment: a predicted distance below it lies on the previous segment.
    /// </summary>
-   private float local_294_System_Single = (float) 100;
+   private float local_294_System_Single = (float) 0;
    private float local_472_System_Single = (float) 0;
    private float local_482_System_Single = (float) 0;
    /// <summary>

@@ -1,0 +1,196 @@
+// The flight and traffic part of the MainMenu scene: the hovercraft's graphs (hover forces, steering,
+// model handling), the gameplay camera's graphs, the track of segments and the traffic pools.
+using UnityEngine;
+
+public static partial class Scenes
+{
+	// The layer of the track's surfaces (the platform the hover nodes cast onto).
+	public const int TrackLayer = 8;
+	const float SegmentLength = 100f, TrackWidth = 20f;
+	const int SegmentCount = 5;
+
+	static partial void BuildFlight(MainMenuScene s)
+	{
+		GameObject craft = s.Hovercraft;
+		// The model the gameplay voxels attach to: only voxels are its children.
+		GameObject model = Node("Model", craft);
+		VoxelManagement_Component voxels = s.GameplayVoxels.GetComponent<VoxelManagement_Component>();
+		voxels.ModelingIsEnabled = false;
+		voxels.VoxelWorldOwner = model;
+		voxels.ModellingGridOrigin = model;
+		voxels.ModellingGrid = model;
+
+		Rigidbody body = craft.AddComponent<Rigidbody>();
+		// The hover graph cancels the craft's velocity every fixed step and then applies its forces,
+		// so a force moves the craft at force * step / mass: with this mass, at the force's value.
+		body.mass = 0.02f;
+		body.useGravity = false;
+		GameObject trigger = Node("Trigger", craft);
+		trigger.AddComponent<BoxCollider>().isTrigger = true;
+		GameObject centerOfMass = Node("CenterOfMass", craft);
+		GameObject constantForce = Node("ConstantForce", craft);
+		GameObject lights = Node("Lights", craft);
+		lights.AddComponent<Light>();
+		GameObject daily = Node("DailyLabel", craft);
+		daily.AddComponent<OrientToMainCamera>();
+		GameObject thrusters = Node("Thrusters", craft);
+
+		HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
+		hover.GameplayEventRoot = s.GameplayRoot;
+		hover.ModelObject = model;
+		hover.TriggerObject = trigger;
+		hover.ConstantForceObj = constantForce;
+		hover.CenterOfMassObj = centerOfMass;
+		hover.Lights = lights;
+		hover.DailyLabelParent = daily;
+		hover.ConstantForceCurve = Curve(0f, 0f, 1f, 1f);
+		hover.ImbalancePushCurve = Curve(0f, 0f, 1f, 1f);
+		hover.RestoreRollTorqueCurve = Curve(0f, 0f, 1f, 1f);
+		hover.RestoreYawTorqueCurve = Curve(0f, 0f, 1f, 1f);
+		// The craft configures itself when the model has loaded (VoxelManagementIO clears the flag).
+		ListenBool(craft, "ModelLoadInProgress", "GameplayCounts", PersistentData.DataType.Temporary);
+
+		// Voxels lost from the model fall to the debris root; when none is left the run is over.
+		GameObject debris = Node("VoxelDebris", s.GameplayRoot);
+		HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+		collisions.GameplayEventRoot = s.GameplayRoot;
+		collisions.VoxelDebrisRoot = debris;
+		collisions.ImpactLocation = Node("ImpactLocation", craft);
+
+		MultiNodeHovering_Component nodes = craft.AddComponent<MultiNodeHovering_Component>();
+		nodes.GameplayEventRoot = s.GameplayRoot;
+		nodes.PlatformLayers = 1 << TrackLayer;
+		nodes.PlatformRayCastNode = craft;
+		nodes.SignalWithPlatformInfo = s.TrackManager;
+		nodes.DataCollection = "GameplayCounts";
+		nodes.AllocatedThrustNodeRoot = thrusters;
+		nodes.HeightOffsetForceFalloff = Curve(0f, 1f, 1f, 0f);
+		nodes.GravityScaleFromHeightTarget = Curve(0f, 1f, 1f, 1f);
+
+		// Steering: the platform's axes, and drags on the HUD's touch zones.
+		GameObject left = TouchZone("SteerLeft", s.GameplayHUD), right = TouchZone("SteerRight", s.GameplayHUD), center = TouchZone("SteerCenter", s.GameplayHUD);
+		ForceControlHovering_Component steer = craft.AddComponent<ForceControlHovering_Component>();
+		steer.GameplayEventRoot = s.GameplayRoot;
+		steer.ForceApplicationObj = craft;
+		steer.InputHandler = s.GameplayHUD;
+		steer.InputObjectLeft = left;
+		steer.InputObjectRight = right;
+		steer.InputObjectCenter = center;
+
+		AutoLevelToTrack_Component level = lights.AddComponent<AutoLevelToTrack_Component>();
+		level.TrackSignalOjbect = craft;
+		level.ObjectToOrient = lights;
+
+		// The gameplay camera follows the craft.
+		GameObject camera = s.GameplayCamera;
+		camera.AddComponent<FX_CameraShake>();
+		GameObject orbit = Node("IdleOrbitOrigin", s.GameplayRoot);
+		GameObject cameraLight = Node("CameraLight", camera);
+		cameraLight.AddComponent<Light>();
+		HoverCameraControl_Component follow = camera.AddComponent<HoverCameraControl_Component>();
+		follow.Camera = camera;
+		follow.HoverCraft = craft;
+		follow.HoverCraftCenterMass = centerOfMass;
+		follow.TrackManager = s.TrackManager;
+		follow.IdleOrbitOrigin = orbit;
+		follow.CameraLight = cameraLight;
+		follow.TimeManager = s.TimeManager;
+		follow.GameplayEventRoot = s.GameplayRoot;
+		follow.ExplosionShakeIntensity = Curve(0f, 1f, 1f, 0f);
+		GameObject backdrop = Node("Backdrop", camera);
+		backdrop.AddComponent<MeshFilter>();
+		backdrop.AddComponent<MeshRenderer>();
+		CameraBackdrop_Component back = camera.AddComponent<CameraBackdrop_Component>();
+		back.Camera = camera;
+		back.Backdrop = backdrop;
+		GameObject shadowCamera = Node("ShadowCamera", s.GameplayRoot);
+		shadowCamera.AddComponent<Camera>().enabled = false;
+		shadowCamera.AddComponent<Projector>();
+		ShadowCameraProjection_Component shadow = shadowCamera.AddComponent<ShadowCameraProjection_Component>();
+		shadow.Camera = shadowCamera;
+		shadow.HoverCraft = craft;
+		shadow.ProjectorMaterial = new Material(Shader.Find("Projector/Multiply"));
+
+		// The track: segments laid end to end ahead of the craft and moved ahead again behind it.
+		GameObject[] segments = new GameObject[SegmentCount];
+		for (int i = 0; i < SegmentCount; i++) segments[i] = Segment("Segment" + i, s.TrackManager);
+		TrackSegmentManager_Component track = s.TrackManager.AddComponent<TrackSegmentManager_Component>();
+		track.TrackSegments = segments;
+		// Laid out as built when the load completes; shuffled when a run is reset.
+		track.ShuffleTracks = false;
+		track.SegmentStartPosition = new Vector3(0f, -3f, -SegmentLength / 4f);
+		track.Hovercraft = craft;
+		track.SignalWithDistanceAccumulation = s.ScoreSystem;
+
+		// Traffic follows the track.
+		TrafficCoordinator_Component traffic = s.Traffic.GetComponent<TrafficCoordinator_Component>();
+		traffic.Hovercraft = craft;
+		traffic.TrackEventListener = s.TrackManager;
+		TrafficObjectSpawner_Component spawner = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>();
+		spawner.TrackManager = s.TrackManager;
+	}
+
+	static AnimationCurve Curve(float t0, float v0, float t1, float v1)
+	{
+		return new AnimationCurve(new Keyframe(t0, v0), new Keyframe(t1, v1));
+	}
+
+	// A persistent-data listener for one key, as the graphs' listener events need on their object.
+	static void ListenBool(GameObject go, string key, string collection, PersistentData.DataType type)
+	{
+		go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = new[] { new PersistentDataListenerBool.TargetDataBool { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+	}
+
+	static GameObject TouchZone(string name, GameObject parent)
+	{
+		GameObject zone = Node(name, parent);
+		UIWidget widget = zone.AddComponent<UIWidget>();
+		widget.width = 400;
+		widget.height = 720;
+		zone.AddComponent<BoxCollider>();
+		zone.AddComponent<uScript_NGUI_Input>();
+		return zone;
+	}
+
+	// A track segment: its surface (spline and collider on the track layer) and its start and end
+	// points, answering the track manager's and the hover graph's questions about them.
+	static GameObject Segment(string name, GameObject parent)
+	{
+		GameObject segment = Node(name, parent);
+		GameObject start = Node("Start", segment), end = Node("End", segment);
+		end.transform.localPosition = new Vector3(0f, 0f, SegmentLength);
+		GameObject surface = Node("Surface", segment);
+		surface.layer = TrackLayer;
+		BoxCollider ground = surface.AddComponent<BoxCollider>();
+		ground.center = new Vector3(0f, -0.5f, SegmentLength / 2f);
+		ground.size = new Vector3(TrackWidth, 1f, SegmentLength);
+		Spline spline = surface.AddComponent<Spline>();
+		spline.splineNodesArray.Add(start.AddComponent<SplineNode>());
+		spline.splineNodesArray.Add(end.AddComponent<SplineNode>());
+		SegmentAnswers(segment, start, end, surface);
+		return segment;
+	}
+
+	// The segments' own graph is lost with the scene: each answers, through the game's signal
+	// nodes, what the track manager and the hover graph ask it (its points, its spline and its
+	// neighbours, which the manager sets).
+	static void SegmentAnswers(GameObject segment, GameObject start, GameObject end, GameObject surface)
+	{
+		uScriptAct_SendSignalGameObject reply = new uScriptAct_SendSignalGameObject();
+		reply.SetParent(segment);
+		GameObject next = null, previous = null;
+		segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (sender, e) =>
+		{
+			switch (e.Signal)
+			{
+				case "GetStartPoint": reply.SendSignal(e.EventData, "SegmentStartPoint", start); break;
+				case "GetEndPoint": reply.SendSignal(e.EventData, "SegmentEndPoint", end); break;
+				case "GetSegmentSpline": reply.SendSignal(e.EventData, "SegmentSpline", surface); break;
+				case "GetNextSegment": reply.SendSignal(e.EventData, "NextSegment", next); break;
+				case "GetPreviousSegment": reply.SendSignal(e.EventData, "PreviousSegment", previous); break;
+				case "SetNextSegment": next = e.EventData; break;
+				case "SetPreviousSegment": previous = e.EventData; break;
+			}
+		};
+	}
+}
