@@ -7,7 +7,7 @@ public static partial class Scenes
 	// The layer of the track's surfaces (the platform the hover nodes cast onto).
 	public const int TrackLayer = 8;
 	const float SegmentLength = 100f, TrackWidth = 20f;
-	const int SegmentCount = 5;
+	const int SegmentCount = 8;
 
 	static partial void BuildFlight(MainMenuScene s)
 	{
@@ -126,8 +126,16 @@ public static partial class Scenes
 		TrafficCoordinator_Component traffic = s.Traffic.GetComponent<TrafficCoordinator_Component>();
 		traffic.Hovercraft = craft;
 		traffic.TrackEventListener = s.TrackManager;
+		traffic.SpeedScaleOverTime = Curve(0f, 1f, 120f, 1.5f);
 		TrafficObjectSpawner_Component spawner = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>();
 		spawner.TrackManager = s.TrackManager;
+		spawner.LaneOffset = new Vector3(TrackWidth / 5f, 0f, 0f);
+		spawner.SpawnOffsetMin = 100f;
+		spawner.SpawnOffsetMax = 300f;
+		spawner.ObjectPoolSize = 8;
+		spawner.SpawnIntervalInitial = 1f;
+		spawner.SpawnIntervalMin = 1f;
+		spawner.SpawnIntervalMax = 3f;
 	}
 
 	static AnimationCurve Curve(float t0, float v0, float t1, float v1)
@@ -167,30 +175,96 @@ public static partial class Scenes
 		Spline spline = surface.AddComponent<Spline>();
 		spline.splineNodesArray.Add(start.AddComponent<SplineNode>());
 		spline.splineNodesArray.Add(end.AddComponent<SplineNode>());
-		SegmentAnswers(segment, start, end, surface);
+		TrackSegment answers = segment.AddComponent<TrackSegment>();
+		answers.StartPoint = start;
+		answers.EndPoint = end;
+		answers.Surface = surface;
 		return segment;
 	}
+}
 
-	// The segments' own graph is lost with the scene: each answers, through the game's signal
-	// nodes, what the track manager and the hover graph ask it (its points, its spline and its
-	// neighbours, which the manager sets).
-	static void SegmentAnswers(GameObject segment, GameObject start, GameObject end, GameObject surface)
+// The track segment's own graph is lost with the scene: this answers, through the game's signal
+// nodes, what the track manager and the hover graph ask a segment (its points, its spline and its
+// neighbours, which the manager sets).
+public class TrackSegment : MonoBehaviour
+{
+	public GameObject StartPoint, EndPoint, Surface, Next, Previous;
+	readonly uScriptAct_SendSignalGameObject reply = new uScriptAct_SendSignalGameObject();
+
+	void Awake()
 	{
-		uScriptAct_SendSignalGameObject reply = new uScriptAct_SendSignalGameObject();
-		reply.SetParent(segment);
-		GameObject next = null, previous = null;
-		segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (sender, e) =>
+		reply.SetParent(gameObject);
+		(GetComponent<uScript_ReceiveSignalGameObject>() ?? gameObject.AddComponent<uScript_ReceiveSignalGameObject>()).OnReceiveSignal += (sender, e) =>
 		{
 			switch (e.Signal)
 			{
-				case "GetStartPoint": reply.SendSignal(e.EventData, "SegmentStartPoint", start); break;
-				case "GetEndPoint": reply.SendSignal(e.EventData, "SegmentEndPoint", end); break;
-				case "GetSegmentSpline": reply.SendSignal(e.EventData, "SegmentSpline", surface); break;
-				case "GetNextSegment": reply.SendSignal(e.EventData, "NextSegment", next); break;
-				case "GetPreviousSegment": reply.SendSignal(e.EventData, "PreviousSegment", previous); break;
-				case "SetNextSegment": next = e.EventData; break;
-				case "SetPreviousSegment": previous = e.EventData; break;
+				case "GetStartPoint": reply.SendSignal(e.EventData, "SegmentStartPoint", StartPoint); break;
+				case "GetEndPoint": reply.SendSignal(e.EventData, "SegmentEndPoint", EndPoint); break;
+				case "GetSegmentSpline": reply.SendSignal(e.EventData, "SegmentSpline", Surface); break;
+				case "GetNextSegment": reply.SendSignal(e.EventData, "NextSegment", Next); break;
+				case "GetPreviousSegment": reply.SendSignal(e.EventData, "PreviousSegment", Previous); break;
+				case "SetNextSegment": Next = e.EventData; break;
+				case "SetPreviousSegment": Previous = e.EventData; break;
 			}
 		};
+	}
+}
+
+// The traffic car's own mover graph is lost with the prefab: this drives the car along the track
+// from the segment and distance the traffic coordinator gives it, in its lane (the lane the
+// coordinator sets and the avoidance graph changes), at its share of the speed range.
+public class TrafficCarMover : MonoBehaviour
+{
+	public float SpeedMin = 10f, SpeedMax = 20f;
+	GameObject segment;
+	bool driving;
+	float distance, speed, scale = 1f;
+	int lane;
+	bool reverse;
+	Vector3 laneOffset;
+
+	void Awake()
+	{
+		Receive<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetSegment") { segment = e.EventData; driving = true; } };
+		Receive<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) =>
+		{
+			if (e.Signal == "SetDistance") distance = e.EventData;
+			else if (e.Signal == "SetSpeedRange") speed = Mathf.Lerp(SpeedMin, SpeedMax, e.EventData);
+			else if (e.Signal == "SetSpeedScaleInitial" || e.Signal == "SetSpeedScale") scale = Mathf.Max(0f, e.EventData);
+		};
+		Receive<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetLaneIndex" || e.Signal == "ChangeLaneIndex") lane = e.EventData; };
+		Receive<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) =>
+		{
+			if (e.Signal == "ReverseMotion") reverse = e.EventData;
+			// Knocked loose (hit or destroyed): the car's body flies on its own.
+			else if (e.Signal == "SetRigidBodyActive") driving = !e.EventData;
+		};
+		Receive<uScript_ReceiveSignalVector3>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetOffset") laneOffset = e.EventData; };
+	}
+
+	T Receive<T>() where T : Component { return GetComponent<T>() ?? gameObject.AddComponent<T>(); }
+
+	void Update()
+	{
+		if (segment == null || !driving) return;
+		distance += speed * scale * Time.deltaTime * (reverse ? -1f : 1f);
+		Spline spline = Surface(segment);
+		while (spline != null && distance > spline.Length && segment.GetComponent<TrackSegment>().Next != null)
+		{
+			distance -= spline.Length;
+			segment = segment.GetComponent<TrackSegment>().Next;
+			spline = Surface(segment);
+		}
+		if (spline == null) return;
+		float param = Mathf.Clamp01(distance / spline.Length);
+		Quaternion rotation = spline.GetOrientationOnSpline(param);
+		transform.position = spline.GetPositionOnSpline(param) + rotation * (laneOffset * lane);
+		transform.rotation = rotation;
+	}
+
+	static Spline Surface(GameObject segment)
+	{
+		TrackSegment track = segment.GetComponent<TrackSegment>();
+		return track != null && track.Surface != null ? track.Surface.GetComponent<Spline>() : null;
 	}
 }

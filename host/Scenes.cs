@@ -113,19 +113,51 @@ public static partial class Scenes
 		{
 			GameObject body = Node("RigidBody", go);
 			body.AddComponent<Rigidbody>().useGravity = false;
-			body.AddComponent<BoxCollider>();
+			Hull(body);
 			GameObject visuals = Node("Visuals", go);
 			visuals.AddComponent<MeshRenderer>();
+			Hull(visuals);
+			// The traffic layer the cars' avoidance looks for (ProximityCheckLayers, VisualsCollisionLayer).
+			visuals.layer = 13;
 			GameObject debris = Node("Debris", go);
 			TrafficObjectController_Component controller = go.AddComponent<TrafficObjectController_Component>();
 			controller.RigidBody = body;
 			controller.Visuals = visuals;
 			controller.VisualsTweeners = visuals;
 			controller.DebrisRoot = debris;
-			TrafficObjectAvoidance_Component avoidance = go.AddComponent<TrafficObjectAvoidance_Component>();
+			// The avoidance graph hears "InProximity" on its own object, which the others find by its
+			// collider on the traffic layer: the visuals.
+			TrafficObjectAvoidance_Component avoidance = visuals.AddComponent<TrafficObjectAvoidance_Component>();
 			avoidance.Owner = go;
 			avoidance.Visuals = visuals;
+			avoidance.LaneChangeProbability = 0.8f;
+			go.AddComponent<TrafficCarMover>();
+			go.AddComponent<DamageHandler_Component>();
+			TrafficObjectDebrisManager_Component wreck = go.AddComponent<TrafficObjectDebrisManager_Component>();
+			wreck.TrafficObject = go;
+			wreck.TrafficObjectVisuals = visuals;
+			wreck.DebrisRoot = debris;
+			wreck.DebrisList = new GameObject[3];
+			for (int i = 0; i < 3; i++)
+			{
+				GameObject piece = wreck.DebrisList[i] = Node("Piece" + i, debris);
+				piece.AddComponent<Rigidbody>();
+				piece.AddComponent<BoxCollider>();
+				piece.AddComponent<MeshRenderer>();
+				TrafficObjectDebris_Component part = piece.AddComponent<TrafficObjectDebris_Component>();
+				part.RigidBody = piece;
+				part.Visuals = piece;
+				part.Manager = go;
+			}
 		});
+	}
+
+	// A car's box: what the car collides with while it drives (Visuals) and once knocked loose (RigidBody).
+	static void Hull(GameObject go)
+	{
+		BoxCollider hull = go.AddComponent<BoxCollider>();
+		hull.center = new Vector3(0f, 1.5f, 0f);
+		hull.size = new Vector3(3f, 3f, 5f);
 	}
 
 	// Each job area adds its objects and components to the shared ones here.
