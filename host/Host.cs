@@ -48,11 +48,12 @@ public class Host
 		Application.LoadLevel("Init");
 	}
 
-	// Runs frames until the trace holds line, at most maxFrames; true when it was seen.
+	// Runs frames until line is noted (again), at most maxFrames; true when it was.
 	public bool RunUntil(string line, int maxFrames)
 	{
-		for (int i = 0; i < maxFrames && !Saw(line); i++) Player.Frame();
-		return Saw(line);
+		int start = Trace.Count;
+		for (int i = 0; i < maxFrames && Trace.IndexOf(line, start) < 0; i++) Player.Frame();
+		return Trace.IndexOf(line, start) >= 0;
 	}
 
 	// One scripted command; false ends the script.
@@ -75,6 +76,7 @@ public class Host
 				Player.Frame();
 				break;
 			case "drag": UICamera.Drag(Require(a[1]), new Vector2(Number(a[2]), Number(a[3]))); Player.Frame(); break;
+			case "press": UICamera.Press(Require(a[1]), a[2] == "on"); Player.Frame(); break;
 			case "select": UICamera.Select(Require(rest)); Player.Frame(); break;
 			case "axis": Player.SetAxis(a[1], Number(a[2])); break;
 			case "joystick": Player.SetJoystickNames(rest.Length == 0 ? new string[0] : rest.Split(',')); break;
@@ -85,13 +87,16 @@ public class Host
 				break;
 			case "touch":
 				Vector2 at = new Vector2(Number(a[1]), Number(a[2]));
-				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Began }); Player.Frame();
-				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Ended }); Player.Frame();
+				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Began }); UICamera.Touch(at, true); Player.Frame();
+				Player.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Ended }); UICamera.Touch(at, false); Player.Frame();
 				Player.SetTouches();
 				break;
+			case "button": Player.SetButton(a[1], true); Player.Frame(); Player.SetButton(a[1], false); Player.Frame(); break;
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "message": Require(rest.Substring(0, rest.LastIndexOf(' '))).SendMessage(a[a.Length - 1], null, SendMessageOptions.RequireReceiver); Player.Frame(); break;
+			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
 			case "quit": return false;
 			default: Out.WriteLine("unknown command: " + command); break;
 		}
