@@ -19,6 +19,8 @@ public static partial class Scenes
 		voxels.VoxelWorldOwner = model;
 		voxels.ModellingGridOrigin = model;
 		voxels.ModellingGrid = model;
+		VoxelManagementIO_Component io = s.GameplayVoxels.GetComponent<VoxelManagementIO_Component>();
+		if (io != null) io.ModelParent = model;
 
 		Rigidbody body = craft.AddComponent<Rigidbody>();
 		// The hover graph cancels the craft's velocity every fixed step and then applies its forces,
@@ -45,8 +47,8 @@ public static partial class Scenes
 		hover.DailyLabelParent = daily;
 		hover.ConstantForceCurve = Curve(0f, 0f, 1f, 1f);
 		hover.ImbalancePushCurve = Curve(0f, 0f, 1f, 1f);
-		hover.RestoreRollTorqueCurve = Curve(0f, 0f, 1f, 1f);
-		hover.RestoreYawTorqueCurve = Curve(0f, 0f, 1f, 1f);
+		hover.RestoreRollTorqueCurve = Curve(0f, 0f, 0.05f, 1f);
+		hover.RestoreYawTorqueCurve = Curve(0f, 0f, 0.05f, 1f);
 		// The craft configures itself when the model has loaded (VoxelManagementIO clears the flag).
 		ListenBool(craft, "ModelLoadInProgress", "GameplayCounts", PersistentData.DataType.Temporary);
 
@@ -126,7 +128,7 @@ public static partial class Scenes
 		TrafficCoordinator_Component traffic = s.Traffic.GetComponent<TrafficCoordinator_Component>();
 		traffic.Hovercraft = craft;
 		traffic.TrackEventListener = s.TrackManager;
-		traffic.SpeedScaleOverTime = Curve(0f, 1f, 120f, 1.5f);
+		traffic.SpeedScaleOverTime = Curve(0f, 1f, 120f, 1.25f);
 		TrafficObjectSpawner_Component spawner = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>();
 		spawner.TrackManager = s.TrackManager;
 		spawner.LaneOffset = new Vector3(TrackWidth / 5f, 0f, 0f);

@@ -115,6 +115,7 @@ public static partial class Scenes
 			GameObject body = Node("RigidBody", go);
 			body.AddComponent<Rigidbody>().useGravity = false;
 			Hull(body);
+			body.AddComponent<MeshRenderer>();
 			GameObject visuals = Node("Visuals", go);
 			visuals.AddComponent<MeshRenderer>();
 			Hull(visuals);

@@ -2472,6 +2472,8 @@ public class TrafficObjectDebrisManager : uScriptLogic
 		int nextParamIndex253 = 0;
 				if (logic_uScriptAct_ModifyListVector3_Target_61.Length <= nextParamIndex253){System.Array.Resize(ref logic_uScriptAct_ModifyListVector3_Target_61, nextParamIndex253 + 1);}
 				logic_uScriptAct_ModifyListVector3_Target_61[nextParamIndex253++] = local_Position_UnityEngine_Vector3;
+				// The list input starts at index 0: the target's index ran on into it and padded the list by one each call.
+				nextParamIndex253 = 0;
 				System.Array arraylogic_uScriptAct_ModifyListVector3_List_61 = (System.Array) local_InitialPositions_UnityEngine_Vector3Array;		
 				if (logic_uScriptAct_ModifyListVector3_List_61.Length - nextParamIndex253 != arraylogic_uScriptAct_ModifyListVector3_List_61.Length)
 				{
@@ -2493,6 +2495,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
 		int nextParamIndex254 = 0;
 				if (logic_uScriptAct_ModifyListVector3_Target_61.Length <= nextParamIndex254){System.Array.Resize(ref logic_uScriptAct_ModifyListVector3_Target_61, nextParamIndex254 + 1);}
 				logic_uScriptAct_ModifyListVector3_Target_61[nextParamIndex254++] = local_Position_UnityEngine_Vector3;
+				nextParamIndex254 = 0;
 				System.Array arraylogic_uScriptAct_ModifyListVector3_List_61 = (System.Array) local_InitialPositions_UnityEngine_Vector3Array;		
 				if (logic_uScriptAct_ModifyListVector3_List_61.Length - nextParamIndex254 != arraylogic_uScriptAct_ModifyListVector3_List_61.Length)
 				{
@@ -2512,6 +2515,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
 		int nextParamIndex255 = 0;
 				if (logic_uScriptAct_ModifyListVector3_Target_61.Length <= nextParamIndex255){System.Array.Resize(ref logic_uScriptAct_ModifyListVector3_Target_61, nextParamIndex255 + 1);}
 				logic_uScriptAct_ModifyListVector3_Target_61[nextParamIndex255++] = local_Position_UnityEngine_Vector3;
+				nextParamIndex255 = 0;
 				System.Array arraylogic_uScriptAct_ModifyListVector3_List_61 = (System.Array) local_InitialPositions_UnityEngine_Vector3Array;		
 				if (logic_uScriptAct_ModifyListVector3_List_61.Length - nextParamIndex255 != arraylogic_uScriptAct_ModifyListVector3_List_61.Length)
 				{
@@ -3425,6 +3429,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
 		int nextParamIndex262 = 0;
 				if (logic_uScriptAct_ModifyListVector4_Target_150.Length <= nextParamIndex262){System.Array.Resize(ref logic_uScriptAct_ModifyListVector4_Target_150, nextParamIndex262 + 1);}
 				logic_uScriptAct_ModifyListVector4_Target_150[nextParamIndex262++] = local_RotationVec4_UnityEngine_Vector4;
+				nextParamIndex262 = 0;
 				System.Array arraylogic_uScriptAct_ModifyListVector4_List_150 = (System.Array) local_InitialRotations_UnityEngine_Vector4Array;		
 				if (logic_uScriptAct_ModifyListVector4_List_150.Length - nextParamIndex262 != arraylogic_uScriptAct_ModifyListVector4_List_150.Length)
 				{
@@ -3445,6 +3450,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
 		int nextParamIndex263 = 0;
 				if (logic_uScriptAct_ModifyListVector4_Target_150.Length <= nextParamIndex263){System.Array.Resize(ref logic_uScriptAct_ModifyListVector4_Target_150, nextParamIndex263 + 1);}
 				logic_uScriptAct_ModifyListVector4_Target_150[nextParamIndex263++] = local_RotationVec4_UnityEngine_Vector4;
+				nextParamIndex263 = 0;
 				System.Array arraylogic_uScriptAct_ModifyListVector4_List_150 = (System.Array) local_InitialRotations_UnityEngine_Vector4Array;		
 				if (logic_uScriptAct_ModifyListVector4_List_150.Length - nextParamIndex263 != arraylogic_uScriptAct_ModifyListVector4_List_150.Length)
 				{
@@ -3463,6 +3469,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
 		int nextParamIndex264 = 0;
 				if (logic_uScriptAct_ModifyListVector4_Target_150.Length <= nextParamIndex264){System.Array.Resize(ref logic_uScriptAct_ModifyListVector4_Target_150, nextParamIndex264 + 1);}
 				logic_uScriptAct_ModifyListVector4_Target_150[nextParamIndex264++] = local_RotationVec4_UnityEngine_Vector4;
+				nextParamIndex264 = 0;
 				System.Array arraylogic_uScriptAct_ModifyListVector4_List_150 = (System.Array) local_InitialRotations_UnityEngine_Vector4Array;		
 				if (logic_uScriptAct_ModifyListVector4_List_150.Length - nextParamIndex264 != arraylogic_uScriptAct_ModifyListVector4_List_150.Length)
 				{
