@@ -95,6 +95,7 @@ public class Host
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "where": Out.WriteLine(rest + " at " + Require(rest).transform.position); break;
 			case "message": Require(rest.Substring(0, rest.LastIndexOf(' '))).SendMessage(a[a.Length - 1], null, SendMessageOptions.RequireReceiver); Player.Frame(); break;
 			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
 			case "quit": return false;

@@ -138,6 +138,15 @@ public static partial class Scenes
 		spawner.SpawnIntervalInitial = 1f;
 		spawner.SpawnIntervalMin = 1f;
 		spawner.SpawnIntervalMax = 3f;
+
+		// TrafficManager is the older all-in-one traffic graph that the coordinator and its spawner
+		// pools replaced (it lost its declarations; the scene's load answers through the coordinator).
+		// Only one may answer "LoadTraffic", which is sent to the gameplay root's children, so it
+		// stands outside that root, watching the same track, with no traffic of its own.
+		GameObject legacy = Node("TrafficManager", null);
+		TrafficManager_Component manager = legacy.AddComponent<TrafficManager_Component>();
+		manager.Hovercraft = craft;
+		manager.TrackEventListener = s.TrackManager;
 	}
 
 	static AnimationCurve Curve(float t0, float v0, float t1, float v1)
