@@ -92,6 +92,8 @@ public class Host
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "eventdata": uScriptCustomEvent.BroadcastCustomEvent(a[1], rest.Substring(a[1].Length).Trim(), null); Player.Frame(); break;
+			case "text": Out.WriteLine(rest + ": " + Require(rest).GetComponent<UILabel>().text); break;
 			case "quit": return false;
 			default: Out.WriteLine("unknown command: " + command); break;
 		}

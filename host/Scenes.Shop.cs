@@ -23,9 +23,104 @@ public static partial class Scenes
 		return go;
 	}
 
+	// A PersistentDataListenerString (the inspector setting the graphs' listener events need) on go.
+	static void ListenString(GameObject go, string key, string collection, PersistentData.DataType type)
+	{
+		PersistentDataListenerString listener = go.AddComponent<PersistentDataListenerString>();
+		listener.persistentDataTargets = new[] { new PersistentDataListenerString.TargetDataString { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+	}
+
+	static void ListenInt(GameObject go, string key, string collection, PersistentData.DataType type)
+	{
+		PersistentDataListenerInt listener = go.AddComponent<PersistentDataListenerInt>();
+		listener.persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+	}
+
 	static partial void BuildShop(MainMenuScene s)
 	{
 		BuildBank(s);
+		BuildGarage(s);
+	}
+
+	// The garage: the selected model (a game model or the player's own), its purchase with
+	// Blueprints, its upgrades with Upgrades, and the way to edit it or load it.
+	static void BuildGarage(MainMenuScene s)
+	{
+		GameObject g = s.GarageMenu;
+		GarageMenu_Component garage = g.AddComponent<GarageMenu_Component>();
+		garage.Name = Label("Garage Name", g).gameObject;
+		garage.ColorWidget = garage.Name;
+		garage.ColorGame = Color.white;
+		garage.ColorPurchased = new Color(0, 1, 0, 1);
+		garage.ColorUser = new Color(0, 1, 1, 1);
+		garage.BuyGroup = Node("Garage Buy Group", g);
+		garage.BuyButton = SignalButton("Garage Buy", garage.BuyGroup, "PurchaseModel", g);
+		garage.PurchaseLabel = Label("Garage Price", garage.BuyGroup).gameObject;
+		garage.LockedIcon = Node("Garage Locked Icon", garage.BuyGroup);
+		garage.LockedLabel = Label("Garage Locked", garage.BuyGroup).gameObject;
+		garage.DirectBuyButton = SignalButton("Garage Direct Buy", garage.BuyGroup, "ModelPurchaseDirect", g);
+		garage.DirectBuyLabel = Label("Garage Direct Price", garage.DirectBuyButton).gameObject;
+		garage.DirectLabel = Label("Garage Direct Label", garage.BuyGroup).gameObject;
+		garage.OrLabel = Label("Garage Or", garage.BuyGroup).gameObject;
+		garage.BuyVariantButton = SignalButton("Garage Buy Variant", garage.BuyGroup, "EnterSubMenu", g);
+		garage.OwnGroup = Node("Garage Own Group", g);
+		garage.EditButton = SignalButton("Garage Edit", garage.OwnGroup, "EditFile", g);
+		garage.DeleteButton = SignalButton("Garage Delete", garage.OwnGroup, "DeleteFile", g);
+		garage.LoadoutButton = SignalButton("Garage Loadout", garage.OwnGroup, "EnterSubMenu", g);
+		garage.OwnVariantButton = SignalButton("Garage Variants", garage.OwnGroup, "EnterSubMenu", g);
+		garage.WeaponGroup = Node("Garage Weapon Group", g);
+		garage.WeaponsLabel = Label("Garage Weapons", garage.WeaponGroup).gameObject;
+		garage.ModelSelectTweeners = Node("Garage Model Select", g);
+		garage.SelectionFocusRelay = Node("Garage Focus Relay", g);
+		garage.CurrencyHUD = s.CurrencyHUD;
+		garage.WeaponLoadoutManager = s.WeaponLoadout;
+		garage.PromptSignalHandler = Node("Garage Delete Prompt", g);
+		garage.DeleteFilePromptText = new[] { "delete file message", "delete file" };
+		// The model files (the modelling area's file managers and list answer these signals).
+		garage.EditFileManager = Node("Garage Edit Files", g);
+		garage.LoadFileManager = Node("Garage Load Files", g);
+		garage.LoadSignalHandler = Node("Garage Load Handler", g);
+		garage.LoadSignal = "LoadModel";
+		garage.EditSignalHandler = Node("Garage Edit Handler", g);
+		garage.EditSignal = "EditModel";
+		garage.FileList = Node("Garage File List", g);
+
+		ModelPurchase_Component purchase = g.AddComponent<ModelPurchase_Component>();
+		purchase.CurrencyHUD = s.CurrencyHUD;
+		purchase.PriceLabel = garage.PurchaseLabel;
+		purchase.Notif = Node("Garage Buy Notif", garage.BuyGroup);
+		purchase.PromptSignalHandler = Node("ModelPurchasePrompt", g);
+		ListenString(g, "GarageModel", "Default", PersistentData.DataType.Temporary);
+		ListenInt(g, "Blueprints", "Default", PersistentData.DataType.Persistent);
+		s.Host.TraceEvents(g);
+
+		// Upgrades: the model's four levels, each bought with Upgrades; the group owns the graphs
+		// (it hears the buttons and "RefreshUpgrade").
+		GameObject upgrades = Node("Upgrade Menu", s.GarageUI);
+		GameObject group = Node("UpgradeGroup", upgrades);
+		UpgradePurchase_Component upgrade = group.AddComponent<UpgradePurchase_Component>();
+		upgrade.UpgradeMenu = upgrades;
+		upgrade.UpgradeGroup = group;
+		upgrade.CurrencyHUD = s.CurrencyHUD;
+		UpgradeStatus_Component status = group.AddComponent<UpgradeStatus_Component>();
+		foreach (string stat in new[] { "Damage", "Range", "Handling", "Durability" })
+		{
+			GameObject button = SignalButton("Buy" + stat, group, "Buy" + stat, group);
+			GameObject max = Node(stat + " Maxed", group);
+			GameObject label = Label(stat + " Cost", button).gameObject;
+			GameObject notif = Node(stat + " Notif", button);
+			GameObject slider = Node(stat + " Level", group);
+			slider.AddComponent<UISlider>();
+			switch (stat)
+			{
+				case "Damage": upgrade.DamageButton = button; upgrade.DamageButtonMax = max; upgrade.DamageLabel = label; upgrade.DamageNotif = notif; status.DamageSlider = slider; break;
+				case "Range": upgrade.RangeButton = button; upgrade.RangeButtonMax = max; upgrade.RangeLabel = label; upgrade.RangeNotif = notif; status.RangeSlider = slider; break;
+				case "Handling": upgrade.HandlingButton = button; upgrade.HandlingButtonMax = max; upgrade.HandlingLabel = label; upgrade.HandlingNotif = notif; status.HandlingSlider = slider; break;
+				default: upgrade.DurabilityButton = button; upgrade.DurabilityButtonMax = max; upgrade.DurabilityLabel = label; upgrade.DurabilityNotif = notif; status.DurabilitySlider = slider; break;
+			}
+		}
+		upgrades.SetActive(false);
+		s.Host.TraceEvents(group);
 	}
 
 	// The bank: the HUD's "OpenBank" opens the bank menu, which lists one item per product; its buy
@@ -68,5 +163,6 @@ public static partial class Scenes
 		handler.AndroidConsumableProductIDs = new[] { "coins_1", "coins_2", "coins_3" };
 		handler.GarageMenu = s.GarageMenu;
 		s.Host.TraceEvents(s.Bank);
+		s.Host.TraceEvents(s.CurrencyHUD);
 	}
 }

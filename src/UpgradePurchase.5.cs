@@ -452,8 +452,8 @@ public partial class UpgradePurchase : uScriptLogic
         //if CompareValues.GreaterThanOrEqualTo Value Pin True Output Pin(0)
         if ( logic_uScriptCon_CompareInt_Greater_Than_Or_Equal_To_Out_49 == true )
         {
+            this.Relay_In_224();
         }
-        this.Relay_In_224();
         if ( logic_uScriptCon_CompareInt_Less_Than_Out_49 == true )
         {
             this.Relay_SendCustomEvent_96();
@@ -506,7 +506,7 @@ public partial class UpgradePurchase : uScriptLogic
     private void Relay_In_60()
     {
         //pass the data to the interface for logic_uScriptCon_CompareInt
-        this.logic_uScriptCon_CompareInt_A_60 = 8888;
+        this.logic_uScriptCon_CompareInt_A_60 = this.local_UP_System_Int32;
         this.logic_uScriptCon_CompareInt_B_60 = this.local_HandlingCost_System_Int32;
         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_60.In(logic_uScriptCon_CompareInt_A_60, logic_uScriptCon_CompareInt_B_60);
         //pass the out value data bool
@@ -588,7 +588,7 @@ public partial class UpgradePurchase : uScriptLogic
     private void Relay_In_70()
     {
         //pass the data to the interface for logic_uScriptCon_CompareInt
-        this.logic_uScriptCon_CompareInt_A_70 = 8888;
+        this.logic_uScriptCon_CompareInt_A_70 = this.local_UP_System_Int32;
         this.logic_uScriptCon_CompareInt_B_70 = this.local_DurabilityCost_System_Int32;
         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_70.In(logic_uScriptCon_CompareInt_A_70, logic_uScriptCon_CompareInt_B_70);
         //pass the out value data bool
@@ -669,7 +669,7 @@ public partial class UpgradePurchase : uScriptLogic
     private void Relay_In_80()
     {
         //pass the data to the interface for logic_uScriptCon_CompareInt
-        this.logic_uScriptCon_CompareInt_A_80 = 8888;
+        this.logic_uScriptCon_CompareInt_A_80 = this.local_UP_System_Int32;
         this.logic_uScriptCon_CompareInt_B_80 = this.local_DamageCost_System_Int32;
         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_80.In(logic_uScriptCon_CompareInt_A_80, logic_uScriptCon_CompareInt_B_80);
         //pass the out value data bool

@@ -64,5 +64,61 @@ public class ShopTests
 		Buy("coin_doubler");
 		Assert.True(Data.GetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, false));
 		Assert.Contains("Display Prompt: iap succeed message,iap succeed", events);
+		// The store keeps what is not consumed (a later start restores it): leave it empty for
+		// the other tests.
+		GoogleIAB.consumeProduct("starter_pack");
+		GoogleIAB.consumeProduct("coin_doubler");
+	}
+
+	static void Signal(string target, string signal)
+	{
+		GameObject go = GameObject.Find(target);
+		go.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(go, signal);
+		Player.Frame();
+	}
+
+	// A game model is bought with Blueprints (too few: the prompt offers the bank), then upgraded
+	// with Upgrades level by level up to the maximum.
+	[Fact]
+	public void GarageBuysTheModelWithBlueprintsAndUpgradesItToTheMaximum()
+	{
+		Host host = Run.Start();
+		List<string> events = Events();
+		host.Run("eventdata SelectGameModel Racer");
+		host.Run("click Garage Buy");
+		Assert.Contains("Display Confirm", events);
+		Assert.False(Data.GetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, false));
+		Signal("ModelPurchasePrompt", "PopUp Positive");
+		Assert.True(host.Saw("signal OpenBank -> CurrencyHUD"));
+
+		SetInt("Default", "Blueprints", 5);
+		host.Run("click Garage Buy");
+		Player.Frames(3);
+		Assert.True(Data.GetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, false));
+		Assert.Equal(2, Int("Default", "Blueprints"));
+
+		// Too few Upgrades for any stat: the prompt, nothing taken, no level raised.
+		GameObject.Find("Garage UI").transform.Find("Upgrade Menu").gameObject.SetActive(true);
+		SetInt("Default", "Upgrades", 1);
+		events.Clear();
+		foreach (string stat in new[] { "Damage", "Range", "Handling", "Durability" })
+		{
+			host.Run("click Buy" + stat);
+			Assert.Equal(0, Int("Racer", "Level" + stat));
+		}
+		Assert.Equal(1, Int("Default", "Upgrades"));
+		Assert.Equal(4, events.FindAll(e => e == "Display Confirm").Count);
+
+		// Each level costs its own price, up to the maximum (6), where the button gives way.
+		SetInt("Default", "Upgrades", 50);
+		for (int i = 0; i < 6; i++) host.Run("click BuyDamage");
+		host.Run("click BuyHandling");
+		Assert.Equal(6, Int("Racer", "LevelDamage"));
+		Assert.Equal(1, Int("Racer", "LevelHandling"));
+		Assert.Equal(50 - (2 + 4 + 6 + 8 + 10 + 12) - 2, Int("Default", "Upgrades"));
+		Assert.Null(GameObject.Find("BuyDamage"));
+		Signal("UpgradeGroup", "BuyDamage");
+		Assert.Equal(6, Int("Racer", "LevelDamage"));
+		Assert.Equal(6, Int("Default", "Upgrades"));
 	}
 }
