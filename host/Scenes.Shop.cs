@@ -40,6 +40,7 @@ public static partial class Scenes
 	{
 		BuildBank(s);
 		BuildGarage(s);
+		BuildLoadout(s);
 	}
 
 	// The garage: the selected model (a game model or the player's own), its purchase with
@@ -164,5 +165,75 @@ public static partial class Scenes
 		handler.GarageMenu = s.GarageMenu;
 		s.Host.TraceEvents(s.Bank);
 		s.Host.TraceEvents(s.CurrencyHUD);
+	}
+
+	// The garage's weapon loadout: slot, weapon type and variant buttons under the loadout menu
+	// (their events go to its children), and the shared WeaponLoadout that loads and saves the
+	// model's slot -> weapon map.
+	static void BuildLoadout(MainMenuScene s)
+	{
+		WeaponLoadout_Component loadout = s.WeaponLoadout.GetComponent<WeaponLoadout_Component>() ?? s.WeaponLoadout.AddComponent<WeaponLoadout_Component>();
+		// The garage's questions and choices ("GetPointCount", "SetCurrentType" ...) go to it.
+		if (loadout.ManipulationSignalRoot == null) loadout.ManipulationSignalRoot = s.WeaponLoadout;
+		if (string.IsNullOrEmpty(loadout.ModelDataCollection)) loadout.ModelDataCollection = "GameplayCounts";
+		string[] sprites = { "weapon0", "weapon1", "weapon2", "weapon3" };
+
+		GameObject menu = Node("Loadout Menu", s.GarageUI);
+		LoadoutController_Component controller = menu.AddComponent<LoadoutController_Component>();
+		controller.WeaponLoadoutManager = s.WeaponLoadout;
+		controller.SlotLabel = Label("Loadout Slot", menu).gameObject;
+		controller.WeaponType = Node("Loadout Types", menu);
+		controller.WeaponVariant = Node("Loadout Variants", menu);
+		controller.PreviewConfig = Node("Loadout Preview Config", menu);
+		for (int i = 0; i < 3; i++)
+		{
+			GameObject slot = Node("Slot" + i, menu);
+			slot.AddComponent<UISprite>();
+			slot.AddComponent<BoxCollider>();
+			slot.AddComponent<UIButton>();
+			LoadoutSlotButton_Component button = slot.AddComponent<LoadoutSlotButton_Component>();
+			button.Button = slot;
+			button.MySlot = i;
+			button.Highlight = Node("Slot" + i + " Highlight", slot);
+			button.Icon = Node("Slot" + i + " Icon", slot);
+			button.Icon.AddComponent<UISprite>();
+			button.SelectionEventRoot = menu;
+			button.WeaponSpriteNames = sprites;
+			button.DefaultWepSprite = "weapon0";
+			button.WeaponLoadoutManager = s.WeaponLoadout;
+		}
+		for (int i = 0; i < sprites.Length; i++)
+		{
+			GameObject type = SignalButton("Type" + i, controller.WeaponType, "Select", null);
+			type.GetComponent<ButtonSignal_Component>().SignalTarget = type;
+			LoadoutTypeButton_Component button = type.AddComponent<LoadoutTypeButton_Component>();
+			button.MyType = i;
+			button.Highlight = Node("Type" + i + " Highlight", type);
+			button.NameLabel = Label("Type" + i + " Name", type).gameObject;
+			button.DetailsLabel = Label("Type" + i + " Details", type).gameObject;
+			button.StatLabel = Label("Type" + i + " Stat", type).gameObject;
+			button.Count = Label("Type" + i + " Count", type).gameObject;
+			button.Notif = Node("Type" + i + " Notif", type);
+			button.SelectionEventRoot = menu;
+			button.WeaponSpriteNames = sprites;
+			button.DefaultWepSprite = "weapon0";
+		}
+		for (int i = 0; i < 3; i++)
+		{
+			GameObject variant = SignalButton("Variant" + i, controller.WeaponVariant, "Select", null);
+			variant.GetComponent<ButtonSignal_Component>().SignalTarget = variant;
+			LoadoutVariantButton_Component button = variant.AddComponent<LoadoutVariantButton_Component>();
+			button.MyVariant = i;
+			button.Highlight = Node("Variant" + i + " Highlight", variant);
+			button.Icon = Node("Variant" + i + " Icon", variant);
+			button.Icon.AddComponent<UISprite>();
+			button.Notif = Node("Variant" + i + " Notif", variant);
+			button.SelectionEventRoot = menu;
+			button.WeaponSpriteNames = sprites;
+		}
+		GameObject confirm = SignalButton("Loadout Confirm", menu, "LoadoutConfirm", menu);
+		menu.SetActive(false);
+		s.Host.TraceEvents(menu);
+		s.Host.TraceEvents(s.WeaponLoadout);
 	}
 }

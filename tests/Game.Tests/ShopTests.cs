@@ -121,4 +121,61 @@ public class ShopTests
 		Assert.Equal(6, Int("Racer", "LevelDamage"));
 		Assert.Equal(6, Int("Default", "Upgrades"));
 	}
+
+	static GameObject Hidden(string parent, string child)
+	{
+		return GameObject.Find(parent).transform.Find(child).gameObject;
+	}
+
+	// The player leaves the game (pausing saves its data), and it starts again on the same device.
+	static Host Restart(Host host)
+	{
+		host.Run("pause on");
+		host = new Host(Player.DataFolder, true) { Out = TextWriter.Null };
+		host.Start();
+		Assert.True(host.RunUntil("event LoadComplete", 3000), string.Join(" | ", host.Trace));
+		return host;
+	}
+
+	// Opens the garage's loadout for model (the menu's opening as its MenuHandler tells it) and
+	// records the slot, type and variant events the loadout's buttons send.
+	static List<string> OpenLoadout(Host host, string model)
+	{
+		host.Run("eventdata SelectGameModel " + model);
+		GameObject menu = Hidden("Garage UI", "Loadout Menu");
+		menu.SetActive(true);
+		List<string> seen = new List<string>();
+		GameObject listener = Scenes.Node("Test Loadout Listener", menu);
+		listener.AddComponent<uScript_CustomEventInt>().OnCustomEventInt += (sender, e) => seen.Add(e.EventName + " " + e.EventData);
+		Signal("Loadout Menu", "MenuOpened");
+		Player.Frames(2);
+		return seen;
+	}
+
+	// Pick a slot, a weapon type and a variant the player owns, confirm: the model's slot ->
+	// weapon map is saved, and after a restart the slot gives back the same weapon.
+	[Fact]
+	public void LoadoutSavesTheSlotWeaponMapAndTheNextStartLoadsIt()
+	{
+		Host host = Run.Start();
+		SetInt("WeaponInventory", "WeaponType2", 1);
+		SetInt("WeaponInventoryVariants", "WeaponType2V1", 1);
+		OpenLoadout(host, "Racer");
+		host.Run("click Slot1");
+		host.Run("click Type3");
+		Assert.False(host.Saw("event VariantSelected"), "a weapon the player lacks cannot be picked");
+		host.Run("click Type2");
+		host.Run("click Variant1");
+		host.Run("click Loadout Confirm");
+		Assert.True(host.Saw("signal SaveLoadout -> WeaponLoadout"));
+
+		host = Restart(host);
+		List<string> events = OpenLoadout(host, "Racer");
+		host.Run("click Slot0");
+		Assert.Equal("TypeSelected 0", events[events.Count - 1]);
+		host.Run("click Slot1");
+		Assert.Equal(new[] { "SlotSelected 1", "TypeSelected 2" }, events.GetRange(events.Count - 2, 2));
+		host.Run("click Type2");
+		Assert.Equal("VariantSelected 1", events.FindLast(e => e.StartsWith("VariantSelected")));
+	}
 }
