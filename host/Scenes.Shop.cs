@@ -36,11 +36,26 @@ public static partial class Scenes
 		listener.persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
 	}
 
+	// An item of the bank: the product's title, description and price, and the button that buys it.
+	static GameObject BankItem(string productId, string name, GameObject parent)
+	{
+		GameObject item = Node(name, parent);
+		BankItem_Component bankItem = item.AddComponent<BankItem_Component>();
+		bankItem.ProductId = productId;
+		bankItem.BankItemObj = item;
+		bankItem.NameLabel = Label(name + " Name", item).gameObject;
+		bankItem.DescLabel = Label(name + " Desc", item).gameObject;
+		bankItem.PriceLabel = Label(name + " Price", item).gameObject;
+		bankItem.BuyButton = SignalButton(name + " Buy", item, "PurchaseCoins", item);
+		return item;
+	}
+
 	static partial void BuildShop(MainMenuScene s)
 	{
 		BuildBank(s);
 		BuildGarage(s);
 		BuildLoadout(s);
+		BuildPrizes(s);
 	}
 
 	// The garage: the selected model (a game model or the player's own), its purchase with
@@ -146,17 +161,7 @@ public static partial class Scenes
 		bank.CurrencyHUD = s.CurrencyHUD;
 		bank.BankMenuPanel = panel;
 		bank.CurrencyHUDPanel = hudPanel;
-		foreach (string id in Products)
-		{
-			GameObject item = Node("Bank " + id, panel);
-			BankItem_Component bankItem = item.AddComponent<BankItem_Component>();
-			bankItem.ProductId = id;
-			bankItem.BankItemObj = item;
-			bankItem.NameLabel = Label("Bank " + id + " Name", item).gameObject;
-			bankItem.DescLabel = Label("Bank " + id + " Desc", item).gameObject;
-			bankItem.PriceLabel = Label("Bank " + id + " Price", item).gameObject;
-			bankItem.BuyButton = SignalButton("Bank " + id + " Buy", item, "PurchaseCoins", item);
-		}
+		foreach (string id in Products) BankItem(id, "Bank " + id, panel);
 
 		GameObject iap = Node("IAPHandler", s.MainMenuUI);
 		IAPHandler_Component handler = iap.AddComponent<IAPHandler_Component>();
@@ -235,5 +240,142 @@ public static partial class Scenes
 		menu.SetActive(false);
 		s.Host.TraceEvents(menu);
 		s.Host.TraceEvents(s.WeaponLoadout);
+	}
+
+	// A tween of group on go (the prize cards' deal and flip animations; only the group matters).
+	static void Tween(GameObject go, int group, bool playing)
+	{
+		TweenTransform tween = go.AddComponent<TweenTransform>();
+		tween.tweenGroup = group;
+		tween.duration = 0.25f;
+		tween.enabled = playing;
+	}
+
+	// A prize of the pack: what PrizeAward adds when a card draws it.
+	static PrizeAward_Component Prize(GameObject category, string name, string key, string collection, int quantity)
+	{
+		PrizeAward_Component award = Node(name, category).AddComponent<PrizeAward_Component>();
+		award.Key = key;
+		award.Collection = collection;
+		award.DataType = PersistentData.DataType.Persistent;
+		award.Quantity = quantity;
+		award.CatLocalizeKey = name;
+		award.DescLocalizeKey = name;
+		award.IconName = name;
+		return award;
+	}
+
+	// Prize packs: the shop's packs (bought with coins, or free when their timer has run), the
+	// prize menu whose face-down cards are dealt and turned, and the pool that draws each card's
+	// rarity, category and prize.
+	static void BuildPrizes(MainMenuScene s)
+	{
+		GameObject prizeMenu = Node("PrizeMenu", s.MainMenuUI);
+		GameObject panel = Node("Prize Panel", prizeMenu);
+		GameObject pool = Node("PrizePool", prizeMenu);
+		PrizeMenu_Component menu = prizeMenu.AddComponent<PrizeMenu_Component>();
+		menu.PrizeMenuPanel = panel;
+		menu.Header = Label("Prize Header", panel).gameObject;
+		menu.RarityLabel = Label("Prize Rarity", panel).gameObject;
+		menu.OKButton = SignalButton("Prize OK", panel, "MenuClose", prizeMenu);
+		GameObject[] open = new GameObject[4], closed = new GameObject[4];
+		for (int i = 0; i < 4; i++)
+		{
+			GameObject item = open[i] = Node("Prize" + (i + 1), panel);
+			PrizeItem_Component shown = item.AddComponent<PrizeItem_Component>();
+			shown.CatLabel = Label("Prize" + (i + 1) + " Category", item).gameObject;
+			shown.DescLabel = Label("Prize" + (i + 1) + " Description", item).gameObject;
+			shown.QtyLabel = Label("Prize" + (i + 1) + " Quantity", item).gameObject;
+			shown.RarityLabel = Label("Prize" + (i + 1) + " Rarity", item).gameObject;
+			shown.Rarity = Node("Prize" + (i + 1) + " Rarity Icon", item);
+			shown.RarityBanner = Node("Prize" + (i + 1) + " Banner", item);
+			shown.Icon = Node("Prize" + (i + 1) + " Icon", item);
+			shown.Icon.AddComponent<UISprite>();
+			item.SetActive(false);
+			GameObject card = closed[i] = SignalButton("Prize" + (i + 1) + "Closed", panel, "Open", null);
+			card.GetComponent<ButtonSignal_Component>().SignalTarget = card;
+			Tween(card, 1, true);
+			Tween(card, 3, false);
+			PrizeClosed_Component back = card.AddComponent<PrizeClosed_Component>();
+			back.PrizeItem = item;
+			back.PrizeMenu = prizeMenu;
+			back.PrizePool = pool;
+			card.SetActive(false);
+		}
+		menu.Prize1 = open[0]; menu.Prize2 = open[1]; menu.Prize3 = open[2]; menu.Prize4 = open[3];
+		menu.Prize1Closed = closed[0]; menu.Prize2Closed = closed[1]; menu.Prize3Closed = closed[2]; menu.Prize4Closed = closed[3];
+		panel.SetActive(false);
+
+		// The pool: a rarity each card, then a category of that rarity, then one of its prizes.
+		PrizeRaritySelect_Component rarity = pool.AddComponent<PrizeRaritySelect_Component>();
+		rarity.Rarity1CommonPercent = 60; rarity.Rarity2RarePercent = 25; rarity.Rarity3EpicPercent = 10; rarity.Rarity4LegendaryPercent = 5;
+		string[] rarities = { "Common", "Rare", "Epic", "Legendary" };
+		for (int r = 0; r < rarities.Length; r++)
+		{
+			GameObject level = Node("Rarity" + (r + 1) + rarities[r], pool);
+			PrizeCategorySelect_Component categories = level.AddComponent<PrizeCategorySelect_Component>();
+			int n = r + 1;
+			GameObject coins = Node(rarities[r] + " Coins", level), blueprints = Node(rarities[r] + " Blueprints", level),
+				upgrades = Node(rarities[r] + " Upgrades", level), weapons = Node(rarities[r] + " Weapons", level),
+				variants = Node(rarities[r] + " Weapon Variants", level), models = Node(rarities[r] + " Models", level),
+				powerups = Node(rarities[r] + " Powerups", level);
+			Prize(coins, rarities[r] + " coins", "Coins", "Default", 100 * n);
+			Prize(blueprints, rarities[r] + " blueprints", "Blueprints", "Default", n);
+			Prize(upgrades, rarities[r] + " upgrades", "Upgrades", "Default", 5 * n);
+			Prize(weapons, rarities[r] + " weapon", "WeaponType" + n, "WeaponInventory", 1).IsWeapon = true;
+			PrizeAward_Component variant = Prize(variants, rarities[r] + " weapon variant", "WeaponType" + n + "V1", "WeaponInventoryVariants", 1);
+			variant.IsWeaponVariant = true;
+			variant.VariantBaseWeapon = "WeaponType" + n;
+			Prize(models, rarities[r] + " model", "Racer", "PurchasedModels", 1).IsVariant = true;
+			Prize(powerups, rarities[r] + " shield", "Shield", "PowerupInventory", n).IsPowerup = true;
+			categories.Cat1 = coins; categories.Cat1Percent = 30;
+			categories.Cat2 = blueprints; categories.Cat2Percent = 15;
+			categories.Cat3 = upgrades; categories.Cat3Percent = 20;
+			categories.Cat4 = powerups; categories.Cat4Percent = 15;
+			categories.Cat5 = variants; categories.Cat5Percent = 5;
+			categories.Cat6 = models; categories.Cat6Percent = 5;
+			categories.Cat7 = coins; categories.Cat7Percent = 0;
+			categories.Cat8 = weapons; categories.Cat8Percent = 10;
+			categories.Powerups = powerups;
+			switch (r)
+			{
+				case 0: rarity.Rarity1Common = level; break;
+				case 1: rarity.Rarity2Rare = level; break;
+				case 2: rarity.Rarity3Epic = level; break;
+				default: rarity.Rarity4Legendary = level; break;
+			}
+		}
+
+		// The shop's packs: a mini pack (two cards) and a full pack (four cards, free now and then).
+		GameObject shop = Node("Prize Shop", s.MainMenuUI);
+		GameObject shopPanel = Node("Prize Shop Panel", shop);
+		// The coins the packs offer when the player has too few.
+		GameObject buyCoins = BankItem(Products[0], "Prize Shop Coins", shopPanel);
+		string[] packs = { "Mini", "Full" };
+		for (int i = 0; i < packs.Length; i++)
+		{
+			GameObject pack = Node(packs[i] + "Pack", shopPanel);
+			ShopItem_Component item = pack.AddComponent<ShopItem_Component>();
+			item.PackNumber = (i + 1).ToString();
+			item.Cards = i == 0 ? 2 : 4;
+			item.FreeEventually = i == 1;
+			item.TimeKey = i == 0 ? "FreeGiftTime" : "FreeGiftTimeFull";
+			item.GiftIndexKey = i == 0 ? "GiftTimeIndex" : "GiftTimeIndexFull";
+			item.BuyButton = SignalButton(packs[i] + " Pack Buy", pack, "Purchase", pack);
+			item.BuyLabel = Label(packs[i] + " Pack Price", item.BuyButton).gameObject;
+			item.FreeButton = SignalButton(packs[i] + " Pack Free", pack, "PurchaseFree", pack);
+			item.FreeLabel = Label(packs[i] + " Pack Free Label", item.FreeButton).gameObject;
+			item.FreeSlider = Node(packs[i] + " Pack Free Timer", pack);
+			item.FreeSlider.AddComponent<UISlider>();
+			item.Timer = Label(packs[i] + " Pack Timer", pack).gameObject;
+			item.Notif = Node(packs[i] + " Pack Notif", pack);
+			item.PrizeMenu = prizeMenu;
+			item.ReturnToMenu = shop;
+			item.OwnerMenu = shop;
+			item.BankItem1 = buyCoins;
+		}
+		shopPanel.SetActive(false);
+		s.Host.TraceEvents(prizeMenu);
+		s.Host.TraceEvents(shop);
 	}
 }

@@ -981,15 +981,15 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_TurnOn_0()
     {
-        {int i=0; if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize1Closed;}
+        int i=0;{ if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize1Closed;}
         
-        {int i=0; if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize2Closed;}
+        { if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize2Closed;}
         
-        {int i=0; if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize3Closed;}
+        { if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize3Closed;}
         
-        {int i=0; if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize4Closed;}
+        { if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize4Closed;}
         
-        {int i=0; if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Header;}
+        { if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Header;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_0.TurnOn( logic_uScriptAct_Toggle_Target_0, logic_uScriptAct_Toggle_IgnoreChildren_0 );
         logic_uScriptAct_Toggle_Out_0 = logic_uScriptAct_Toggle_uScriptAct_Toggle_0.Out;
         
@@ -1008,15 +1008,15 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_TurnOff_0()
     {
-        {int i=0; if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize1Closed;}
+        int i=0;{ if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize1Closed;}
         
-        {int i=0; if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize2Closed;}
+        { if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize2Closed;}
         
-        {int i=0; if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize3Closed;}
+        { if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize3Closed;}
         
-        {int i=0; if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize4Closed;}
+        { if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize4Closed;}
         
-        {int i=0; if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Header;}
+        { if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Header;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_0.TurnOff( logic_uScriptAct_Toggle_Target_0, logic_uScriptAct_Toggle_IgnoreChildren_0 );
         logic_uScriptAct_Toggle_Out_0 = logic_uScriptAct_Toggle_uScriptAct_Toggle_0.Out;
         
@@ -1032,15 +1032,15 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_Toggle_0()
     {
-        {int i=0; if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize1Closed;}
+        int i=0;{ if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize1Closed;}
         
-        {int i=0; if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize2Closed;}
+        { if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize2Closed;}
         
-        {int i=0; if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize3Closed;}
+        { if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize3Closed;}
         
-        {int i=0; if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize4Closed;}
+        { if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Prize4Closed;}
         
-        {int i=0; if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Header;}
+        { if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_0.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_0, i + 1 ); } logic_uScriptAct_Toggle_Target_0[i++] = Header;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_0.Toggle( logic_uScriptAct_Toggle_Target_0, logic_uScriptAct_Toggle_IgnoreChildren_0 );
         logic_uScriptAct_Toggle_Out_0 = logic_uScriptAct_Toggle_uScriptAct_Toggle_0.Out;
         
@@ -1068,15 +1068,15 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_TurnOn_6()
     {
-        {int i=0; if ( Prize1_previous != Prize1 || false == m_RegisteredForEvents ) { Prize1_previous = Prize1;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize1;}
+        int i=0;{ if ( Prize1_previous != Prize1 || false == m_RegisteredForEvents ) { Prize1_previous = Prize1;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize1;}
         
-        {int i=0; if ( Prize2_previous != Prize2 || false == m_RegisteredForEvents ) { Prize2_previous = Prize2;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize2;}
+        { if ( Prize2_previous != Prize2 || false == m_RegisteredForEvents ) { Prize2_previous = Prize2;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize2;}
         
-        {int i=0; if ( Prize3_previous != Prize3 || false == m_RegisteredForEvents ) { Prize3_previous = Prize3;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize3;}
+        { if ( Prize3_previous != Prize3 || false == m_RegisteredForEvents ) { Prize3_previous = Prize3;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize3;}
         
-        {int i=0; if ( Prize4_previous != Prize4 || false == m_RegisteredForEvents ) { Prize4_previous = Prize4;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize4;}
+        { if ( Prize4_previous != Prize4 || false == m_RegisteredForEvents ) { Prize4_previous = Prize4;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize4;}
         
-        {int i=0; if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = OKButton;}
+        { if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = OKButton;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_6.TurnOn( logic_uScriptAct_Toggle_Target_6, logic_uScriptAct_Toggle_IgnoreChildren_6 );
         logic_uScriptAct_Toggle_Out_6 = logic_uScriptAct_Toggle_uScriptAct_Toggle_6.Out;
         
@@ -1088,15 +1088,15 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_TurnOff_6()
     {
-        {int i=0; if ( Prize1_previous != Prize1 || false == m_RegisteredForEvents ) { Prize1_previous = Prize1;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize1;}
+        int i=0;{ if ( Prize1_previous != Prize1 || false == m_RegisteredForEvents ) { Prize1_previous = Prize1;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize1;}
         
-        {int i=0; if ( Prize2_previous != Prize2 || false == m_RegisteredForEvents ) { Prize2_previous = Prize2;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize2;}
+        { if ( Prize2_previous != Prize2 || false == m_RegisteredForEvents ) { Prize2_previous = Prize2;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize2;}
         
-        {int i=0; if ( Prize3_previous != Prize3 || false == m_RegisteredForEvents ) { Prize3_previous = Prize3;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize3;}
+        { if ( Prize3_previous != Prize3 || false == m_RegisteredForEvents ) { Prize3_previous = Prize3;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize3;}
         
-        {int i=0; if ( Prize4_previous != Prize4 || false == m_RegisteredForEvents ) { Prize4_previous = Prize4;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize4;}
+        { if ( Prize4_previous != Prize4 || false == m_RegisteredForEvents ) { Prize4_previous = Prize4;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize4;}
         
-        {int i=0; if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = OKButton;}
+        { if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = OKButton;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_6.TurnOff( logic_uScriptAct_Toggle_Target_6, logic_uScriptAct_Toggle_IgnoreChildren_6 );
         logic_uScriptAct_Toggle_Out_6 = logic_uScriptAct_Toggle_uScriptAct_Toggle_6.Out;
         
@@ -1108,15 +1108,15 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_Toggle_6()
     {
-        {int i=0; if ( Prize1_previous != Prize1 || false == m_RegisteredForEvents ) { Prize1_previous = Prize1;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize1;}
+        int i=0;{ if ( Prize1_previous != Prize1 || false == m_RegisteredForEvents ) { Prize1_previous = Prize1;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize1;}
         
-        {int i=0; if ( Prize2_previous != Prize2 || false == m_RegisteredForEvents ) { Prize2_previous = Prize2;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize2;}
+        { if ( Prize2_previous != Prize2 || false == m_RegisteredForEvents ) { Prize2_previous = Prize2;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize2;}
         
-        {int i=0; if ( Prize3_previous != Prize3 || false == m_RegisteredForEvents ) { Prize3_previous = Prize3;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize3;}
+        { if ( Prize3_previous != Prize3 || false == m_RegisteredForEvents ) { Prize3_previous = Prize3;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize3;}
         
-        {int i=0; if ( Prize4_previous != Prize4 || false == m_RegisteredForEvents ) { Prize4_previous = Prize4;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize4;}
+        { if ( Prize4_previous != Prize4 || false == m_RegisteredForEvents ) { Prize4_previous = Prize4;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = Prize4;}
         
-        {int i=0; if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = OKButton;}
+        { if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_Toggle_Target_6.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_6, i + 1 ); } logic_uScriptAct_Toggle_Target_6[i++] = OKButton;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_6.Toggle( logic_uScriptAct_Toggle_Target_6, logic_uScriptAct_Toggle_IgnoreChildren_6 );
         logic_uScriptAct_Toggle_Out_6 = logic_uScriptAct_Toggle_uScriptAct_Toggle_6.Out;
         
@@ -1128,13 +1128,13 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_In_10()
     {
-        {int i=0; if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10[i++] = Prize2Closed;}
+        int i=0;{ if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10[i++] = Prize2Closed;}
         
-        {int i=0; if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10[i++] = Prize3Closed;}
+        { if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10[i++] = Prize3Closed;}
         
-        {int i=0; if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10[i++] = Prize4Closed;}
+        { if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10[i++] = Prize4Closed;}
         
-        {int i=0; if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10[i++] = Prize1Closed;}
+        { if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10[i++] = Prize1Closed;}
         // The closed cards are reset in tween group 3 and sampled at their start. Their tweeners
         // are not re-enabled, so they stay still until something else starts them.
         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_10.In( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_10, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_10, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_10, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_10, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_10 );
@@ -1163,13 +1163,13 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_In_17()
     {
-        {int i=0; if ( Prize1_previous != Prize1 || false == m_RegisteredForEvents ) { Prize1_previous = Prize1;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17[i++] = Prize1;}
+        int i=0;{ if ( Prize1_previous != Prize1 || false == m_RegisteredForEvents ) { Prize1_previous = Prize1;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17[i++] = Prize1;}
         
-        {int i=0; if ( Prize2_previous != Prize2 || false == m_RegisteredForEvents ) { Prize2_previous = Prize2;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17[i++] = Prize2;}
+        { if ( Prize2_previous != Prize2 || false == m_RegisteredForEvents ) { Prize2_previous = Prize2;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17[i++] = Prize2;}
         
-        {int i=0; if ( Prize3_previous != Prize3 || false == m_RegisteredForEvents ) { Prize3_previous = Prize3;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17[i++] = Prize3;}
+        { if ( Prize3_previous != Prize3 || false == m_RegisteredForEvents ) { Prize3_previous = Prize3;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17[i++] = Prize3;}
         
-        {int i=0; if ( Prize4_previous != Prize4 || false == m_RegisteredForEvents ) { Prize4_previous = Prize4;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17[i++] = Prize4;}
+        { if ( Prize4_previous != Prize4 || false == m_RegisteredForEvents ) { Prize4_previous = Prize4;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17[i++] = Prize4;}
         // The open cards are reset in group 0 and their tweeners are re-enabled. The header and OK
         // button are then reset in group 0 without being re-enabled.
         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_17.In( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_17, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_17, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_17, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_17, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_17 );
@@ -1284,9 +1284,9 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_In_36()
     {
-        {int i=0; if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36[i++] = Header;}
+        int i=0;{ if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36[i++] = Header;}
         
-        {int i=0; if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36[i++] = OKButton;}
+        { if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36[i++] = OKButton;}
         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_36.In( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_36, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_36, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_36, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_36, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_36 );
         logic_uScriptAct_NGUI_ResetUITweeners_Out_36 = logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_36.Out;
         
@@ -1298,9 +1298,9 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_In_37()
     {
-        {int i=0; if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37[i++] = Header;}
+        int i=0;{ if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37[i++] = Header;}
         
-        {int i=0; if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37[i++] = OKButton;}
+        { if ( OKButton_previous != OKButton || false == m_RegisteredForEvents ) { OKButton_previous = OKButton;}if ( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37, i + 1 ); } logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37[i++] = OKButton;}
         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_37.In( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_37, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_37, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_37, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_37, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_37 );
         logic_uScriptAct_NGUI_ResetUITweeners_Out_37 = logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_37.Out;
     }
@@ -1398,11 +1398,11 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_TurnOn_54()
     {
-        {int i=0; if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize3Closed;}
+        int i=0;{ if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize3Closed;}
         
-        {int i=0; if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize2Closed;}
+        { if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize2Closed;}
         
-        {int i=0; if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Header;}
+        { if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Header;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_54.TurnOn( logic_uScriptAct_Toggle_Target_54, logic_uScriptAct_Toggle_IgnoreChildren_54 );
         logic_uScriptAct_Toggle_Out_54 = logic_uScriptAct_Toggle_uScriptAct_Toggle_54.Out;
         
@@ -1414,11 +1414,11 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_TurnOff_54()
     {
-        {int i=0; if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize3Closed;}
+        int i=0;{ if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize3Closed;}
         
-        {int i=0; if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize2Closed;}
+        { if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize2Closed;}
         
-        {int i=0; if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Header;}
+        { if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Header;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_54.TurnOff( logic_uScriptAct_Toggle_Target_54, logic_uScriptAct_Toggle_IgnoreChildren_54 );
         logic_uScriptAct_Toggle_Out_54 = logic_uScriptAct_Toggle_uScriptAct_Toggle_54.Out;
         
@@ -1430,11 +1430,11 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_Toggle_54()
     {
-        {int i=0; if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize3Closed;}
+        int i=0;{ if ( Prize3Closed_previous != Prize3Closed || false == m_RegisteredForEvents ) { Prize3Closed_previous = Prize3Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize3Closed;}
         
-        {int i=0; if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize2Closed;}
+        { if ( Prize2Closed_previous != Prize2Closed || false == m_RegisteredForEvents ) { Prize2Closed_previous = Prize2Closed;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Prize2Closed;}
         
-        {int i=0; if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Header;}
+        { if ( Header_previous != Header || false == m_RegisteredForEvents ) { Header_previous = Header;}if ( logic_uScriptAct_Toggle_Target_54.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_54, i + 1 ); } logic_uScriptAct_Toggle_Target_54[i++] = Header;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_54.Toggle( logic_uScriptAct_Toggle_Target_54, logic_uScriptAct_Toggle_IgnoreChildren_54 );
         logic_uScriptAct_Toggle_Out_54 = logic_uScriptAct_Toggle_uScriptAct_Toggle_54.Out;
         
@@ -1458,9 +1458,9 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_TurnOn_56()
     {
-        {int i=0; if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize1Closed;}
+        int i=0;{ if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize1Closed;}
         
-        {int i=0; if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize4Closed;}
+        { if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize4Closed;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_56.TurnOn( logic_uScriptAct_Toggle_Target_56, logic_uScriptAct_Toggle_IgnoreChildren_56 );
         logic_uScriptAct_Toggle_Out_56 = logic_uScriptAct_Toggle_uScriptAct_Toggle_56.Out;
         
@@ -1476,9 +1476,9 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_TurnOff_56()
     {
-        {int i=0; if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize1Closed;}
+        int i=0;{ if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize1Closed;}
         
-        {int i=0; if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize4Closed;}
+        { if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize4Closed;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_56.TurnOff( logic_uScriptAct_Toggle_Target_56, logic_uScriptAct_Toggle_IgnoreChildren_56 );
         logic_uScriptAct_Toggle_Out_56 = logic_uScriptAct_Toggle_uScriptAct_Toggle_56.Out;
         
@@ -1494,9 +1494,9 @@ int event_UnityEngine_GameObject_TweenGroup_111 = (int)0;
 
     void Relay_Toggle_56()
     {
-        {int i=0; if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize1Closed;}
+        int i=0;{ if ( Prize1Closed_previous != Prize1Closed || false == m_RegisteredForEvents ) { Prize1Closed_previous = Prize1Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize1Closed;}
         
-        {int i=0; if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize4Closed;}
+        { if ( Prize4Closed_previous != Prize4Closed || false == m_RegisteredForEvents ) { Prize4Closed_previous = Prize4Closed;}if ( logic_uScriptAct_Toggle_Target_56.Length <= i ) { System.Array.Resize( ref logic_uScriptAct_Toggle_Target_56, i + 1 ); } logic_uScriptAct_Toggle_Target_56[i++] = Prize4Closed;}
         logic_uScriptAct_Toggle_uScriptAct_Toggle_56.Toggle( logic_uScriptAct_Toggle_Target_56, logic_uScriptAct_Toggle_IgnoreChildren_56 );
         logic_uScriptAct_Toggle_Out_56 = logic_uScriptAct_Toggle_uScriptAct_Toggle_56.Out;
         

@@ -2894,7 +2894,7 @@ public class ShopItem : uScriptLogic
 	/// </summary>
 	void Relay_In_249()
 	{
-		logic_uScriptCon_CompareString_A_249 = local_Signal_System_String;
+		logic_uScriptCon_CompareString_A_249 = local_Sginal_System_String;
 		logic_uScriptCon_CompareString_B_249 = local_Positive_System_String;
 		
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_249.In(logic_uScriptCon_CompareString_A_249, logic_uScriptCon_CompareString_B_249);

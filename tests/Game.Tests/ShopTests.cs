@@ -178,4 +178,70 @@ public class ShopTests
 		host.Run("click Type2");
 		Assert.Equal("VariantSelected 1", events.FindLast(e => e.StartsWith("VariantSelected")));
 	}
+
+	// Every prize the player can hold: currencies, weapons and their variants, powerups, models.
+	static Dictionary<string, int> Holdings()
+	{
+		Dictionary<string, int> held = new Dictionary<string, int>();
+		foreach (string k in new[] { "Coins", "Blueprints", "Upgrades" }) held["Default/" + k] = Int("Default", k);
+		foreach (string c in new[] { "WeaponInventory", "WeaponInventoryVariants", "PowerupInventory" })
+			foreach (string k in Data.GetIntKeys(c, PersistentData.DataType.Persistent)) held[c + "/" + k] = Int(c, k);
+		foreach (string k in Data.GetBoolKeys("PurchasedModels", PersistentData.DataType.Persistent))
+			held["PurchasedModels/" + k] = Data.GetBool(k, "PurchasedModels", PersistentData.DataType.Persistent, false) ? 1 : 0;
+		return held;
+	}
+
+	static List<string> Gained(Dictionary<string, int> before, Dictionary<string, int> after)
+	{
+		List<string> gained = new List<string>();
+		foreach (KeyValuePair<string, int> kv in after)
+		{
+			int old;
+			before.TryGetValue(kv.Key, out old);
+			if (kv.Value != old) gained.Add(kv.Key + " +" + (kv.Value - old));
+		}
+		return gained;
+	}
+
+	// A pack bought with coins (too few: the prompt offers the bank) or the free one sets the cards
+	// to deal; each card turned adds one prize; the free pack waits for its timer again.
+	[Fact]
+	public void PrizePackCostsCoinsAndEachRevealedCardAddsOnePrize()
+	{
+		Host host = Run.Start();
+		List<string> events = Events();
+		SetInt("Default", "Coins", 100);
+		Hidden("Prize Shop", "Prize Shop Panel").SetActive(true);
+		host.Run("click Mini Pack Buy");
+		Assert.Contains("Display Confirm", events);
+		Assert.Equal(100, Int("Default", "Coins"));
+		Signal("MiniPack", "PopUp Positive");
+		Player.Frames(3);
+		Assert.Contains("Display Prompt: iap failed message,iap failed", events);
+		Assert.Equal(100, Int("Default", "Coins"));
+
+		SetInt("Default", "Coins", 400);
+		host.Run("click Mini Pack Buy");
+		Assert.Equal(250, Int("Default", "Coins"));
+		Assert.Equal(2, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
+		GameObject panel = Hidden("PrizeMenu", "Prize Panel");
+		panel.SetActive(true);
+		Player.Frames(30);
+		Assert.True(host.Saw("event PrizesReady"));
+		foreach (string card in new[] { "Prize2Closed", "Prize3Closed" })
+		{
+			Dictionary<string, int> before = Holdings();
+			host.Run("click " + card);
+			Player.Frames(30);
+			Assert.Single(Gained(before, Holdings()));
+		}
+		Assert.True(GameObject.Find("Prize OK") != null, "all cards turned: OK shows");
+		panel.SetActive(false);
+
+		host.Run("click Full Pack Free");
+		Assert.Equal(4, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
+		Assert.Equal(250, Int("Default", "Coins"));
+		Assert.Null(GameObject.Find("Full Pack Free"));
+		Assert.True(Data.GetLong("FreeGiftTimeFull", "Default", PersistentData.DataType.Persistent, 0) != 0);
+	}
 }
