@@ -56,6 +56,7 @@ public static partial class Scenes
 		BuildGarage(s);
 		BuildLoadout(s);
 		BuildPrizes(s);
+		BuildSocial(s);
 	}
 
 	// The garage: the selected model (a game model or the player's own), its purchase with
@@ -377,5 +378,44 @@ public static partial class Scenes
 		shopPanel.SetActive(false);
 		s.Host.TraceEvents(prizeMenu);
 		s.Host.TraceEvents(shop);
+	}
+
+	// Social rewards: the Facebook, Twitter and YouTube pages (a reward the first time each is
+	// opened) and the rating, with their badge and the free-coins button that shows after a few
+	// sessions.
+	static void BuildSocial(MainMenuScene s)
+	{
+		GameObject social = Node("Social", s.MainMenuUI);
+		GameObject rewards = Node("SocialRewards", social);
+		SocialRewards_Component component = rewards.AddComponent<SocialRewards_Component>();
+		component.FBButton = SignalButton("FB Button", rewards, "FB", rewards);
+		component.FBNotif = Node("FB Notif", component.FBButton);
+		component.FBNum = Label("FB Reward", component.FBButton).gameObject;
+		component.TWButton = SignalButton("TW Button", rewards, "TW", rewards);
+		component.TWNotif = Node("TW Notif", component.TWButton);
+		component.TWNum = Label("TW Reward", component.TWButton).gameObject;
+		component.YTButton = SignalButton("YT Button", rewards, "YT", rewards);
+		component.YTNotif = Node("YT Notif", component.YTButton);
+		component.YTNum = Label("YT Reward", component.YTButton).gameObject;
+		component.ARButton = SignalButton("AR Button", rewards, "AR", rewards);
+		component.ARNotif = Node("AR Notif", component.ARButton);
+
+		GameObject free = SignalButton("Free Coins Button", social, "MenuOpen", rewards);
+		SocialRewardsParent_Component parent = social.AddComponent<SocialRewardsParent_Component>();
+		parent.FreeButton = free;
+		parent.ARButton = component.ARButton;
+		parent.ShowSessionCount = 2;
+		NotifSocialChecker_Component badge = free.AddComponent<NotifSocialChecker_Component>();
+		badge.FreePanel = rewards;
+		badge.Notif = Node("Free Coins Notif", free);
+
+		GameObject rate = Node("RateUs", social);
+		RateUsButton_Component rateUs = rate.AddComponent<RateUsButton_Component>();
+		rateUs.Button = SignalButton("Rate Button", rate, "RateApp", rate);
+		rateUs.SelectionFocusTarget = rateUs.Button;
+		rateUs.BlinkTime = 0.5f;
+		rateUs.ColorHighlight = new Color(1, 1, 0, 1);
+		s.Host.TraceEvents(rewards);
+		s.Host.TraceEvents(rate);
 	}
 }

@@ -244,4 +244,30 @@ public class ShopTests
 		Assert.Null(GameObject.Find("Full Pack Free"));
 		Assert.True(Data.GetLong("FreeGiftTimeFull", "Default", PersistentData.DataType.Persistent, 0) != 0);
 	}
+
+	// Each page opens (the app's address, then the web page) and rewards once; pressing again gives
+	// nothing; rating opens the store page and marks this version rated.
+	[Fact]
+	public void SocialPagesRewardOnceAndRatingMarksTheVersionRated()
+	{
+		Host host = Run.Start();
+		host.Run("click FB Button");
+		Player.Frames(30);
+		Assert.Equal(100, Int("Default", "Coins"));
+		Assert.True(Data.GetBool("FacbookDone", "Default", PersistentData.DataType.Persistent, false));
+		Assert.Contains("https://example.invalid/FacebookAppURL", Player.OpenedURLs);
+		Assert.Contains("https://example.invalid/FacebookURL", Player.OpenedURLs);
+		host.Run("click FB Button");
+		Player.Frames(30);
+		Assert.Equal(100, Int("Default", "Coins"));
+		host.Run("click TW Button");
+		host.Run("click YT Button");
+		Assert.Equal(300, Int("Default", "Coins"));
+		Assert.True(Data.GetBool("YoutubeDone", "Default", PersistentData.DataType.Persistent, false));
+
+		host.Run("click Rate Button");
+		Assert.Contains("https://example.invalid/FeedbackURLAndroid", Player.OpenedURLs);
+		Assert.True(Data.GetBool("AppRated" + WELTAREXNativeUtilities.GetBundleVersion(), "Default", PersistentData.DataType.Persistent, false));
+		Assert.True(Data.GetBool("AppRatedEver", "Default", PersistentData.DataType.Persistent, false));
+	}
 }
