@@ -4,11 +4,6 @@ using UnityEngine;
 
 public static partial class Scenes
 {
-	static UILabel Label(string name, GameObject parent)
-	{
-		return Node(name, parent).AddComponent<UILabel>();
-	}
-
 	// A button that sends signal to target when clicked (the scenes' ButtonSignal setting).
 	static GameObject SignalButton(string name, GameObject parent, string signal, GameObject target)
 	{
@@ -43,11 +38,18 @@ public static partial class Scenes
 		BankItem_Component bankItem = item.AddComponent<BankItem_Component>();
 		bankItem.ProductId = productId;
 		bankItem.BankItemObj = item;
-		bankItem.NameLabel = Label(name + " Name", item).gameObject;
-		bankItem.DescLabel = Label(name + " Desc", item).gameObject;
-		bankItem.PriceLabel = Label(name + " Price", item).gameObject;
+		bankItem.NameLabel = Menus.Label(name + " Name", item).gameObject;
+		bankItem.DescLabel = Menus.Label(name + " Desc", item).gameObject;
+		bankItem.PriceLabel = Menus.Label(name + " Price", item).gameObject;
 		bankItem.BuyButton = SignalButton(name + " Buy", item, "PurchaseCoins", item);
 		return item;
+	}
+
+	// The main menu's panel (the menus area's), where the shop's and the free coins' buttons sit.
+	static GameObject MainMenuPanel(MainMenuScene s)
+	{
+		Transform panel = s.MainMenuUI.transform.Find("Main Menu Panel");
+		return panel != null ? panel.gameObject : s.MainMenuUI;
 	}
 
 	static partial void BuildShop(MainMenuScene s)
@@ -59,48 +61,54 @@ public static partial class Scenes
 		BuildSocial(s);
 	}
 
-	// The garage: the selected model (a game model or the player's own), its purchase with
-	// Blueprints, its upgrades with Upgrades, and the way to edit it or load it.
+	// The garage: the model picked in the file list (a game model or the player's own), its purchase
+	// with Blueprints, its upgrades with Upgrades and its loadout (sub-menus), and the way to edit
+	// or load it. CoreUI shows the garage interface (s.GarageMenu), whose menu opens its panel.
 	static void BuildGarage(MainMenuScene s)
 	{
 		GameObject g = s.GarageMenu;
+		GameObject p = Node("Garage Panel", g);
+		Menus.Menu(g, p);
+		// The main menu's garage button hands CoreUI the garage as the menu to call back when the
+		// transition ends ("TransitionComplete" -> the garage opens its panel).
+		Transform garageButton = MainMenuPanel(s).transform.Find("Garage Button");
+		if (garageButton != null && garageButton.GetComponent<ButtonSignal_Component>().SignalParam == null)
+			garageButton.GetComponent<ButtonSignal_Component>().SignalParam = g;
 		GarageMenu_Component garage = g.AddComponent<GarageMenu_Component>();
-		garage.Name = Label("Garage Name", g).gameObject;
+		garage.Name = Menus.Label("Garage Name", p).gameObject;
 		garage.ColorWidget = garage.Name;
 		garage.ColorGame = Color.white;
 		garage.ColorPurchased = new Color(0, 1, 0, 1);
 		garage.ColorUser = new Color(0, 1, 1, 1);
-		garage.BuyGroup = Node("Garage Buy Group", g);
+		garage.BuyGroup = Node("Garage Buy Group", p);
 		garage.BuyButton = SignalButton("Garage Buy", garage.BuyGroup, "PurchaseModel", g);
-		garage.PurchaseLabel = Label("Garage Price", garage.BuyGroup).gameObject;
+		garage.PurchaseLabel = Menus.Label("Garage Price", garage.BuyGroup).gameObject;
 		garage.LockedIcon = Node("Garage Locked Icon", garage.BuyGroup);
-		garage.LockedLabel = Label("Garage Locked", garage.BuyGroup).gameObject;
+		garage.LockedLabel = Menus.Label("Garage Locked", garage.BuyGroup).gameObject;
 		garage.DirectBuyButton = SignalButton("Garage Direct Buy", garage.BuyGroup, "ModelPurchaseDirect", g);
-		garage.DirectBuyLabel = Label("Garage Direct Price", garage.DirectBuyButton).gameObject;
-		garage.DirectLabel = Label("Garage Direct Label", garage.BuyGroup).gameObject;
-		garage.OrLabel = Label("Garage Or", garage.BuyGroup).gameObject;
-		garage.BuyVariantButton = SignalButton("Garage Buy Variant", garage.BuyGroup, "EnterSubMenu", g);
-		garage.OwnGroup = Node("Garage Own Group", g);
+		garage.DirectBuyLabel = Menus.Label("Garage Direct Price", garage.DirectBuyButton).gameObject;
+		garage.DirectLabel = Menus.Label("Garage Direct Label", garage.BuyGroup).gameObject;
+		garage.OrLabel = Menus.Label("Garage Or", garage.BuyGroup).gameObject;
+		garage.OwnGroup = Node("Garage Own Group", p);
 		garage.EditButton = SignalButton("Garage Edit", garage.OwnGroup, "EditFile", g);
 		garage.DeleteButton = SignalButton("Garage Delete", garage.OwnGroup, "DeleteFile", g);
-		garage.LoadoutButton = SignalButton("Garage Loadout", garage.OwnGroup, "EnterSubMenu", g);
-		garage.OwnVariantButton = SignalButton("Garage Variants", garage.OwnGroup, "EnterSubMenu", g);
-		garage.WeaponGroup = Node("Garage Weapon Group", g);
-		garage.WeaponsLabel = Label("Garage Weapons", garage.WeaponGroup).gameObject;
-		garage.ModelSelectTweeners = Node("Garage Model Select", g);
-		garage.SelectionFocusRelay = Node("Garage Focus Relay", g);
+		garage.WeaponGroup = Node("Garage Weapon Group", p);
+		garage.WeaponsLabel = Menus.Label("Garage Weapons", garage.WeaponGroup).gameObject;
+		garage.ModelSelectTweeners = Node("Garage Model Select", p);
+		garage.SelectionFocusRelay = Node("Garage Focus Relay", p);
 		garage.CurrencyHUD = s.CurrencyHUD;
-		garage.WeaponLoadoutManager = s.WeaponLoadout;
 		garage.PromptSignalHandler = Node("Garage Delete Prompt", g);
 		garage.DeleteFilePromptText = new[] { "delete file message", "delete file" };
-		// The model files (the modelling area's file managers and list answer these signals).
-		garage.EditFileManager = Node("Garage Edit Files", g);
-		garage.LoadFileManager = Node("Garage Load Files", g);
-		garage.LoadSignalHandler = Node("Garage Load Handler", g);
+		// The model files: the list the modelling area builds under the garage, and the voxel
+		// managers that load and edit a model (they answer "Set...ModelName" and "LoadModel").
+		Transform list = g.transform.Find("FileList");
+		garage.FileList = list != null ? list.gameObject : Node("FileList", g);
+		garage.EditFileManager = s.ModelingVoxels;
+		garage.LoadFileManager = s.GameplayVoxels;
+		garage.LoadSignalHandler = s.GameplayVoxels;
 		garage.LoadSignal = "LoadModel";
-		garage.EditSignalHandler = Node("Garage Edit Handler", g);
-		garage.EditSignal = "EditModel";
-		garage.FileList = Node("Garage File List", g);
+		garage.EditSignalHandler = s.CoreUI;
+		garage.EditSignal = "ModelingMode";
 
 		ModelPurchase_Component purchase = g.AddComponent<ModelPurchase_Component>();
 		purchase.CurrencyHUD = s.CurrencyHUD;
@@ -111,10 +119,13 @@ public static partial class Scenes
 		ListenInt(g, "Blueprints", "Default", PersistentData.DataType.Persistent);
 		s.Host.TraceEvents(g);
 
-		// Upgrades: the model's four levels, each bought with Upgrades; the group owns the graphs
-		// (it hears the buttons and "RefreshUpgrade").
+		// Upgrades: the model's four levels, each bought with Upgrades. The group is the menu's panel
+		// and owns the graphs (it hears the buttons and "RefreshUpgrade"); the menu hears its own
+		// opening.
 		GameObject upgrades = Node("Upgrade Menu", s.GarageUI);
 		GameObject group = Node("UpgradeGroup", upgrades);
+		Menus.Menu(upgrades, group);
+		SignalButton("Upgrades Close", group, "MenuClose", upgrades);
 		UpgradePurchase_Component upgrade = group.AddComponent<UpgradePurchase_Component>();
 		upgrade.UpgradeMenu = upgrades;
 		upgrade.UpgradeGroup = group;
@@ -124,7 +135,7 @@ public static partial class Scenes
 		{
 			GameObject button = SignalButton("Buy" + stat, group, "Buy" + stat, group);
 			GameObject max = Node(stat + " Maxed", group);
-			GameObject label = Label(stat + " Cost", button).gameObject;
+			GameObject label = Menus.Label(stat + " Cost", button).gameObject;
 			GameObject notif = Node(stat + " Notif", button);
 			GameObject slider = Node(stat + " Level", group);
 			slider.AddComponent<UISlider>();
@@ -136,32 +147,34 @@ public static partial class Scenes
 				default: upgrade.DurabilityButton = button; upgrade.DurabilityButtonMax = max; upgrade.DurabilityLabel = label; upgrade.DurabilityNotif = notif; status.DurabilitySlider = slider; break;
 			}
 		}
-		upgrades.SetActive(false);
+		group.SetActive(false);
+		s.Host.TraceEvents(upgrades);
 		s.Host.TraceEvents(group);
+
+		// The garage opens its sub-menus ("EnterSubMenu" with the menu).
+		garage.BuyVariantButton = SubMenuButton("Garage Buy Variant", garage.BuyGroup, g, upgrades);
+		garage.OwnVariantButton = SubMenuButton("Garage Upgrades", garage.OwnGroup, g, upgrades);
+		p.SetActive(false);
+	}
+
+	static GameObject SubMenuButton(string name, GameObject parent, GameObject garage, GameObject menu)
+	{
+		GameObject button = SignalButton(name, parent, "EnterSubMenu", garage);
+		button.GetComponent<ButtonSignal_Component>().SignalParam = menu;
+		return button;
 	}
 
 	// The bank: the HUD's "OpenBank" opens the bank menu, which lists one item per product; its buy
 	// button asks the store, and IAPHandler answers the store's events.
 	static void BuildBank(MainMenuScene s)
 	{
-		GameObject hudPanel = Node("CurrencyHUDPanel", s.CurrencyHUD);
-		Label("Coins Label", hudPanel);
-		GameObject bankButton = SignalButton("Bank Button", hudPanel, "OpenBank", s.Bank);
-		GameObject backButton = Node("Back Button", hudPanel);
-		CurrencyHUDSystem_Component hud = s.CurrencyHUD.AddComponent<CurrencyHUDSystem_Component>();
-		hud.BankMenu = s.Bank;
-		hud.BankButton = bankButton;
-		hud.BackButton = backButton;
-		hud.RootUI = s.CoreUI;
-		hud.RootMainMenu = s.MainMenuUI;
-		hud.MenuStack = new GameObject[0];
-
 		GameObject panel = Node("Bank Panel", s.Bank);
-		panel.SetActive(false);
+		Menus.Menu(s.Bank, panel);
+		Menus.Button("Bank Close", panel, s.Bank, "MenuClose");
 		BankSystem_Component bank = s.Bank.AddComponent<BankSystem_Component>();
 		bank.CurrencyHUD = s.CurrencyHUD;
 		bank.BankMenuPanel = panel;
-		bank.CurrencyHUDPanel = hudPanel;
+		bank.CurrencyHUDPanel = s.CurrencyHUD.transform.Find("Currency Panel").gameObject;
 		foreach (string id in Products) BankItem(id, "Bank " + id, panel);
 
 		GameObject iap = Node("IAPHandler", s.MainMenuUI);
@@ -169,6 +182,7 @@ public static partial class Scenes
 		handler.ProductIDs = Products;
 		handler.AndroidConsumableProductIDs = new[] { "coins_1", "coins_2", "coins_3" };
 		handler.GarageMenu = s.GarageMenu;
+		panel.SetActive(false);
 		s.Host.TraceEvents(s.Bank);
 		s.Host.TraceEvents(s.CurrencyHUD);
 	}
@@ -178,16 +192,26 @@ public static partial class Scenes
 	// model's slot -> weapon map.
 	static void BuildLoadout(MainMenuScene s)
 	{
-		WeaponLoadout_Component loadout = s.WeaponLoadout.GetComponent<WeaponLoadout_Component>() ?? s.WeaponLoadout.AddComponent<WeaponLoadout_Component>();
-		// The garage's questions and choices ("GetPointCount", "SetCurrentType" ...) go to it.
-		if (loadout.ManipulationSignalRoot == null) loadout.ManipulationSignalRoot = s.WeaponLoadout;
-		if (string.IsNullOrEmpty(loadout.ModelDataCollection)) loadout.ModelDataCollection = "GameplayCounts";
+		// The garage's own weapon loadout (the flight's, under the gameplay root, sleeps in the
+		// garage): it loads the picked model's slot -> weapon map, answers the garage's questions
+		// and choices ("GetPointCount", "SetCurrentType" ...) and saves the map in the model's data.
+		GameObject manager = Node("Garage WeaponLoadout", s.GarageUI);
+		WeaponLoadout_Component loadout = manager.AddComponent<WeaponLoadout_Component>();
+		loadout.ManipulationSignalRoot = manager;
+		loadout.ModelDataCollection = "GameplayCounts";
+		s.GarageMenu.GetComponent<GarageMenu_Component>().WeaponLoadoutManager = manager;
 		string[] sprites = { "weapon0", "weapon1", "weapon2", "weapon3" };
 
-		GameObject menu = Node("Loadout Menu", s.GarageUI);
+		// The menu's panel carries the controller (it hears the opening and reloads on each one).
+		GameObject root = Node("Loadout Menu", s.GarageUI);
+		GameObject menu = Node("Loadout Panel", root);
+		Menus.Menu(root, menu).SignalOnOpen = menu;
+		SignalButton("Loadout Close", menu, "MenuClose", root);
+		GarageMenu_Component garage = s.GarageMenu.GetComponent<GarageMenu_Component>();
+		garage.LoadoutButton = SubMenuButton("Garage Loadout", garage.OwnGroup, s.GarageMenu, root);
 		LoadoutController_Component controller = menu.AddComponent<LoadoutController_Component>();
-		controller.WeaponLoadoutManager = s.WeaponLoadout;
-		controller.SlotLabel = Label("Loadout Slot", menu).gameObject;
+		controller.WeaponLoadoutManager = manager;
+		controller.SlotLabel = Menus.Label("Loadout Slot", menu).gameObject;
 		controller.WeaponType = Node("Loadout Types", menu);
 		controller.WeaponVariant = Node("Loadout Variants", menu);
 		controller.PreviewConfig = Node("Loadout Preview Config", menu);
@@ -206,7 +230,7 @@ public static partial class Scenes
 			button.SelectionEventRoot = menu;
 			button.WeaponSpriteNames = sprites;
 			button.DefaultWepSprite = "weapon0";
-			button.WeaponLoadoutManager = s.WeaponLoadout;
+			button.WeaponLoadoutManager = manager;
 		}
 		for (int i = 0; i < sprites.Length; i++)
 		{
@@ -215,10 +239,10 @@ public static partial class Scenes
 			LoadoutTypeButton_Component button = type.AddComponent<LoadoutTypeButton_Component>();
 			button.MyType = i;
 			button.Highlight = Node("Type" + i + " Highlight", type);
-			button.NameLabel = Label("Type" + i + " Name", type).gameObject;
-			button.DetailsLabel = Label("Type" + i + " Details", type).gameObject;
-			button.StatLabel = Label("Type" + i + " Stat", type).gameObject;
-			button.Count = Label("Type" + i + " Count", type).gameObject;
+			button.NameLabel = Menus.Label("Type" + i + " Name", type).gameObject;
+			button.DetailsLabel = Menus.Label("Type" + i + " Details", type).gameObject;
+			button.StatLabel = Menus.Label("Type" + i + " Stat", type).gameObject;
+			button.Count = Menus.Label("Type" + i + " Count", type).gameObject;
 			button.Notif = Node("Type" + i + " Notif", type);
 			button.SelectionEventRoot = menu;
 			button.WeaponSpriteNames = sprites;
@@ -237,10 +261,11 @@ public static partial class Scenes
 			button.SelectionEventRoot = menu;
 			button.WeaponSpriteNames = sprites;
 		}
-		GameObject confirm = SignalButton("Loadout Confirm", menu, "LoadoutConfirm", menu);
+		SignalButton("Loadout Confirm", menu, "LoadoutConfirm", menu);
 		menu.SetActive(false);
+		s.Host.TraceEvents(root);
 		s.Host.TraceEvents(menu);
-		s.Host.TraceEvents(s.WeaponLoadout);
+		s.Host.TraceEvents(manager);
 	}
 
 	// A tween of group on go (the prize cards' deal and flip animations; only the group matters).
@@ -272,22 +297,23 @@ public static partial class Scenes
 	static void BuildPrizes(MainMenuScene s)
 	{
 		GameObject prizeMenu = Node("PrizeMenu", s.MainMenuUI);
-		GameObject panel = Node("Prize Panel", prizeMenu);
+		GameObject panel = Node("PrizeMenuPanel", prizeMenu);
+		Menus.Menu(prizeMenu, panel);
 		GameObject pool = Node("PrizePool", prizeMenu);
 		PrizeMenu_Component menu = prizeMenu.AddComponent<PrizeMenu_Component>();
 		menu.PrizeMenuPanel = panel;
-		menu.Header = Label("Prize Header", panel).gameObject;
-		menu.RarityLabel = Label("Prize Rarity", panel).gameObject;
+		menu.Header = Menus.Label("Prize Header", panel).gameObject;
+		menu.RarityLabel = Menus.Label("Prize Rarity", panel).gameObject;
 		menu.OKButton = SignalButton("Prize OK", panel, "MenuClose", prizeMenu);
 		GameObject[] open = new GameObject[4], closed = new GameObject[4];
 		for (int i = 0; i < 4; i++)
 		{
 			GameObject item = open[i] = Node("Prize" + (i + 1), panel);
 			PrizeItem_Component shown = item.AddComponent<PrizeItem_Component>();
-			shown.CatLabel = Label("Prize" + (i + 1) + " Category", item).gameObject;
-			shown.DescLabel = Label("Prize" + (i + 1) + " Description", item).gameObject;
-			shown.QtyLabel = Label("Prize" + (i + 1) + " Quantity", item).gameObject;
-			shown.RarityLabel = Label("Prize" + (i + 1) + " Rarity", item).gameObject;
+			shown.CatLabel = Menus.Label("Prize" + (i + 1) + " Category", item).gameObject;
+			shown.DescLabel = Menus.Label("Prize" + (i + 1) + " Description", item).gameObject;
+			shown.QtyLabel = Menus.Label("Prize" + (i + 1) + " Quantity", item).gameObject;
+			shown.RarityLabel = Menus.Label("Prize" + (i + 1) + " Rarity", item).gameObject;
 			shown.Rarity = Node("Prize" + (i + 1) + " Rarity Icon", item);
 			shown.RarityBanner = Node("Prize" + (i + 1) + " Banner", item);
 			shown.Icon = Node("Prize" + (i + 1) + " Icon", item);
@@ -350,6 +376,15 @@ public static partial class Scenes
 		// The shop's packs: a mini pack (two cards) and a full pack (four cards, free now and then).
 		GameObject shop = Node("Prize Shop", s.MainMenuUI);
 		GameObject shopPanel = Node("Prize Shop Panel", shop);
+		Menus.Menu(shop, shopPanel);
+		SignalButton("Prize Shop Close", shopPanel, "MenuClose", shop);
+		// Its button opens it and puts it on the currency HUD's menu stack (the HUD shows over it).
+		GameObject shopButton = SignalButton("Prize Shop Button", MainMenuPanel(s), "MenuOpen", shop);
+		ButtonSignal_Component hudSignal = shopButton.AddComponent<ButtonSignal_Component>();
+		hudSignal.Button = shopButton;
+		hudSignal.SignalName = "Enable";
+		hudSignal.SignalTarget = s.CurrencyHUD;
+		hudSignal.SignalParam = shop;
 		// The coins the packs offer when the player has too few.
 		GameObject buyCoins = BankItem(Products[0], "Prize Shop Coins", shopPanel);
 		string[] packs = { "Mini", "Full" };
@@ -363,12 +398,12 @@ public static partial class Scenes
 			item.TimeKey = i == 0 ? "FreeGiftTime" : "FreeGiftTimeFull";
 			item.GiftIndexKey = i == 0 ? "GiftTimeIndex" : "GiftTimeIndexFull";
 			item.BuyButton = SignalButton(packs[i] + " Pack Buy", pack, "Purchase", pack);
-			item.BuyLabel = Label(packs[i] + " Pack Price", item.BuyButton).gameObject;
+			item.BuyLabel = Menus.Label(packs[i] + " Pack Price", item.BuyButton).gameObject;
 			item.FreeButton = SignalButton(packs[i] + " Pack Free", pack, "PurchaseFree", pack);
-			item.FreeLabel = Label(packs[i] + " Pack Free Label", item.FreeButton).gameObject;
+			item.FreeLabel = Menus.Label(packs[i] + " Pack Free Label", item.FreeButton).gameObject;
 			item.FreeSlider = Node(packs[i] + " Pack Free Timer", pack);
 			item.FreeSlider.AddComponent<UISlider>();
-			item.Timer = Label(packs[i] + " Pack Timer", pack).gameObject;
+			item.Timer = Menus.Label(packs[i] + " Pack Timer", pack).gameObject;
 			item.Notif = Node(packs[i] + " Pack Notif", pack);
 			item.PrizeMenu = prizeMenu;
 			item.ReturnToMenu = shop;
@@ -386,21 +421,26 @@ public static partial class Scenes
 	static void BuildSocial(MainMenuScene s)
 	{
 		GameObject social = Node("Social", s.MainMenuUI);
-		GameObject rewards = Node("SocialRewards", social);
+		GameObject menu = Node("SocialMenu", social);
+		GameObject rewards = Node("SocialRewards", menu);
+		Menus.Menu(menu, rewards);
+		SignalButton("Social Close", rewards, "MenuClose", menu);
 		SocialRewards_Component component = rewards.AddComponent<SocialRewards_Component>();
 		component.FBButton = SignalButton("FB Button", rewards, "FB", rewards);
 		component.FBNotif = Node("FB Notif", component.FBButton);
-		component.FBNum = Label("FB Reward", component.FBButton).gameObject;
+		component.FBNum = Menus.Label("FB Reward", component.FBButton).gameObject;
 		component.TWButton = SignalButton("TW Button", rewards, "TW", rewards);
 		component.TWNotif = Node("TW Notif", component.TWButton);
-		component.TWNum = Label("TW Reward", component.TWButton).gameObject;
+		component.TWNum = Menus.Label("TW Reward", component.TWButton).gameObject;
 		component.YTButton = SignalButton("YT Button", rewards, "YT", rewards);
 		component.YTNotif = Node("YT Notif", component.YTButton);
-		component.YTNum = Label("YT Reward", component.YTButton).gameObject;
+		component.YTNum = Menus.Label("YT Reward", component.YTButton).gameObject;
 		component.ARButton = SignalButton("AR Button", rewards, "AR", rewards);
 		component.ARNotif = Node("AR Notif", component.ARButton);
 
-		GameObject free = SignalButton("Free Coins Button", social, "MenuOpen", rewards);
+		// The free-coins button on the main menu shows from the second session on, with a badge
+		// while a page or the rating is left.
+		GameObject free = SignalButton("Free Coins Button", MainMenuPanel(s), "MenuOpen", menu);
 		SocialRewardsParent_Component parent = social.AddComponent<SocialRewardsParent_Component>();
 		parent.FreeButton = free;
 		parent.ARButton = component.ARButton;
@@ -415,6 +455,8 @@ public static partial class Scenes
 		rateUs.SelectionFocusTarget = rateUs.Button;
 		rateUs.BlinkTime = 0.5f;
 		rateUs.ColorHighlight = new Color(1, 1, 0, 1);
+		rewards.SetActive(false);
+		s.Host.TraceEvents(menu);
 		s.Host.TraceEvents(rewards);
 		s.Host.TraceEvents(rate);
 	}

@@ -29,6 +29,16 @@ namespace Prime31
 			}
 		}
 
+		/// <summary> A new player (Player.Reset): the old one's listeners and purchases go. </summary>
+		internal static void Reset()
+		{
+			billingSupportedEvent = null; billingNotSupportedEvent = null;
+			queryInventorySucceededEvent = null; queryInventoryFailedEvent = null;
+			purchaseCompleteAwaitingVerificationEvent = null; purchaseSucceededEvent = null; purchaseFailedEvent = null;
+			consumePurchaseSucceededEvent = null; consumePurchaseFailedEvent = null;
+			GoogleIAB.owned.Clear();
+		}
+
 		internal static void billingSupported()
 		{
 			if (billingSupportedEvent != null)

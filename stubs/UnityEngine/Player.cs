@@ -44,7 +44,7 @@ namespace UnityEngine
             PlayerLoop.Reset();
             Time.Reset(); Input.Reset(); Screen.Reset(); Application.Reset(); QualitySettings.Reset(); Random.Reset();
             Resources.Reset(); Physics.Reset(); Camera.Reset(); Renderer.Reset(); Shader.Reset(); RenderSettings.Reset(); RenderTexture.active = null;
-            Analytics.Analytics.Reset();
+            Analytics.Analytics.Reset(); Prime31.GoogleIABManager.Reset();
             Platform = RuntimePlatform.Android; Language = SystemLanguage.English; DebugBuild = false;
             OpenedURLs.Clear(); QuitRequested = false; SceneLoaded = null;
         }

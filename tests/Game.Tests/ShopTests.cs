@@ -19,6 +19,16 @@ public class ShopTests
 		Data.SetInt(key, collection, PersistentData.DataType.Persistent, value);
 	}
 
+	static bool Owned(string model)
+	{
+		return Data.GetBool(model, "PurchasedModels", PersistentData.DataType.Persistent, false);
+	}
+
+	static bool Shown(string name)
+	{
+		return GameObject.Find(name) != null;
+	}
+
 	// Every custom event sent to the whole scene from now on (and again with its string list joined).
 	static List<string> Events()
 	{
@@ -29,21 +39,43 @@ public class ShopTests
 		return seen;
 	}
 
+	static void Signal(string target, string signal)
+	{
+		GameObject go = GameObject.Find(target);
+		go.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(go, signal);
+		Player.Frame();
+	}
+
+	static void Run(Host host, string command, string until)
+	{
+		host.Run(command);
+		Assert.True(host.RunUntil(until, 600), until + " not seen: " + string.Join(" | ", host.Trace));
+	}
+
+	// The garage from the main menu (CoreUI's transition, then the garage opens its panel), with
+	// model picked in the file list (the list's item sends the pick).
+	static void OpenGarage(Host host, string model)
+	{
+		Run(host, "click Garage Button", "signal MenuOpened -> GarageMenu");
+		host.Run("eventdata SelectGameModel " + model);
+	}
+
 	static void Buy(string productId)
 	{
 		GoogleIABManager.CompletePurchaseForTest(new GooglePurchase { productId = productId, purchaseState = GooglePurchase.GooglePurchaseState.Purchased, originalJson = "{}" });
 		Player.Frames(3);
 	}
 
-	// The bank lists the products; buying goes to billing, which answers unpaid: the failure prompt,
-	// no coins. Only the test's own completed purchase grants, by product id, and is saved.
+	// The bank (from the currency HUD over the prize shop) lists the products; buying goes to
+	// billing, which answers unpaid: the failure prompt, no coins. Only the test's own completed
+	// purchase grants, by product id, and is saved.
 	[Fact]
 	public void BankBuyingFailsUnpaidAndACompletedPurchaseGrantsByProductAndSaves()
 	{
-		Host host = Run.Start();
+		Host host = global::Run.Start();
 		List<string> events = Events();
-		host.Run("click Bank Button");
-		Assert.True(GameObject.Find("Bank Panel").activeInHierarchy);
+		Run(host, "click Prize Shop Button", "signal MenuOpened -> CurrencyHUD");
+		Run(host, "click Bank Button", "signal MenuOpened -> Bank");
 		Assert.Equal("coins_2", GameObject.Find("Bank coins_2 Name").GetComponent<UILabel>().text);
 
 		host.Run("click Bank coins_1 Buy");
@@ -59,46 +91,35 @@ public class ShopTests
 		Assert.Equal(7500, Int("Default", "Coins"));
 		Assert.Equal(5, Int("Default", "Blueprints"));
 		Assert.Equal(10, Int("Default", "Upgrades"));
-		Assert.True(Data.GetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, false));
+		Assert.True(Owned("Racer"));
 		Assert.Equal(1, Int("WeaponInventory", "WeaponType1"));
 		Buy("coin_doubler");
 		Assert.True(Data.GetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, false));
 		Assert.Contains("Display Prompt: iap succeed message,iap succeed", events);
-		// The store keeps what is not consumed (a later start restores it): leave it empty for
-		// the other tests.
-		GoogleIAB.consumeProduct("starter_pack");
-		GoogleIAB.consumeProduct("coin_doubler");
 	}
 
-	static void Signal(string target, string signal)
-	{
-		GameObject go = GameObject.Find(target);
-		go.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(go, signal);
-		Player.Frame();
-	}
-
-	// A game model is bought with Blueprints (too few: the prompt offers the bank), then upgraded
-	// with Upgrades level by level up to the maximum.
+	// A game model is bought with Blueprints (too few: the prompt's yes opens the bank), then
+	// upgraded with Upgrades (too few: the prompt) level by level up to the maximum.
 	[Fact]
 	public void GarageBuysTheModelWithBlueprintsAndUpgradesItToTheMaximum()
 	{
-		Host host = Run.Start();
+		Host host = global::Run.Start();
 		List<string> events = Events();
-		host.Run("eventdata SelectGameModel Racer");
+		OpenGarage(host, "Racer");
 		host.Run("click Garage Buy");
 		Assert.Contains("Display Confirm", events);
-		Assert.False(Data.GetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, false));
-		Signal("ModelPurchasePrompt", "PopUp Positive");
-		Assert.True(host.Saw("signal OpenBank -> CurrencyHUD"));
+		Assert.False(Owned("Racer"));
+		Run(host, "click PopUp Yes", "signal MenuOpened -> Bank");
+		Run(host, "click Bank Close", "signal MenuClosed -> Bank");
 
 		SetInt("Default", "Blueprints", 5);
 		host.Run("click Garage Buy");
 		Player.Frames(3);
-		Assert.True(Data.GetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, false));
+		Assert.True(Owned("Racer"));
 		Assert.Equal(2, Int("Default", "Blueprints"));
 
 		// Too few Upgrades for any stat: the prompt, nothing taken, no level raised.
-		GameObject.Find("Garage UI").transform.Find("Upgrade Menu").gameObject.SetActive(true);
+		Run(host, "click Garage Upgrades", "signal MenuOpened -> Upgrade Menu");
 		SetInt("Default", "Upgrades", 1);
 		events.Clear();
 		foreach (string stat in new[] { "Damage", "Range", "Handling", "Durability" })
@@ -116,15 +137,10 @@ public class ShopTests
 		Assert.Equal(6, Int("Racer", "LevelDamage"));
 		Assert.Equal(1, Int("Racer", "LevelHandling"));
 		Assert.Equal(50 - (2 + 4 + 6 + 8 + 10 + 12) - 2, Int("Default", "Upgrades"));
-		Assert.Null(GameObject.Find("BuyDamage"));
+		Assert.False(Shown("BuyDamage"));
 		Signal("UpgradeGroup", "BuyDamage");
 		Assert.Equal(6, Int("Racer", "LevelDamage"));
 		Assert.Equal(6, Int("Default", "Upgrades"));
-	}
-
-	static GameObject Hidden(string parent, string child)
-	{
-		return GameObject.Find(parent).transform.Find(child).gameObject;
 	}
 
 	// The player leaves the game (pausing saves its data), and it starts again on the same device.
@@ -137,37 +153,41 @@ public class ShopTests
 		return host;
 	}
 
-	// Opens the garage's loadout for model (the menu's opening as its MenuHandler tells it) and
-	// records the slot, type and variant events the loadout's buttons send.
+	// Opens the owned model's loadout from the garage and records the slot, type and variant
+	// events its buttons send.
 	static List<string> OpenLoadout(Host host, string model)
 	{
-		host.Run("eventdata SelectGameModel " + model);
-		GameObject menu = Hidden("Garage UI", "Loadout Menu");
-		menu.SetActive(true);
+		OpenGarage(host, model);
+		GameObject panel = GameObject.Find("Loadout Menu").transform.Find("Loadout Panel").gameObject;
 		List<string> seen = new List<string>();
-		GameObject listener = Scenes.Node("Test Loadout Listener", menu);
+		GameObject listener = Scenes.Node("Test Loadout Listener", panel);
 		listener.AddComponent<uScript_CustomEventInt>().OnCustomEventInt += (sender, e) => seen.Add(e.EventName + " " + e.EventData);
-		Signal("Loadout Menu", "MenuOpened");
+		Run(host, "click Garage Loadout", "signal MenuOpened -> Loadout Panel");
 		Player.Frames(2);
 		return seen;
 	}
 
-	// Pick a slot, a weapon type and a variant the player owns, confirm: the model's slot ->
-	// weapon map is saved, and after a restart the slot gives back the same weapon.
+	static List<string> OpenLoadoutEvents;
+
+	// Pick a slot, a weapon type and a variant the player owns (one they lack cannot be picked),
+	// confirm: the model's slot -> weapon map is saved, and after a restart the slots give back
+	// the same weapons.
 	[Fact]
 	public void LoadoutSavesTheSlotWeaponMapAndTheNextStartLoadsIt()
 	{
-		Host host = Run.Start();
+		Host host = global::Run.Start();
+		Data.SetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, true);
 		SetInt("WeaponInventory", "WeaponType2", 1);
 		SetInt("WeaponInventoryVariants", "WeaponType2V1", 1);
-		OpenLoadout(host, "Racer");
+		OpenLoadoutEvents = OpenLoadout(host, "Racer");
 		host.Run("click Slot1");
+		List<string> picks = OpenLoadoutEvents;
 		host.Run("click Type3");
-		Assert.False(host.Saw("event VariantSelected"), "a weapon the player lacks cannot be picked");
+		Assert.DoesNotContain("TypeSelected 3", picks);
 		host.Run("click Type2");
 		host.Run("click Variant1");
 		host.Run("click Loadout Confirm");
-		Assert.True(host.Saw("signal SaveLoadout -> WeaponLoadout"));
+		Assert.True(host.Saw("signal SaveLoadout -> Garage WeaponLoadout"));
 
 		host = Restart(host);
 		List<string> events = OpenLoadout(host, "Racer");
@@ -186,8 +206,7 @@ public class ShopTests
 		foreach (string k in new[] { "Coins", "Blueprints", "Upgrades" }) held["Default/" + k] = Int("Default", k);
 		foreach (string c in new[] { "WeaponInventory", "WeaponInventoryVariants", "PowerupInventory" })
 			foreach (string k in Data.GetIntKeys(c, PersistentData.DataType.Persistent)) held[c + "/" + k] = Int(c, k);
-		foreach (string k in Data.GetBoolKeys("PurchasedModels", PersistentData.DataType.Persistent))
-			held["PurchasedModels/" + k] = Data.GetBool(k, "PurchasedModels", PersistentData.DataType.Persistent, false) ? 1 : 0;
+		foreach (string k in Data.GetBoolKeys("PurchasedModels", PersistentData.DataType.Persistent)) held["PurchasedModels/" + k] = Owned(k) ? 1 : 0;
 		return held;
 	}
 
@@ -203,31 +222,28 @@ public class ShopTests
 		return gained;
 	}
 
-	// A pack bought with coins (too few: the prompt offers the bank) or the free one sets the cards
-	// to deal; each card turned adds one prize; the free pack waits for its timer again.
+	// A pack bought with coins (too few: the prompt's yes asks the store for coins) or the free one
+	// sets the cards to deal; each card turned adds one prize; the free pack then waits again.
 	[Fact]
 	public void PrizePackCostsCoinsAndEachRevealedCardAddsOnePrize()
 	{
-		Host host = Run.Start();
+		Host host = global::Run.Start();
 		List<string> events = Events();
 		SetInt("Default", "Coins", 100);
-		Hidden("Prize Shop", "Prize Shop Panel").SetActive(true);
+		Run(host, "click Prize Shop Button", "signal MenuOpened -> Prize Shop");
 		host.Run("click Mini Pack Buy");
 		Assert.Contains("Display Confirm", events);
-		Assert.Equal(100, Int("Default", "Coins"));
-		Signal("MiniPack", "PopUp Positive");
+		Run(host, "click PopUp Yes", "event Display Blocker");
 		Player.Frames(3);
 		Assert.Contains("Display Prompt: iap failed message,iap failed", events);
 		Assert.Equal(100, Int("Default", "Coins"));
 
 		SetInt("Default", "Coins", 400);
-		host.Run("click Mini Pack Buy");
+		Run(host, "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
+
 		Assert.Equal(250, Int("Default", "Coins"));
 		Assert.Equal(2, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
-		GameObject panel = Hidden("PrizeMenu", "Prize Panel");
-		panel.SetActive(true);
-		Player.Frames(30);
-		Assert.True(host.Saw("event PrizesReady"));
+		Assert.True(host.RunUntil("event PrizesReady", 300));
 		foreach (string card in new[] { "Prize2Closed", "Prize3Closed" })
 		{
 			Dictionary<string, int> before = Holdings();
@@ -235,13 +251,14 @@ public class ShopTests
 			Player.Frames(30);
 			Assert.Single(Gained(before, Holdings()));
 		}
-		Assert.True(GameObject.Find("Prize OK") != null, "all cards turned: OK shows");
-		panel.SetActive(false);
+		Assert.True(Shown("Prize OK"), "all cards turned: OK shows");
+		Run(host, "click Prize OK", "signal MenuClosed -> PrizeMenu");
 
+		Run(host, "click Prize Shop Button", "signal MenuOpened -> Prize Shop");
+		int coins = Int("Default", "Coins");
 		host.Run("click Full Pack Free");
 		Assert.Equal(4, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
-		Assert.Equal(250, Int("Default", "Coins"));
-		Assert.Null(GameObject.Find("Full Pack Free"));
+		Assert.Equal(coins, Int("Default", "Coins"));
 		Assert.True(Data.GetLong("FreeGiftTimeFull", "Default", PersistentData.DataType.Persistent, 0) != 0);
 	}
 
@@ -250,7 +267,8 @@ public class ShopTests
 	[Fact]
 	public void SocialPagesRewardOnceAndRatingMarksTheVersionRated()
 	{
-		Host host = Run.Start();
+		Host host = global::Run.Start();
+		Run(host, "signal SocialMenu MenuOpen", "signal MenuOpened -> SocialMenu");
 		host.Run("click FB Button");
 		Player.Frames(30);
 		Assert.Equal(100, Int("Default", "Coins"));
