@@ -59,6 +59,7 @@ public static partial class Scenes
 		BuildLoadout(s);
 		BuildPrizes(s);
 		BuildSocial(s);
+		BuildBadges(s);
 	}
 
 	// The garage: the model picked in the file list (a game model or the player's own), its purchase
@@ -109,6 +110,7 @@ public static partial class Scenes
 		garage.LoadSignal = "LoadModel";
 		garage.EditSignalHandler = s.CoreUI;
 		garage.EditSignal = "ModelingMode";
+		garage.EditSignalParam = s.ModelingUI;
 
 		ModelPurchase_Component purchase = g.AddComponent<ModelPurchase_Component>();
 		purchase.CurrencyHUD = s.CurrencyHUD;
@@ -459,5 +461,55 @@ public static partial class Scenes
 		s.Host.TraceEvents(menu);
 		s.Host.TraceEvents(rewards);
 		s.Host.TraceEvents(rate);
+	}
+
+	// A badge checker's badge: a child of the button it marks.
+	static GameObject Badge(GameObject button)
+	{
+		return Node(button.name + " Notif", button);
+	}
+
+	// The badges: the prize shop's (a pack affordable or a free one ready), the garage's (a model
+	// to buy, an upgrade affordable, new weapons), the upgrades', the loadout's and the variants',
+	// and the powerups' count.
+	static void BuildBadges(MainMenuScene s)
+	{
+		GameObject menu = MainMenuPanel(s);
+		GameObject shopButton = menu.transform.Find("Prize Shop Button").gameObject;
+		NotifBankChecker_Component bank = shopButton.AddComponent<NotifBankChecker_Component>();
+		bank.Notif = Badge(shopButton);
+		bank.PackNumber = "1";
+		bank.TimeKey = "FreeGiftTime";
+		bank.TimeKeyFull = "FreeGiftTimeFull";
+
+		GameObject manager = s.GarageUI.transform.Find("Garage WeaponLoadout").gameObject;
+		Transform garageButton = menu.transform.Find("Garage Button");
+		if (garageButton != null)
+		{
+			NotifGarageChecker_Component garage = garageButton.gameObject.AddComponent<NotifGarageChecker_Component>();
+			garage.Notif = Badge(garageButton.gameObject);
+			garage.WeaponLoadoutManager = manager;
+			garage.GarageVariantsPanel = s.GarageMenu.transform.Find("Garage Panel").gameObject;
+		}
+
+		GarageMenu_Component garageMenu = s.GarageMenu.GetComponent<GarageMenu_Component>();
+		GameObject upgrades = garageMenu.OwnVariantButton;
+		upgrades.AddComponent<NotifUpgradeChecker_Component>().Notif = Badge(upgrades);
+		Menus.Listen<PersistentDataListenerInt>(upgrades, "Upgrades", "Default", PersistentData.DataType.Persistent);
+		Menus.Listen<PersistentDataListenerString>(upgrades, "GarageModel", "Default", PersistentData.DataType.Temporary);
+		NotifLoadoutChecker_Component loadout = garageMenu.LoadoutButton.AddComponent<NotifLoadoutChecker_Component>();
+		loadout.Notif = Badge(garageMenu.LoadoutButton);
+		loadout.NotifWep = "NotifWeapons";
+		loadout.NotifWepVar = "NotifWeaponVariants";
+		Menus.Listen<PersistentDataListenerInt>(garageMenu.LoadoutButton, "NotifWeapons", "Notifs", PersistentData.DataType.Persistent, "NotifWeaponVariants");
+		GameObject variants = garageMenu.BuyVariantButton;
+		variants.AddComponent<NotifVariantChecker_Component>().Notif = Badge(variants);
+		Menus.Listen<PersistentDataListenerString>(variants, "GarageModel", "Default", PersistentData.DataType.Temporary);
+
+		GameObject powerups = Node("Powerups Badge", menu);
+		NotifCountChecker_Component count = powerups.AddComponent<NotifCountChecker_Component>();
+		count.Notif = Badge(powerups);
+		count.NotifKey = "NotifPowerups";
+		Menus.Listen<PersistentDataListenerInt>(powerups, "NotifPowerups", "Notifs", PersistentData.DataType.Persistent);
 	}
 }

@@ -288,4 +288,28 @@ public class ShopTests
 		Assert.True(Data.GetBool("AppRated" + WELTAREXNativeUtilities.GetBundleVersion(), "Default", PersistentData.DataType.Persistent, false));
 		Assert.True(Data.GetBool("AppRatedEver", "Default", PersistentData.DataType.Persistent, false));
 	}
+
+	// The badges show what their keys hold: the powerups' count, the new weapons for the loadout,
+	// an upgrade the Upgrades can pay for.
+	[Fact]
+	public void BadgesShowTheCountsTheirKeysHold()
+	{
+		Host host = global::Run.Start();
+		Assert.False(Shown("Powerups Badge Notif"));
+		SetInt("Notifs", "NotifPowerups", 2);
+		Player.Frame();
+		Assert.True(Shown("Powerups Badge Notif"));
+		SetInt("Notifs", "NotifPowerups", 0);
+		Player.Frame();
+		Assert.False(Shown("Powerups Badge Notif"));
+
+		Data.SetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, true);
+		OpenGarage(host, "Racer");
+		Assert.False(Shown("Garage Loadout Notif") || Shown("Garage Upgrades Notif"));
+		SetInt("Notifs", "NotifWeapons", 1);
+		SetInt("Default", "Upgrades", 2);
+		Player.Frame();
+		Assert.True(Shown("Garage Loadout Notif"));
+		Assert.True(Shown("Garage Upgrades Notif"));
+	}
 }
