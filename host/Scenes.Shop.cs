@@ -201,16 +201,43 @@ public static partial class Scenes
 		WeaponLoadout_Component loadout = manager.AddComponent<WeaponLoadout_Component>();
 		loadout.ManipulationSignalRoot = manager;
 		loadout.ModelDataCollection = "GameplayCounts";
-		s.GarageMenu.GetComponent<GarageMenu_Component>().WeaponLoadoutManager = manager;
 		string[] sprites = { "weapon0", "weapon1", "weapon2", "weapon3" };
 
 		// The menu's panel carries the controller (it hears the opening and reloads on each one).
 		GameObject root = Node("Loadout Menu", s.GarageUI);
+		// The garage's preview of the picked model's slots: each item shows its slot's weapon and,
+		// when the model is bought or picked ("AddWeapons"), sees that the player holds its weapon.
+		GarageMenu_Component garageMenu = s.GarageMenu.GetComponent<GarageMenu_Component>();
+		// It has its own loadout manager: a manager loading a second time adds a stale byte to one
+		// of its lists (the reader's reset passes its last value on), so each loads once a pick.
+		GameObject previewManager = Node("Garage Preview WeaponLoadout", s.GarageUI);
+		WeaponLoadout_Component previewLoadout = previewManager.AddComponent<WeaponLoadout_Component>();
+		previewLoadout.ManipulationSignalRoot = previewManager;
+		previewLoadout.ModelDataCollection = "GameplayCounts";
+		garageMenu.WeaponLoadoutManager = previewManager;
+		GameObject preview = Node("Loadout Preview", garageMenu.WeaponGroup);
+		preview.AddComponent<LoadoutPreview_Component>().WeaponLoadoutManager = previewManager;
+		ListenString(preview, "GarageModel", "Default", PersistentData.DataType.Temporary);
+		for (int i = 0; i < 2; i++)
+		{
+			GameObject slot = Node("Preview Slot" + i, preview);
+			slot.AddComponent<UISprite>();
+			LoadoutPreviewItem_Component item = slot.AddComponent<LoadoutPreviewItem_Component>();
+			item.MySlot = i;
+			item.Icon = Node("Preview Slot" + i + " Icon", slot);
+			item.Icon.AddComponent<UISprite>();
+			item.GarageMenu = s.GarageMenu;
+			item.WeaponLoadoutManager = previewManager;
+			item.WeaponSpriteNames = new[] { "weapon0", "weapon1", "weapon2", "weapon3" };
+			item.DefaultWepSprite = "weapon0";
+			item.OnColor = Color.white;
+			item.OffColor = new Color(0.5f, 0.5f, 0.5f, 1);
+		}
+
 		GameObject menu = Node("Loadout Panel", root);
 		Menus.Menu(root, menu).SignalOnOpen = menu;
 		SignalButton("Loadout Close", menu, "MenuClose", root);
-		GarageMenu_Component garage = s.GarageMenu.GetComponent<GarageMenu_Component>();
-		garage.LoadoutButton = SubMenuButton("Garage Loadout", garage.OwnGroup, s.GarageMenu, root);
+		garageMenu.LoadoutButton = SubMenuButton("Garage Loadout", garageMenu.OwnGroup, s.GarageMenu, root);
 		LoadoutController_Component controller = menu.AddComponent<LoadoutController_Component>();
 		controller.WeaponLoadoutManager = manager;
 		controller.SlotLabel = Menus.Label("Loadout Slot", menu).gameObject;
@@ -482,7 +509,7 @@ public static partial class Scenes
 		bank.TimeKey = "FreeGiftTime";
 		bank.TimeKeyFull = "FreeGiftTimeFull";
 
-		GameObject manager = s.GarageUI.transform.Find("Garage WeaponLoadout").gameObject;
+		GameObject manager = s.GarageUI.transform.Find("Garage Preview WeaponLoadout").gameObject;
 		Transform garageButton = menu.transform.Find("Garage Button");
 		if (garageButton != null)
 		{

@@ -117,6 +117,7 @@ public class ShopTests
 		Player.Frames(3);
 		Assert.True(Owned("Racer"));
 		Assert.Equal(2, Int("Default", "Blueprints"));
+		Assert.Equal(2, Int("WeaponInventory", "WeaponType0"));
 
 		// Too few Upgrades for any stat: the prompt, nothing taken, no level raised.
 		Run(host, "click Garage Upgrades", "signal MenuOpened -> Upgrade Menu");
