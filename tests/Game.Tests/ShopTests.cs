@@ -46,10 +46,13 @@ public class ShopTests
 		Player.Frame();
 	}
 
+	// Runs command, then frames until line is noted after it.
 	static void Run(Host host, string command, string until)
 	{
+		int start = host.Trace.Count;
 		host.Run(command);
-		Assert.True(host.RunUntil(until, 600), until + " not seen: " + string.Join(" | ", host.Trace));
+		for (int i = 0; i < 600 && host.Trace.IndexOf(until, start) < 0; i++) Player.Frame();
+		Assert.True(host.Trace.IndexOf(until, start) >= 0, until + " not seen: " + string.Join(" | ", host.Trace));
 	}
 
 	// The garage from the main menu (CoreUI's transition, then the garage opens its panel), with
@@ -244,7 +247,7 @@ public class ShopTests
 
 		Assert.Equal(250, Int("Default", "Coins"));
 		Assert.Equal(2, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
-		Assert.True(host.RunUntil("event PrizesReady", 300));
+		Assert.True(host.Saw("event PrizesReady") || host.RunUntil("event PrizesReady", 300));
 		foreach (string card in new[] { "Prize2Closed", "Prize3Closed" })
 		{
 			Dictionary<string, int> before = Holdings();
@@ -253,9 +256,8 @@ public class ShopTests
 			Assert.Single(Gained(before, Holdings()));
 		}
 		Assert.True(Shown("Prize OK"), "all cards turned: OK shows");
-		Run(host, "click Prize OK", "signal MenuClosed -> PrizeMenu");
-
-		Run(host, "click Prize Shop Button", "signal MenuOpened -> Prize Shop");
+		// OK closes the cards and goes back to the shop.
+		Run(host, "click Prize OK", "signal MenuOpened -> Prize Shop");
 		int coins = Int("Default", "Coins");
 		host.Run("click Full Pack Free");
 		Assert.Equal(4, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
