@@ -327,7 +327,11 @@ public static partial class Scenes
 	{
 		GameObject prizeMenu = Node("PrizeMenu", s.MainMenuUI);
 		GameObject panel = Node("PrizeMenuPanel", prizeMenu);
-		Menus.Menu(prizeMenu, panel);
+		// Each opening deals the cards again (their group-1 tweens).
+		MenuHandler_Component handler = Menus.Menu(prizeMenu, panel);
+		handler.ContentsTweeners = panel;
+		handler.ContentsTweenGroup = 1;
+		handler.ContentsTweenChildren = true;
 		GameObject pool = Node("PrizePool", prizeMenu);
 		PrizeMenu_Component menu = prizeMenu.AddComponent<PrizeMenu_Component>();
 		menu.PrizeMenuPanel = panel;
