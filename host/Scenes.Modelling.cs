@@ -1,16 +1,15 @@
 // The MainMenu scene's modelling part: the modelling input on a touch surface with its camera rig,
-// the voxel managers' save/load graph, the modelling menu and toolbar, the pickers, counters, the
-// model name, the model file list and the mesh exporters.
+// the voxel managers' save/load graph, the modelling menu, toolbar, pickers, counters and model
+// name, and the model file list (in the garage) with its preview meshes.
 using UnityEngine;
 
 public static partial class Scenes
 {
-	// The scene last built (tests and the host reach the modelling objects through it).
+	// The scene last built (tests reach the modelling objects through it).
 	public static MainMenuScene Modelling;
 
 	// The special voxels the pickers place: weapon hard points (1), the power core (4), thrusters (8).
 	public static readonly int[] SpecialTypes = { 1, 4, 8 };
-	static readonly string[] specialNames = { "Weapon", "Core", "Thruster" };
 
 	static partial void BuildModelling(MainMenuScene s)
 	{
@@ -22,6 +21,13 @@ public static partial class Scenes
 		io.VoxelManager = s.ModelingVoxels;
 		io.RecallListener = s.ModelingVoxels;
 		io.ModelParent = s.Model;
+		io.DataCollection = counts;
+		VoxelManagementIO_Component gameplayIO = s.GameplayVoxels.AddComponent<VoxelManagementIO_Component>();
+		gameplayIO.VoxelManager = s.GameplayVoxels;
+		gameplayIO.RecallListener = s.GameplayVoxels;
+		gameplayIO.ModelParent = s.Hovercraft;
+		gameplayIO.DataCollection = "GameplayCounts";
+
 		// The preview picture is taken by its own camera into a texture, with the backdrop shown and
 		// the grid hidden.
 		GameObject preview = Node("Preview Camera", s.ModelingRoot);
@@ -34,12 +40,6 @@ public static partial class Scenes
 		io.PreviewEnable = Node("PreviewBackdrop", s.ModelingRoot);
 		io.PreviewEnable.SetActive(false);
 		io.PreviewDisable = s.Grid;
-		io.DataCollection = counts;
-		VoxelManagementIO_Component gameplayIO = s.GameplayVoxels.AddComponent<VoxelManagementIO_Component>();
-		gameplayIO.VoxelManager = s.GameplayVoxels;
-		gameplayIO.RecallListener = s.GameplayVoxels;
-		gameplayIO.ModelParent = s.Hovercraft;
-		gameplayIO.DataCollection = "GameplayCounts";
 
 		// The grid is a cube (drawn with the grid texture) whose bounds hold the voxels one may add:
 		// five a side, the model's first voxel in the middle (GridCubic scales it by 1 + the spacing).
@@ -55,6 +55,10 @@ public static partial class Scenes
 		s.ModelingCamera.transform.localPosition = new Vector3(0f, 0f, -10f);
 		GameObject light = Node("Modeling Light", s.ModelingRoot);
 		light.AddComponent<Light>();
+
+		// The modelling interface sits apart from the world it edits (as under its own UI camera), so
+		// the touches' sphere casts meet the model, not the widgets.
+		s.ModelingUI.transform.position = new Vector3(0f, 1000f, 0f);
 
 		// The touch surface of the modelling mode: NGUI's input handler while modelling.
 		GameObject input = Node("ModelingInput", s.ModelingUI);
@@ -72,11 +76,45 @@ public static partial class Scenes
 		modelling.IgnoreObjectsOnLayers = 32;
 		modelling.SweepRadius = 0.01f;
 
+		// The modelling menu on the interface root (it hears "DismissForTransition"): save, save as,
+		// reload; a model needs a power core and a thruster.
+		ModelingMainMenu_Component main = s.ModelingUI.AddComponent<ModelingMainMenu_Component>();
+		main.VoxelManager = s.ModelingVoxels;
+		main.ExposedVariables.RequiredVoxelTypeKey1 = "VoxelSpecialType_4";
+		main.ExposedVariables.RequiredVoxelTypeKey2 = "VoxelSpecialType_8";
+		main.ExposedVariables.InsufficientVoxelPromptText1 = new[] { "modeling needs core", "modeling save" };
+		main.ExposedVariables.InsufficientVoxelPromptText2 = new[] { "modeling needs thruster", "modeling save" };
+		main.ExposedVariables.SaveChangesPromptText = new[] { "modeling save changes", "modeling save" };
+		ModellingParts.Listen(s.ModelingUI, counts, "ModelLoadInProgress", "ModelSaveInProgress");
+
+		// The toolbar: add and remove modes, save, save as, reload, clear (asks first) and back.
+		GameObject toolbar = Node("Toolbar", s.ModelingUI);
+		ModelingToolbar_Component clear = toolbar.AddComponent<ModelingToolbar_Component>();
+		clear.UIRoot = s.CoreUI;
+		clear.ExposedVariables.ResetScenePromptText = new[] { "modeling reset", "modeling reset title" };
+		ModellingParts.Button("Add", toolbar, input, "SetModeAdd");
+		ModellingParts.Button("Remove", toolbar, input, "SetModeRemove");
+		ModellingParts.Button("Save", toolbar, s.ModelingUI, "SaveModel");
+		ModellingParts.Button("SaveAs", toolbar, s.ModelingUI, "SaveModelAsNew");
+		ModellingParts.Button("Reload", toolbar, s.ModelingUI, "ReloadLastModel");
+		ModellingParts.Button("Reset", toolbar, toolbar, "ResetScene");
+		ModellingParts.Button("Done", toolbar, s.CoreUI, "GameplayMode");
+		// The check marks that confirm a save or a save as.
+		ButtonCheck_Component check = toolbar.AddComponent<ButtonCheck_Component>();
+		check.CheckSave = ModellingParts.Widget<UISprite>("SaveCheck", toolbar);
+		check.CheckSaveAs = ModellingParts.Widget<UISprite>("SaveAsCheck", toolbar);
+
+		// The views: the camera turns to look along an axis.
+		AxisAlignedCamera_Component views = toolbar.AddComponent<AxisAlignedCamera_Component>();
+		views.Camera = cameraRoot;
+		views.Target = s.Model;
+		foreach (string view in new[] { "Up", "Down", "Left", "Right" }) ModellingParts.Button("View" + view, toolbar, toolbar, view);
+
 		// The palette: each swatch sets the colour of the voxels added next.
 		GameObject palette = Node("Palette", s.ModelingUI);
 		foreach (Color color in new[] { new Color(0.5f, 0.55f, 0.6f, 1f), new Color(0.8f, 0.15f, 0.1f, 1f), new Color(0.1f, 0.3f, 0.8f, 1f), Color.white })
 		{
-			ColorPicker_Component swatch = Button("Color" + palette.transform.childCount, palette).AddComponent<ColorPicker_Component>();
+			ColorPicker_Component swatch = ModellingParts.Widget<UISprite>("Color" + palette.transform.childCount, palette).AddComponent<ColorPicker_Component>();
 			swatch.Color = color;
 			swatch.VoxelManager = s.ModelingVoxels;
 			swatch.ModelingInput = input;
@@ -84,60 +122,127 @@ public static partial class Scenes
 
 		// The special voxels: a picker each, its colour's alpha carrying the type, within the type's
 		// limit (Modelling/MaxVoxelSpecialType_<n>) against the model's count of it.
+		string[] specialNames = { "Weapon", "Core", "Thruster" };
 		for (int i = 0; i < SpecialTypes.Length; i++)
 		{
 			int type = SpecialTypes[i];
-			GameObject button = Button("Special" + specialNames[i], palette);
+			GameObject button = ModellingParts.Widget<UISprite>("Special" + specialNames[i], palette);
 			SpecialVoxelPicker_Component picker = button.AddComponent<SpecialVoxelPicker_Component>();
 			picker.Color = new Color(0.9f, 0.8f, 0.2f, type / 255f);
 			picker.VoxelManager = s.ModelingVoxels;
 			picker.ModelingInput = input;
-			picker.CountLabel = Label("Count", button);
-			picker.HighlightSprite = Node("Highlight", button);
-			picker.HighlightSprite.AddComponent<UISprite>();
+			picker.CountLabel = ModellingParts.Widget<UILabel>("Count", button);
+			picker.HighlightSprite = ModellingParts.Widget<UISprite>("Highlight", button);
 			picker.SpecialCountCollection = counts;
 			picker.SpecialCountKey = "VoxelSpecialType_" + type;
 			picker.SpecialCountListener = button;
-			button.AddComponent<PersistentDataListenerInt>().persistentDataTargets = new[] { Target<PersistentDataListenerInt.TargetDataInt, int>(counts, picker.SpecialCountKey) };
+			ModellingParts.ListenInt(button, counts, picker.SpecialCountKey);
 			picker.SpecialMaxCollection = "Modelling";
 			picker.SpecialMaxKey = "MaxVoxelSpecialType_" + type;
 			// Weapon hard points are bought (ModelPurchase keeps their limit with the player's data).
 			picker.SpecialMaxType = type == 1 ? PersistentData.DataType.Persistent : PersistentData.DataType.Temporary;
 		}
 
-		// The modelling menu: save, save as, reload; a model needs a power core and a thruster.
-		GameObject menu = Node("ModelingMenu", s.ModelingUI);
-		ModelingMainMenu_Component main = menu.AddComponent<ModelingMainMenu_Component>();
-		main.VoxelManager = s.ModelingVoxels;
-		main.ExposedVariables.RequiredVoxelTypeKey1 = "VoxelSpecialType_4";
-		main.ExposedVariables.RequiredVoxelTypeKey2 = "VoxelSpecialType_8";
-		main.ExposedVariables.InsufficientVoxelPromptText1 = new[] { "modeling_needs_core" };
-		main.ExposedVariables.InsufficientVoxelPromptText2 = new[] { "modeling_needs_thruster" };
-		main.ExposedVariables.SaveChangesPromptText = new[] { "modeling_save_changes" };
-		menu.AddComponent<PersistentDataListenerBool>().persistentDataTargets = new[] {
-			Target<PersistentDataListenerBool.TargetDataBool, bool>(counts, "ModelLoadInProgress"),
-			Target<PersistentDataListenerBool.TargetDataBool, bool>(counts, "ModelSaveInProgress") };
+		// The count of voxels used, and the model's name (typed in; shown again after a load or save).
+		GameObject counter = ModellingParts.Widget<UILabel>("VoxelCount", s.ModelingUI);
+		VoxelCounter_Component voxelCounter = counter.AddComponent<VoxelCounter_Component>();
+		voxelCounter.CountLabel = counter;
+		voxelCounter.DataListener = counter;
+		ModellingParts.ListenInt(counter, counts, "VoxelsCurrent");
+		GameObject name = ModellingParts.Widget<UILabel>("ModelName", s.ModelingUI);
+		name.AddComponent<BoxCollider>();
+		name.AddComponent<UIInput>();
+		ModelNameDisplay_Component nameDisplay = name.AddComponent<ModelNameDisplay_Component>();
+		nameDisplay.TextInput = name;
+		nameDisplay.SelectionFocusTarget = name;
+
+		// The count of models in the main menu.
+		GameObject models = ModellingParts.Widget<UILabel>("ModelCount", s.MainMenuUI);
+		models.AddComponent<ModelCounter_Component>().Label = models;
+
+		// The model file list, in the garage: an item per model (its name, date and a preview mesh the
+		// loader builds from the model's data), the search, and the pick.
+		GameObject list = Node("FileList", s.GarageMenu);
+		GameObject scroll = Node("FileScroll", list);
+		scroll.AddComponent<UIPanel>();
+		scroll.AddComponent<UIScrollView>();
+		GameObject content = Node("Content", scroll);
+		content.AddComponent<UIWrapContent>();
+		FileDialogListWrapping_Component files = list.AddComponent<FileDialogListWrapping_Component>();
+		files.ScrollView = scroll;
+		files.ContentRoot = content;
+		files.FileItemPrefab = ModellingParts.FileItem();
+		files.MaxFileItems = 6;
+		VoxelMeshLoader_Component loader = list.AddComponent<VoxelMeshLoader_Component>();
+		loader.RequestEventListener = list;
+		s.Host.TraceEvents(s.ModelingUI);
+		s.Host.TraceEvents(list);
 	}
 
-	// A widget the player can touch.
-	static GameObject Button(string name, GameObject parent)
+	// The modelling part's small scene-making helpers.
+	static class ModellingParts
 	{
-		GameObject go = Node(name, parent);
-		go.AddComponent<UISprite>();
-		go.AddComponent<BoxCollider>();
-		return go;
-	}
+		// A widget the player can touch or read, on the UI layer (5).
+		public static GameObject Widget<T>(string name, GameObject parent) where T : UIWidget
+		{
+			GameObject go = Node(name, parent);
+			go.layer = 5;
+			go.AddComponent<T>();
+			if (typeof(T) == typeof(UISprite)) go.AddComponent<BoxCollider>();
+			return go;
+		}
 
-	static GameObject Label(string name, GameObject parent)
-	{
-		GameObject go = Node(name, parent);
-		go.AddComponent<UILabel>();
-		return go;
-	}
+		// A button that sends signal to target when clicked (the scenes' ButtonSignal setting).
+		public static GameObject Button(string name, GameObject parent, GameObject target, string signal)
+		{
+			GameObject go = Widget<UISprite>(name, parent);
+			ButtonSignal_Component button = go.AddComponent<ButtonSignal_Component>();
+			button.Button = go;
+			button.SignalTarget = target;
+			button.SignalName = signal;
+			return go;
+		}
 
-	// A listener's target: a Temporary value the graph on that object hears of.
-	static T Target<T, D>(string collection, string key) where T : PersistentDataListenerGeneric<D>.TargetData, new() where D : System.IComparable
-	{
-		return new T { stringKey = key, collection = collection, type = PersistentData.DataType.Temporary, targetKeyValue = new PersistentDataListener.TargetValueKeyData() };
+		// The listeners a graph's persistent-data events need on go (inspector settings), for
+		// Temporary values.
+		public static void ListenInt(GameObject go, string collection, params string[] keys)
+		{
+			go.AddComponent<PersistentDataListenerInt>().persistentDataTargets = System.Array.ConvertAll(keys, key => Target<PersistentDataListenerInt.TargetDataInt, int>(collection, key));
+		}
+
+		public static void Listen(GameObject go, string collection, params string[] keys)
+		{
+			go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = System.Array.ConvertAll(keys, key => Target<PersistentDataListenerBool.TargetDataBool, bool>(collection, key));
+		}
+
+		static T Target<T, D>(string collection, string key) where T : PersistentDataListenerGeneric<D>.TargetData, new() where D : System.IComparable
+		{
+			return new T { stringKey = key, collection = collection, type = PersistentData.DataType.Temporary, targetKeyValue = new PersistentDataListener.TargetValueKeyData() };
+		}
+
+		// A file list item: its frame, name, date and preview mesh, the garage's selection of it.
+		public static GameObject FileItem()
+		{
+			return Player.Prefab("File Item", go =>
+			{
+				go.AddComponent<UISprite>();
+				go.AddComponent<BoxCollider>();
+				GameObject frame = Widget<UISprite>("Frame", go);
+				GameObject label = Widget<UILabel>("Name", go);
+				GameObject date = Widget<UILabel>("Date", go);
+				GameObject mesh = Node("Mesh", go);
+				mesh.AddComponent<MeshFilter>();
+				mesh.AddComponent<MeshRenderer>();
+				CustomDialogItem_Component item = go.AddComponent<CustomDialogItem_Component>();
+				item.WidgetRoot = go;
+				item.Frame = frame;
+				item.ActionCollider = go;
+				ModelMeshPreviewConfig_Component config = go.AddComponent<ModelMeshPreviewConfig_Component>();
+				config.MeshObject = mesh;
+				config.Name = label;
+				config.TimeStamp = date;
+				go.AddComponent<GarageMenuItem_Component>().FocusTarget = go;
+			});
+		}
 	}
 }
