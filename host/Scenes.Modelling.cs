@@ -87,7 +87,7 @@ public static partial class Scenes
 		main.ExposedVariables.SaveChangesPromptText = new[] { "modeling save changes", "modeling save" };
 		ModellingParts.Listen(s.ModelingUI, counts, "ModelLoadInProgress", "ModelSaveInProgress");
 
-		// The toolbar: add and remove modes, save, save as, reload, clear (asks first) and back.
+		// The toolbar: add and remove modes, save, save as, reload and clear (asks first).
 		GameObject toolbar = Node("Toolbar", s.ModelingUI);
 		ModelingToolbar_Component clear = toolbar.AddComponent<ModelingToolbar_Component>();
 		clear.UIRoot = s.CoreUI;
@@ -98,7 +98,6 @@ public static partial class Scenes
 		ModellingParts.Button("SaveAs", toolbar, s.ModelingUI, "SaveModelAsNew");
 		ModellingParts.Button("Reload", toolbar, s.ModelingUI, "ReloadLastModel");
 		ModellingParts.Button("Reset", toolbar, toolbar, "ResetScene");
-		ModellingParts.Button("Done", toolbar, s.CoreUI, "GameplayMode");
 		// The check marks that confirm a save or a save as.
 		ButtonCheck_Component check = toolbar.AddComponent<ButtonCheck_Component>();
 		check.CheckSave = ModellingParts.Widget<UISprite>("SaveCheck", toolbar);
@@ -164,15 +163,18 @@ public static partial class Scenes
 		// loader builds from the model's data), the search, and the pick.
 		GameObject list = Node("FileList", s.GarageMenu);
 		GameObject scroll = Node("FileScroll", list);
-		scroll.AddComponent<UIPanel>();
+		scroll.AddComponent<UIPanel>().baseClipRegion = new Vector4(0f, 0f, 300f, 100f);
 		scroll.AddComponent<UIScrollView>();
 		GameObject content = Node("Content", scroll);
 		content.AddComponent<UIWrapContent>();
+		content.AddComponent<UICenterOnChild>();
 		FileDialogListWrapping_Component files = list.AddComponent<FileDialogListWrapping_Component>();
 		files.ScrollView = scroll;
 		files.ContentRoot = content;
 		files.FileItemPrefab = ModellingParts.FileItem();
 		files.MaxFileItems = 6;
+		// One item a slot of the wrap content (itemSize apart).
+		files.ItemPositionOffset = new Vector3(content.GetComponent<UIWrapContent>().itemSize, 0f, 0f);
 		VoxelMeshLoader_Component loader = list.AddComponent<VoxelMeshLoader_Component>();
 		loader.RequestEventListener = list;
 		s.Host.TraceEvents(s.ModelingUI);
@@ -225,20 +227,21 @@ public static partial class Scenes
 		{
 			return Player.Prefab("File Item", go =>
 			{
+				// The item shows the preview mesh itself: the loader tells requests apart by the
+				// requesting object's name, and the list names each item ("File Item {0}").
 				go.AddComponent<UISprite>();
 				go.AddComponent<BoxCollider>();
+				go.AddComponent<MeshFilter>();
+				go.AddComponent<MeshRenderer>();
 				GameObject frame = Widget<UISprite>("Frame", go);
 				GameObject label = Widget<UILabel>("Name", go);
 				GameObject date = Widget<UILabel>("Date", go);
-				GameObject mesh = Node("Mesh", go);
-				mesh.AddComponent<MeshFilter>();
-				mesh.AddComponent<MeshRenderer>();
 				CustomDialogItem_Component item = go.AddComponent<CustomDialogItem_Component>();
 				item.WidgetRoot = go;
 				item.Frame = frame;
 				item.ActionCollider = go;
 				ModelMeshPreviewConfig_Component config = go.AddComponent<ModelMeshPreviewConfig_Component>();
-				config.MeshObject = mesh;
+				config.MeshObject = go;
 				config.Name = label;
 				config.TimeStamp = date;
 				go.AddComponent<GarageMenuItem_Component>().FocusTarget = go;
