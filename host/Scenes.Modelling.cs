@@ -32,7 +32,7 @@ public static partial class Scenes
 		// the grid hidden.
 		GameObject preview = Node("Preview Camera", s.ModelingRoot);
 		preview.transform.localPosition = new Vector3(0f, 4f, -8f);
-		preview.transform.LookAt(Vector3.zero);
+		preview.transform.LookAt(s.Model.transform.position);
 		Camera previewCamera = preview.AddComponent<Camera>();
 		previewCamera.enabled = false;
 		previewCamera.targetTexture = new RenderTexture(256, 256, 24);

@@ -1,0 +1,262 @@
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class ModellingTests
+{
+	const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
+	const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
+
+	static int Count(string key) { return PersistentData.Instance.GetInt(key, "VoxelCounts", Temporary, 0); }
+
+	// Into the modelling mode from the main menu, then the toolbar's clear (confirmed): one voxel left.
+	static Host Modelling()
+	{
+		Host host = Run.Start();
+		host.Run("click Main Menu Panel/Load Button");
+		host.Run("frames 120");
+		host.Run("click Modeling UI/Toolbar/Reset");
+		host.Run("click PopUps/Confirm PopUp/PopUp Yes");
+		host.Run("frames 10");
+		Assert.Equal("Modeling", PersistentData.Instance.GetString("UserMode", "Default", Temporary, ""));
+		Assert.Equal(1, Count("VoxelsCurrent"));
+		return host;
+	}
+
+	// A touch on the face (towards dir) of the model's voxel at cell, after the picker if any; the
+	// player turns the camera (a two-step drag) until that face is in sight.
+	static void Touch(Host host, Vector3 cell, Vector3 dir, string picker = null)
+	{
+		Camera camera = Scenes.Modelling.ModelingCamera.GetComponent<Camera>();
+		Transform model = Scenes.Modelling.Model.transform;
+		for (int turn = 0; turn < 48; turn++)
+		{
+			Vector3 at = camera.WorldToScreenPoint(model.TransformPoint(cell) + dir * 0.5f);
+			Ray ray = camera.ScreenPointToRay(at);
+			RaycastHit hit;
+			if (Physics.Raycast(ray.origin, ray.direction, out hit, 100f) && hit.normal == dir && hit.collider.transform.position == model.TransformPoint(cell))
+			{
+				if (picker != null) host.Run("click Modeling UI/Palette/" + picker);
+				host.Run(string.Format(System.Globalization.CultureInfo.InvariantCulture, "touch {0} {1}", at.x, at.y));
+				return;
+			}
+			host.Run("press ModelingInput on");
+			host.Run("drag ModelingInput 1 1");
+			host.Run(turn % 6 == 5 ? "drag ModelingInput 0 " + new[] { -100, -100, 300, -100 }[turn / 6 % 4] : "drag ModelingInput 100 0");
+			host.Run("press ModelingInput off");
+		}
+		Assert.Fail("face " + dir + " of " + cell + " never in sight");
+	}
+
+	static Transform VoxelAt(Vector3 cell)
+	{
+		foreach (Transform voxel in Scenes.Modelling.Model.transform) if (voxel.gameObject.activeSelf && voxel.localPosition == cell) return voxel;
+		return null;
+	}
+
+	static bool Occupied(Vector3 cell) { return VoxelAt(cell) != null; }
+
+	// A voxel added at cell by touching the face of a neighbour.
+	static void Add(Host host, Vector3 cell, string picker)
+	{
+		foreach (Transform voxel in Scenes.Modelling.Model.transform)
+			if (voxel.gameObject.activeSelf && (voxel.localPosition - cell).sqrMagnitude == 1f)
+			{
+				Touch(host, voxel.localPosition, cell - voxel.localPosition, picker);
+				return;
+			}
+		Assert.Fail("no voxel next to " + cell);
+	}
+
+	// Touches add voxels from the pool next to the one touched, within the grid, in the colour or
+	// special type picked; a special type stops at its own limit; the remove mode takes the touched
+	// voxel back; the pool's size (Modelling/MaxVoxels) is the last limit.
+	[Fact]
+	public void TouchesAddPaintAndRemoveVoxelsWithinTheLimits()
+	{
+		Host host = Modelling();
+		Add(host, new Vector3(0, 0, 1), "Color1");
+		Assert.Equal(2, Count("VoxelsCurrent"));
+		Assert.Equal(new Color(0.8f, 0.15f, 0.1f, 1f), VoxelAt(new Vector3(0, 0, 1)).GetComponent<VoxelNode>().voxelComp.MeshColor);
+		Add(host, new Vector3(0, 1, 0), "SpecialCore");
+		Assert.Equal(1, Count("VoxelSpecialType_4"));
+		// Modelling/MaxVoxelSpecialType_4 is 1: the picker refuses a second core, the touch adds a plain voxel.
+		Add(host, new Vector3(0, 1, 1), "SpecialCore");
+		Assert.Equal(1, Count("VoxelSpecialType_4"));
+		Assert.Equal(4, Count("VoxelsCurrent"));
+		// Past the grid's edge (two cells from the middle) nothing is added.
+		Touch(host, new Vector3(0, 0, 1), Vector3.forward);
+		Touch(host, new Vector3(0, 0, 2), Vector3.forward);
+		Assert.Equal(5, Count("VoxelsCurrent"));
+
+		host.Run("click Modeling UI/Toolbar/Remove");
+		Touch(host, new Vector3(0, 1, 0), Vector3.up);
+		Assert.Equal(4, Count("VoxelsCurrent"));
+		Assert.Equal(0, Count("VoxelSpecialType_4"));
+		Assert.True(PersistentData.Instance.GetBool("UnsavedModelEdits", "VoxelCounts", Temporary, false));
+
+		// Fill the grid's lower layers until the pool is empty: the 65th voxel does not come.
+		host.Run("click Modeling UI/Toolbar/Add");
+		List<Vector3> cells = new List<Vector3>();
+		for (int y = 0; y <= 2; y++)
+			for (int x = -2; x <= 2; x++)
+				for (int z = -2; z <= 2; z++) cells.Add(new Vector3(x, y, z));
+		cells.Sort((a, b) => (a.y * 10 + Mathf.Abs(a.x) + Mathf.Abs(a.z)).CompareTo(b.y * 10 + Mathf.Abs(b.x) + Mathf.Abs(b.z)));
+		foreach (Vector3 cell in cells)
+		{
+			if (Count("VoxelsCurrent") == 64) break;
+			if (Occupied(cell)) continue;
+			Add(host, cell, "Color2");
+		}
+		Assert.Equal(64, Count("VoxelsCurrent"));
+		Vector3 next = cells.Find(c => !Occupied(c));
+		Add(host, next, "Color2");
+		Assert.Equal(64, Count("VoxelsCurrent"));
+		Assert.False(Occupied(next));
+	}
+
+	static string Text(string collection, string key, PersistentData.DataType type) { return PersistentData.Instance.GetString(key, collection, type, null); }
+
+	// The graphs' log lines from now on.
+	static List<string> Log()
+	{
+		List<string> log = new List<string>();
+		Application.logMessageReceived += (text, stack, type) => log.Add(type + " " + text);
+		return log;
+	}
+
+	// What the garage's load and delete send the modelling voxel manager.
+	static void Signal(string name, string data = null)
+	{
+		GameObject manager = Scenes.Modelling.ModelingVoxels;
+		if (data == null) manager.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(manager, name);
+		else manager.GetComponent<uScript_ReceiveSignalString>().OnIncomingSignal(manager, name, data);
+		Player.Frames(10);
+	}
+
+	// A model's saved voxels, each its colour and position (ModelData) with its faces (ModelMeshFaceData).
+	static List<string> Voxels(string model, PersistentData.DataType type)
+	{
+		byte[] data = System.Convert.FromBase64String(Text(model, "ModelData", type));
+		byte[] faces = System.Convert.FromBase64String(Text(model, "ModelMeshFaceData", type));
+		List<string> voxels = new List<string>();
+		for (int i = 0; i < faces.Length; i++) voxels.Add(System.Convert.ToBase64String(data, i * 28, 28) + faces[i]);
+		voxels.Sort();
+		return voxels;
+	}
+
+	static List<string> Cells()
+	{
+		List<string> cells = new List<string>();
+		foreach (Transform voxel in Scenes.Modelling.Model.transform) if (voxel.gameObject.activeSelf) cells.Add(voxel.localPosition.ToString());
+		cells.Sort();
+		return cells;
+	}
+
+	// The toolbar's save writes a new model the first time (its collection, ModelCollections, the
+	// preview picture, the file count, the analytics event, the data files), then saves over it;
+	// a typed name is kept, an empty one is not taken; a model with no power core is not saved;
+	// a load by name brings the same voxels back, a load of a model that isn't there clears the
+	// model; a delete takes the model away.
+	[Fact]
+	public void SavesLoadsAndDeletesModels()
+	{
+		Host host = Run.Start();
+		List<string> log = Log();
+		host.Run("click Main Menu Panel/Load Button");
+		host.Run("frames 120");
+		host.Run("click Modeling UI/Toolbar/Reload");
+		host.Run("frames 10");
+		Assert.Equal(14, Count("VoxelsCurrent"));
+		List<string> starter = Cells();
+
+		host.Run("click Modeling UI/Toolbar/Save");
+		host.Run("frames 10");
+		Assert.True(host.Saw("event SavedModelAs"));
+		Assert.NotEqual(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
+		Assert.Equal(Voxels("Starter", Temporary), Voxels("Hovercraft 1", Persistent));
+		Assert.Equal(2, PersistentData.Instance.GetInt("SavedFileCount", "Default", Persistent, 0));
+		Assert.Contains("logEvent(custom_hovercraft_created, {custom_hovercraft_count=1}, False)", Prime31.FlurryAnalytics.calls);
+		Assert.True(File.Exists(Path.Combine(Player.DataFolder, "Default", "Hovercraft 1_String.data")));
+		Assert.True(File.Exists(Path.Combine(Player.DataFolder, "Default", "ModelCollections_Long.data")));
+		Assert.True(File.Exists(Path.Combine(Application.temporaryCachePath + Text("Hovercraft 1", "PreviewImage", Persistent) + ".png")));
+
+		foreach (string name in new[] { "Dart", "" })
+		{
+			host.Run("select Modeling UI/ModelName");
+			host.Run("type " + name);
+			host.Run("key Return");
+			host.Run("click Modeling UI/Toolbar/Save");
+			host.Run("frames 10");
+			Assert.True(host.Saw("event SavedModel"));
+			Assert.Equal("Dart", Text("Hovercraft 1", "FileName", Persistent));
+		}
+
+		host.Run("click Modeling UI/Toolbar/Reset");
+		host.Run("frames 30");
+		host.Run("click PopUps/Confirm PopUp/PopUp Yes");
+		host.Run("frames 30");
+		host.Run("click Modeling UI/Toolbar/Save");
+		host.Run("frames 30");
+		Assert.True(host.Saw("event Display Prompt"));
+		host.Run("click PopUps/Prompt PopUp/PopUp OK");
+		host.Run("frames 10");
+		Assert.True(host.Saw("event ModelSaveFailed"));
+		Assert.Equal(2, PersistentData.Instance.GetInt("SavedFileCount", "Default", Persistent, 0));
+
+		Signal("SetUserModelName", "Nope");
+		Signal("LoadModel");
+		Assert.Contains("Log Failed To Load Model Data for File: Nope", log);
+		Assert.Equal(1, Count("VoxelsCurrent"));
+		Signal("SetUserModelName", "Hovercraft 1");
+		Signal("LoadModel");
+		Assert.Equal(starter, Cells());
+		Assert.Equal(1, Count("VoxelSpecialType_4"));
+
+		Signal("DeleteUserModel", "Hovercraft 1");
+		Assert.Empty(PersistentData.Instance.GetStringKeys("Hovercraft 1", Persistent));
+		Assert.Equal(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
+	}
+
+	// The garage's list of models: an item per model, user's and game's, each named, with a preview
+	// mesh the loader builds from the saved voxels and faces (fifty faces shown, four corners each);
+	// the search keeps the matching ones; a picked item is selected for the garage (by its file
+	// name); the list's graphs run without an error.
+	[Fact]
+	public void FileListShowsFiltersAndPicksModels()
+	{
+		Host host = Run.Start();
+		List<string> log = Log();
+		host.Run("click Main Menu Panel/Load Button");
+		host.Run("frames 120");
+		host.Run("click Modeling UI/Toolbar/Reload");
+		host.Run("click Modeling UI/Toolbar/Save");
+		host.Run("signal CoreUI GameplayMode");
+		host.Run("frames 120");
+		host.Run("click Main Menu Panel/Garage Button");
+		host.Run("frames 120");
+		host.Run("signal FileList MenuOpened");
+		Assert.Equal(new[] { "Hovercraft 1 200", "Starter 200" }, Items());
+
+		host.Run("signal FileScroll FilterFileList hover");
+		Assert.Equal(new[] { "Hovercraft 1 200" }, Items());
+		host.Run("signal FileScroll FilterFileList r");
+		Assert.Equal(2, Items().Length);
+		host.Run("click FileScroll/Content/File Item 1");
+		host.Run("frames 60");
+		Assert.Contains("Log SELECT GAME MODEL: Starter", log);
+		Assert.DoesNotContain(log, line => line.StartsWith("Exception"));
+	}
+
+	// The items shown: their names and preview meshes' vertex counts.
+	static string[] Items()
+	{
+		Player.Frames(10);
+		List<string> items = new List<string>();
+		foreach (ModelMeshPreviewConfig_Component item in Object.FindObjectsOfType<ModelMeshPreviewConfig_Component>())
+			items.Add(item.Name.GetComponent<UILabel>().text + " " + item.MeshObject.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+		items.Sort();
+		return items.ToArray();
+	}
+}
