@@ -259,4 +259,30 @@ public class ModellingTests
 		items.Sort();
 		return items.ToArray();
 	}
+
+	// Nothing in the game runs the mesh exporters (the editor's export tool calls them before it
+	// writes an asset, and writes no file itself): on the modeller's model the hierarchy exporter
+	// joins the voxels' cubes into one mesh, and the height-colour exporter grades it by height.
+	[Fact]
+	public void MeshExportersJoinAndGradeTheModel()
+	{
+		Host host = Run.Start();
+		host.Run("click Main Menu Panel/Load Button");
+		host.Run("frames 120");
+		host.Run("click Modeling UI/Toolbar/Reload");
+		GameObject model = Scenes.Modelling.Model;
+		model.AddComponent<MeshFilter>();
+		MeshExporterHierarchy hierarchy = model.AddComponent<MeshExporterHierarchy>();
+		Mesh joined = hierarchy.OnPrepareForExport();
+		Assert.Equal(14 * 24, joined.vertexCount);
+		Assert.False(model.transform.GetChild(0).GetChild(0).gameObject.activeSelf);
+
+		MeshExporterHeightColor color = model.AddComponent<MeshExporterHeightColor>();
+		color.heightVertexColorMinY = -0.5f;
+		color.heightVertexColorMaxY = 1.5f;
+		color.heightVertexColorGradient = new Gradient();
+		color.heightVertexColorGradient.SetKeys(new[] { new GradientColorKey(Color.black, 0f), new GradientColorKey(Color.white, 1f) }, new[] { new GradientAlphaKey(1f, 0f) });
+		Mesh graded = color.OnPrepareForExport();
+		for (int i = 0; i < graded.vertexCount; i++) Assert.Equal((graded.vertices[i].y + 0.5f) / 2f, graded.colors[i].r, 3);
+	}
 }
