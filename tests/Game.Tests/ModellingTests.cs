@@ -17,8 +17,9 @@ public class ModellingTests
 		host.Run("click Main Menu Panel/Load Button");
 		host.Run("frames 120");
 		host.Run("click Modeling UI/Toolbar/Reset");
+		host.Run("frames 30");
 		host.Run("click PopUps/Confirm PopUp/PopUp Yes");
-		host.Run("frames 10");
+		host.Run("frames 30");
 		Assert.Equal("Modeling", PersistentData.Instance.GetString("UserMode", "Default", Temporary, ""));
 		Assert.Equal(1, Count("VoxelsCurrent"));
 		return host;
@@ -232,7 +233,7 @@ public class ModellingTests
 		host.Run("frames 120");
 		host.Run("click Modeling UI/Toolbar/Reload");
 		host.Run("click Modeling UI/Toolbar/Save");
-		host.Run("signal CoreUI GameplayMode");
+		host.Run("click Modeling UI/Main Menu Button");
 		host.Run("frames 120");
 		host.Run("click Main Menu Panel/Garage Button");
 		host.Run("frames 120");
