@@ -60,6 +60,8 @@ public class ShopTests
 	static void OpenGarage(Host host, string model)
 	{
 		Run(host, "click Garage Button", "signal MenuOpened -> GarageMenu");
+		// The file list's preview meshes are built over the next frames.
+		Player.Frames(60);
 		host.Run("eventdata SelectGameModel " + model);
 	}
 
