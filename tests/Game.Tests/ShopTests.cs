@@ -1,0 +1,320 @@
+using System.Collections.Generic;
+using System.IO;
+using Prime31;
+using UnityEngine;
+using Xunit;
+
+// The shop area's jobs: bank and in-app purchases, garage, loadout, prize packs, social rewards.
+public class ShopTests
+{
+	static PersistentData Data { get { return PersistentData.Instance; } }
+
+	static int Int(string collection, string key)
+	{
+		return Data.GetInt(key, collection, PersistentData.DataType.Persistent, 0);
+	}
+
+	static void SetInt(string collection, string key, int value)
+	{
+		Data.SetInt(key, collection, PersistentData.DataType.Persistent, value);
+	}
+
+	static bool Owned(string model)
+	{
+		return Data.GetBool(model, "PurchasedModels", PersistentData.DataType.Persistent, false);
+	}
+
+	static bool Shown(string name)
+	{
+		return GameObject.Find(name) != null;
+	}
+
+	// Every custom event sent to the whole scene from now on (and again with its string list joined).
+	static List<string> Events()
+	{
+		List<string> seen = new List<string>();
+		GameObject listener = new GameObject("Test Event Listener");
+		listener.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, e) => seen.Add(e.EventName);
+		listener.AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (sender, e) => seen.Add(e.EventName + ": " + string.Join(",", e.EventData));
+		return seen;
+	}
+
+	static void Signal(string target, string signal)
+	{
+		GameObject go = GameObject.Find(target);
+		go.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(go, signal);
+		Player.Frame();
+	}
+
+	// Runs command, then frames until line is noted after it.
+	static void Run(Host host, string command, string until)
+	{
+		int start = host.Trace.Count;
+		host.Run(command);
+		for (int i = 0; i < 600 && host.Trace.IndexOf(until, start) < 0; i++) Player.Frame();
+		Assert.True(host.Trace.IndexOf(until, start) >= 0, until + " not seen: " + string.Join(" | ", host.Trace));
+	}
+
+	// The garage from the main menu (CoreUI's transition, then the garage opens its panel), with
+	// model picked in the file list (the list's item sends the pick).
+	static void OpenGarage(Host host, string model)
+	{
+		Run(host, "click Garage Button", "signal MenuOpened -> GarageMenu");
+		// The file list's preview meshes are built over the next frames.
+		Player.Frames(60);
+		host.Run("eventdata SelectGameModel " + model);
+	}
+
+	static void Buy(string productId)
+	{
+		GoogleIABManager.CompletePurchaseForTest(new GooglePurchase { productId = productId, purchaseState = GooglePurchase.GooglePurchaseState.Purchased, originalJson = "{}" });
+		Player.Frames(3);
+	}
+
+	// The bank (from the currency HUD over the prize shop) lists the products; buying goes to
+	// billing, which answers unpaid: the failure prompt, no coins. Only the test's own completed
+	// purchase grants, by product id, and is saved.
+	[Fact]
+	public void BankBuyingFailsUnpaidAndACompletedPurchaseGrantsByProductAndSaves()
+	{
+		Host host = global::Run.Start();
+		List<string> events = Events();
+		Run(host, "click Prize Shop Button", "signal MenuOpened -> CurrencyHUD");
+		Run(host, "click Bank Button", "signal MenuOpened -> Bank");
+		Assert.Equal("coins_2", GameObject.Find("Bank coins_2 Name").GetComponent<UILabel>().text);
+
+		host.Run("click Bank coins_1 Buy");
+		Player.Frames(3);
+		Assert.Contains("Display Prompt: iap failed message,iap failed", events);
+		Assert.Equal(0, Int("Default", "Coins"));
+
+		string file = Path.Combine(Application.persistentDataPath, "Default", "Default_Int.data");
+		Buy("coins_2");
+		Assert.Equal(5000, Int("Default", "Coins"));
+		Assert.True(File.Exists(file));
+		Buy("starter_pack");
+		Assert.Equal(7500, Int("Default", "Coins"));
+		Assert.Equal(5, Int("Default", "Blueprints"));
+		Assert.Equal(10, Int("Default", "Upgrades"));
+		Assert.True(Owned("Racer"));
+		Assert.Equal(1, Int("WeaponInventory", "WeaponType1"));
+		Buy("coin_doubler");
+		Assert.True(Data.GetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, false));
+		Assert.Contains("Display Prompt: iap succeed message,iap succeed", events);
+	}
+
+	// A game model is bought with Blueprints (too few: the prompt's yes opens the bank), then
+	// upgraded with Upgrades (too few: the prompt) level by level up to the maximum.
+	[Fact]
+	public void GarageBuysTheModelWithBlueprintsAndUpgradesItToTheMaximum()
+	{
+		Host host = global::Run.Start();
+		List<string> events = Events();
+		OpenGarage(host, "Racer");
+		host.Run("click Garage Buy");
+		Assert.Contains("Display Confirm", events);
+		Assert.False(Owned("Racer"));
+		Run(host, "click PopUp Yes", "signal MenuOpened -> Bank");
+		Run(host, "click Bank Close", "signal MenuClosed -> Bank");
+
+		SetInt("Default", "Blueprints", 5);
+		host.Run("click Garage Buy");
+		Player.Frames(3);
+		Assert.True(Owned("Racer"));
+		Assert.Equal(2, Int("Default", "Blueprints"));
+		Assert.Equal(2, Int("WeaponInventory", "WeaponType0"));
+
+		// Too few Upgrades for any stat: the prompt, nothing taken, no level raised.
+		Run(host, "click Garage Upgrades", "signal MenuOpened -> Upgrade Menu");
+		SetInt("Default", "Upgrades", 1);
+		events.Clear();
+		foreach (string stat in new[] { "Damage", "Range", "Handling", "Durability" })
+		{
+			host.Run("click Buy" + stat);
+			Assert.Equal(0, Int("Racer", "Level" + stat));
+		}
+		Assert.Equal(1, Int("Default", "Upgrades"));
+		Assert.Equal(4, events.FindAll(e => e == "Display Confirm").Count);
+
+		// Each level costs its own price, up to the maximum (6), where the button gives way.
+		SetInt("Default", "Upgrades", 50);
+		for (int i = 0; i < 6; i++) host.Run("click BuyDamage");
+		host.Run("click BuyHandling");
+		Assert.Equal(6, Int("Racer", "LevelDamage"));
+		Assert.Equal(1, Int("Racer", "LevelHandling"));
+		Assert.Equal(50 - (2 + 4 + 6 + 8 + 10 + 12) - 2, Int("Default", "Upgrades"));
+		Assert.False(Shown("BuyDamage"));
+		Signal("UpgradeGroup", "BuyDamage");
+		Assert.Equal(6, Int("Racer", "LevelDamage"));
+		Assert.Equal(6, Int("Default", "Upgrades"));
+	}
+
+	// The player leaves the game (pausing saves its data), and it starts again on the same device.
+	static Host Restart(Host host)
+	{
+		host.Run("pause on");
+		host = new Host(Player.DataFolder, true) { Out = TextWriter.Null };
+		host.Start();
+		Assert.True(host.RunUntil("event LoadComplete", 3000), string.Join(" | ", host.Trace));
+		return host;
+	}
+
+	// Opens the owned model's loadout from the garage and records the slot, type and variant
+	// events its buttons send.
+	static List<string> OpenLoadout(Host host, string model)
+	{
+		OpenGarage(host, model);
+		GameObject panel = GameObject.Find("Loadout Menu").transform.Find("Loadout Panel").gameObject;
+		List<string> seen = new List<string>();
+		GameObject listener = Scenes.Node("Test Loadout Listener", panel);
+		listener.AddComponent<uScript_CustomEventInt>().OnCustomEventInt += (sender, e) => seen.Add(e.EventName + " " + e.EventData);
+		Run(host, "click Garage Loadout", "signal MenuOpened -> Loadout Panel");
+		Player.Frames(2);
+		return seen;
+	}
+
+	static List<string> OpenLoadoutEvents;
+
+	// Pick a slot, a weapon type and a variant the player owns (one they lack cannot be picked),
+	// confirm: the model's slot -> weapon map is saved, and after a restart the slots give back
+	// the same weapons.
+	[Fact]
+	public void LoadoutSavesTheSlotWeaponMapAndTheNextStartLoadsIt()
+	{
+		Host host = global::Run.Start();
+		Data.SetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, true);
+		SetInt("WeaponInventory", "WeaponType2", 1);
+		SetInt("WeaponInventoryVariants", "WeaponType2V1", 1);
+		OpenLoadoutEvents = OpenLoadout(host, "Racer");
+		host.Run("click Slot1");
+		List<string> picks = OpenLoadoutEvents;
+		host.Run("click Type3");
+		Assert.DoesNotContain("TypeSelected 3", picks);
+		host.Run("click Type2");
+		host.Run("click Variant1");
+		host.Run("click Loadout Confirm");
+		Assert.True(host.Saw("signal SaveLoadout -> Garage WeaponLoadout"));
+
+		host = Restart(host);
+		List<string> events = OpenLoadout(host, "Racer");
+		host.Run("click Slot0");
+		Assert.Equal("TypeSelected 0", events[events.Count - 1]);
+		host.Run("click Slot1");
+		Assert.Equal(new[] { "SlotSelected 1", "TypeSelected 2" }, events.GetRange(events.Count - 2, 2));
+		host.Run("click Type2");
+		Assert.Equal("VariantSelected 1", events.FindLast(e => e.StartsWith("VariantSelected")));
+	}
+
+	// Every prize the player can hold: currencies, weapons and their variants, powerups, models.
+	static Dictionary<string, int> Holdings()
+	{
+		Dictionary<string, int> held = new Dictionary<string, int>();
+		foreach (string k in new[] { "Coins", "Blueprints", "Upgrades" }) held["Default/" + k] = Int("Default", k);
+		foreach (string c in new[] { "WeaponInventory", "WeaponInventoryVariants", "PowerupInventory" })
+			foreach (string k in Data.GetIntKeys(c, PersistentData.DataType.Persistent)) held[c + "/" + k] = Int(c, k);
+		foreach (string k in Data.GetBoolKeys("PurchasedModels", PersistentData.DataType.Persistent)) held["PurchasedModels/" + k] = Owned(k) ? 1 : 0;
+		return held;
+	}
+
+	static List<string> Gained(Dictionary<string, int> before, Dictionary<string, int> after)
+	{
+		List<string> gained = new List<string>();
+		foreach (KeyValuePair<string, int> kv in after)
+		{
+			int old;
+			before.TryGetValue(kv.Key, out old);
+			if (kv.Value != old) gained.Add(kv.Key + " +" + (kv.Value - old));
+		}
+		return gained;
+	}
+
+	// A pack bought with coins (too few: the prompt's yes asks the store for coins) or the free one
+	// sets the cards to deal; each card turned adds one prize; the free pack then waits again.
+	[Fact]
+	public void PrizePackCostsCoinsAndEachRevealedCardAddsOnePrize()
+	{
+		Host host = global::Run.Start();
+		List<string> events = Events();
+		SetInt("Default", "Coins", 100);
+		Run(host, "click Prize Shop Button", "signal MenuOpened -> Prize Shop");
+		host.Run("click Mini Pack Buy");
+		Assert.Contains("Display Confirm", events);
+		Run(host, "click PopUp Yes", "event Display Blocker");
+		Player.Frames(3);
+		Assert.Contains("Display Prompt: iap failed message,iap failed", events);
+		Assert.Equal(100, Int("Default", "Coins"));
+
+		SetInt("Default", "Coins", 400);
+		Run(host, "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
+
+		Assert.Equal(250, Int("Default", "Coins"));
+		Assert.Equal(2, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
+		Assert.True(host.Saw("event PrizesReady") || host.RunUntil("event PrizesReady", 300));
+		foreach (string card in new[] { "Prize2Closed", "Prize3Closed" })
+		{
+			Dictionary<string, int> before = Holdings();
+			host.Run("click " + card);
+			Player.Frames(30);
+			Assert.Single(Gained(before, Holdings()));
+		}
+		Assert.True(Shown("Prize OK"), "all cards turned: OK shows");
+		// OK closes the cards and goes back to the shop.
+		Run(host, "click Prize OK", "signal MenuOpened -> Prize Shop");
+		int coins = Int("Default", "Coins");
+		host.Run("click Full Pack Free");
+		Assert.Equal(4, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
+		Assert.Equal(coins, Int("Default", "Coins"));
+		Assert.True(Data.GetLong("FreeGiftTimeFull", "Default", PersistentData.DataType.Persistent, 0) != 0);
+	}
+
+	// Each page opens (the app's address, then the web page) and rewards once; pressing again gives
+	// nothing; rating opens the store page and marks this version rated.
+	[Fact]
+	public void SocialPagesRewardOnceAndRatingMarksTheVersionRated()
+	{
+		Host host = global::Run.Start();
+		Run(host, "signal SocialMenu MenuOpen", "signal MenuOpened -> SocialMenu");
+		host.Run("click FB Button");
+		Player.Frames(30);
+		Assert.Equal(100, Int("Default", "Coins"));
+		Assert.True(Data.GetBool("FacbookDone", "Default", PersistentData.DataType.Persistent, false));
+		Assert.Contains("https://example.invalid/FacebookAppURL", Player.OpenedURLs);
+		Assert.Contains("https://example.invalid/FacebookURL", Player.OpenedURLs);
+		host.Run("click FB Button");
+		Player.Frames(30);
+		Assert.Equal(100, Int("Default", "Coins"));
+		host.Run("click TW Button");
+		host.Run("click YT Button");
+		Assert.Equal(300, Int("Default", "Coins"));
+		Assert.True(Data.GetBool("YoutubeDone", "Default", PersistentData.DataType.Persistent, false));
+
+		host.Run("click Rate Button");
+		Assert.Contains("https://example.invalid/FeedbackURLAndroid", Player.OpenedURLs);
+		Assert.True(Data.GetBool("AppRated" + WELTAREXNativeUtilities.GetBundleVersion(), "Default", PersistentData.DataType.Persistent, false));
+		Assert.True(Data.GetBool("AppRatedEver", "Default", PersistentData.DataType.Persistent, false));
+	}
+
+	// The badges show what their keys hold: the powerups' count, the new weapons for the loadout,
+	// an upgrade the Upgrades can pay for.
+	[Fact]
+	public void BadgesShowTheCountsTheirKeysHold()
+	{
+		Host host = global::Run.Start();
+		Assert.False(Shown("Powerups Badge Notif"));
+		SetInt("Notifs", "NotifPowerups", 2);
+		Player.Frame();
+		Assert.True(Shown("Powerups Badge Notif"));
+		SetInt("Notifs", "NotifPowerups", 0);
+		Player.Frame();
+		Assert.False(Shown("Powerups Badge Notif"));
+
+		Data.SetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, true);
+		OpenGarage(host, "Racer");
+		Assert.False(Shown("Garage Loadout Notif") || Shown("Garage Upgrades Notif"));
+		SetInt("Notifs", "NotifWeapons", 1);
+		SetInt("Default", "Upgrades", 2);
+		Player.Frame();
+		Assert.True(Shown("Garage Loadout Notif"));
+		Assert.True(Shown("Garage Upgrades Notif"));
+	}
+}
