@@ -186,6 +186,10 @@ public static partial class Scenes
 		Spline spline = surface.AddComponent<Spline>();
 		spline.splineNodesArray.Add(start.AddComponent<SplineNode>());
 		spline.splineNodesArray.Add(end.AddComponent<SplineNode>());
+		start.AddComponent<SplineNodeHelper>().ownerSpline = spline;
+		end.AddComponent<SplineNodeHelper>().ownerSpline = spline;
+		// The lane line drawn along the segment.
+		surface.AddComponent<SplineLineRenderer>().spline = spline;
 		TrackSegment answers = segment.AddComponent<TrackSegment>();
 		answers.StartPoint = start;
 		answers.EndPoint = end;
