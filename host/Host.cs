@@ -77,6 +77,7 @@ public class Host
 				break;
 			case "drag": UICamera.Drag(Require(a[1]), new Vector2(Number(a[2]), Number(a[3]))); Player.Frame(); break;
 			case "press": UICamera.Press(Require(a[1]), a[2] == "on"); Player.Frame(); break;
+			case "type": UICamera.selectedObject.GetComponent<UIInput>().value = rest; Player.Frame(); break;
 			case "select": UICamera.Select(Require(rest)); Player.Frame(); break;
 			case "axis": Player.SetAxis(a[1], Number(a[2])); break;
 			case "joystick": Player.SetJoystickNames(rest.Length == 0 ? new string[0] : rest.Split(',')); break;
@@ -95,6 +96,9 @@ public class Host
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "where": Out.WriteLine(rest + " at " + Require(rest).transform.position); break;
+			case "eventdata": uScriptCustomEvent.BroadcastCustomEvent(a[1], rest.Substring(a[1].Length).Trim(), null); Player.Frame(); break;
+			case "text": Out.WriteLine(rest + ": " + Require(rest).GetComponent<UILabel>().text); break;
 			case "message": Require(rest.Substring(0, rest.LastIndexOf(' '))).SendMessage(a[a.Length - 1], null, SendMessageOptions.RequireReceiver); Player.Frame(); break;
 			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
 			case "quit": return false;

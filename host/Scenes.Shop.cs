@@ -1,0 +1,546 @@
+// The shop area's part of the MainMenu scene: the bank and in-app purchases, the garage (model
+// purchase, upgrades, weapon loadout), prize packs and gifts, social rewards and the badge checkers.
+using UnityEngine;
+
+public static partial class Scenes
+{
+	// A button that sends signal to target when clicked (the scenes' ButtonSignal setting).
+	static GameObject SignalButton(string name, GameObject parent, string signal, GameObject target)
+	{
+		GameObject go = Node(name, parent);
+		go.AddComponent<UISprite>();
+		go.AddComponent<BoxCollider>();
+		go.AddComponent<UIButton>();
+		ButtonSignal_Component button = go.AddComponent<ButtonSignal_Component>();
+		button.Button = go;
+		button.SignalName = signal;
+		button.SignalTarget = target;
+		return go;
+	}
+
+	// A PersistentDataListenerString (the inspector setting the graphs' listener events need) on go.
+	static void ListenString(GameObject go, string key, string collection, PersistentData.DataType type)
+	{
+		PersistentDataListenerString listener = go.AddComponent<PersistentDataListenerString>();
+		listener.persistentDataTargets = new[] { new PersistentDataListenerString.TargetDataString { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+	}
+
+	static void ListenInt(GameObject go, string key, string collection, PersistentData.DataType type)
+	{
+		PersistentDataListenerInt listener = go.AddComponent<PersistentDataListenerInt>();
+		listener.persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+	}
+
+	// An item of the bank: the product's title, description and price, and the button that buys it.
+	static GameObject BankItem(string productId, string name, GameObject parent)
+	{
+		GameObject item = Node(name, parent);
+		BankItem_Component bankItem = item.AddComponent<BankItem_Component>();
+		bankItem.ProductId = productId;
+		bankItem.BankItemObj = item;
+		bankItem.NameLabel = Menus.Label(name + " Name", item).gameObject;
+		bankItem.DescLabel = Menus.Label(name + " Desc", item).gameObject;
+		bankItem.PriceLabel = Menus.Label(name + " Price", item).gameObject;
+		bankItem.BuyButton = SignalButton(name + " Buy", item, "PurchaseCoins", item);
+		return item;
+	}
+
+	// The main menu's panel (the menus area's), where the shop's and the free coins' buttons sit.
+	static GameObject MainMenuPanel(MainMenuScene s)
+	{
+		Transform panel = s.MainMenuUI.transform.Find("Main Menu Panel");
+		return panel != null ? panel.gameObject : s.MainMenuUI;
+	}
+
+	static partial void BuildShop(MainMenuScene s)
+	{
+		BuildBank(s);
+		BuildGarage(s);
+		BuildLoadout(s);
+		BuildPrizes(s);
+		BuildSocial(s);
+		BuildBadges(s);
+	}
+
+	// The garage: the model picked in the file list (a game model or the player's own), its purchase
+	// with Blueprints, its upgrades with Upgrades and its loadout (sub-menus), and the way to edit
+	// or load it. CoreUI shows the garage interface (s.GarageMenu), whose menu opens its panel.
+	static void BuildGarage(MainMenuScene s)
+	{
+		GameObject g = s.GarageMenu;
+		GameObject p = Node("Garage Panel", g);
+		Menus.Menu(g, p);
+		// The main menu's garage button hands CoreUI the garage as the menu to call back when the
+		// transition ends ("TransitionComplete" -> the garage opens its panel).
+		Transform garageButton = MainMenuPanel(s).transform.Find("Garage Button");
+		if (garageButton != null && garageButton.GetComponent<ButtonSignal_Component>().SignalParam == null)
+			garageButton.GetComponent<ButtonSignal_Component>().SignalParam = g;
+		GarageMenu_Component garage = g.AddComponent<GarageMenu_Component>();
+		garage.Name = Menus.Label("Garage Name", p).gameObject;
+		garage.ColorWidget = garage.Name;
+		garage.ColorGame = Color.white;
+		garage.ColorPurchased = new Color(0, 1, 0, 1);
+		garage.ColorUser = new Color(0, 1, 1, 1);
+		garage.BuyGroup = Node("Garage Buy Group", p);
+		garage.BuyButton = SignalButton("Garage Buy", garage.BuyGroup, "PurchaseModel", g);
+		garage.PurchaseLabel = Menus.Label("Garage Price", garage.BuyGroup).gameObject;
+		garage.LockedIcon = Node("Garage Locked Icon", garage.BuyGroup);
+		garage.LockedLabel = Menus.Label("Garage Locked", garage.BuyGroup).gameObject;
+		garage.DirectBuyButton = SignalButton("Garage Direct Buy", garage.BuyGroup, "ModelPurchaseDirect", g);
+		garage.DirectBuyLabel = Menus.Label("Garage Direct Price", garage.DirectBuyButton).gameObject;
+		garage.DirectLabel = Menus.Label("Garage Direct Label", garage.BuyGroup).gameObject;
+		garage.OrLabel = Menus.Label("Garage Or", garage.BuyGroup).gameObject;
+		garage.OwnGroup = Node("Garage Own Group", p);
+		garage.EditButton = SignalButton("Garage Edit", garage.OwnGroup, "EditFile", g);
+		garage.DeleteButton = SignalButton("Garage Delete", garage.OwnGroup, "DeleteFile", g);
+		garage.WeaponGroup = Node("Garage Weapon Group", p);
+		garage.WeaponsLabel = Menus.Label("Garage Weapons", garage.WeaponGroup).gameObject;
+		garage.ModelSelectTweeners = Node("Garage Model Select", p);
+		garage.SelectionFocusRelay = Node("Garage Focus Relay", p);
+		garage.CurrencyHUD = s.CurrencyHUD;
+		garage.PromptSignalHandler = Node("Garage Delete Prompt", g);
+		garage.DeleteFilePromptText = new[] { "delete file message", "delete file" };
+		// The model files: the list the modelling area builds under the garage, and the voxel
+		// managers that load and edit a model (they answer "Set...ModelName" and "LoadModel").
+		Transform list = g.transform.Find("FileList");
+		garage.FileList = list != null ? list.gameObject : Node("FileList", g);
+		garage.EditFileManager = s.ModelingVoxels;
+		garage.LoadFileManager = s.GameplayVoxels;
+		garage.LoadSignalHandler = s.GameplayVoxels;
+		garage.LoadSignal = "LoadModel";
+		garage.EditSignalHandler = s.CoreUI;
+		garage.EditSignal = "ModelingMode";
+		garage.EditSignalParam = s.ModelingUI;
+
+		ModelPurchase_Component purchase = g.AddComponent<ModelPurchase_Component>();
+		purchase.CurrencyHUD = s.CurrencyHUD;
+		purchase.PriceLabel = garage.PurchaseLabel;
+		purchase.Notif = Node("Garage Buy Notif", garage.BuyGroup);
+		purchase.PromptSignalHandler = Node("ModelPurchasePrompt", g);
+		ListenString(g, "GarageModel", "Default", PersistentData.DataType.Temporary);
+		ListenInt(g, "Blueprints", "Default", PersistentData.DataType.Persistent);
+		s.Host.TraceEvents(g);
+
+		// Upgrades: the model's four levels, each bought with Upgrades. The group is the menu's panel
+		// and owns the graphs (it hears the buttons and "RefreshUpgrade"); the menu hears its own
+		// opening.
+		GameObject upgrades = Node("Upgrade Menu", s.GarageUI);
+		GameObject group = Node("UpgradeGroup", upgrades);
+		Menus.Menu(upgrades, group);
+		SignalButton("Upgrades Close", group, "MenuClose", upgrades);
+		UpgradePurchase_Component upgrade = group.AddComponent<UpgradePurchase_Component>();
+		upgrade.UpgradeMenu = upgrades;
+		upgrade.UpgradeGroup = group;
+		upgrade.CurrencyHUD = s.CurrencyHUD;
+		UpgradeStatus_Component status = group.AddComponent<UpgradeStatus_Component>();
+		foreach (string stat in new[] { "Damage", "Range", "Handling", "Durability" })
+		{
+			GameObject button = SignalButton("Buy" + stat, group, "Buy" + stat, group);
+			GameObject max = Node(stat + " Maxed", group);
+			GameObject label = Menus.Label(stat + " Cost", button).gameObject;
+			GameObject notif = Node(stat + " Notif", button);
+			GameObject slider = Node(stat + " Level", group);
+			slider.AddComponent<UISlider>();
+			switch (stat)
+			{
+				case "Damage": upgrade.DamageButton = button; upgrade.DamageButtonMax = max; upgrade.DamageLabel = label; upgrade.DamageNotif = notif; status.DamageSlider = slider; break;
+				case "Range": upgrade.RangeButton = button; upgrade.RangeButtonMax = max; upgrade.RangeLabel = label; upgrade.RangeNotif = notif; status.RangeSlider = slider; break;
+				case "Handling": upgrade.HandlingButton = button; upgrade.HandlingButtonMax = max; upgrade.HandlingLabel = label; upgrade.HandlingNotif = notif; status.HandlingSlider = slider; break;
+				default: upgrade.DurabilityButton = button; upgrade.DurabilityButtonMax = max; upgrade.DurabilityLabel = label; upgrade.DurabilityNotif = notif; status.DurabilitySlider = slider; break;
+			}
+		}
+		group.SetActive(false);
+		s.Host.TraceEvents(upgrades);
+		s.Host.TraceEvents(group);
+
+		// The garage opens its sub-menus ("EnterSubMenu" with the menu).
+		garage.BuyVariantButton = SubMenuButton("Garage Buy Variant", garage.BuyGroup, g, upgrades);
+		garage.OwnVariantButton = SubMenuButton("Garage Upgrades", garage.OwnGroup, g, upgrades);
+		p.SetActive(false);
+	}
+
+	static GameObject SubMenuButton(string name, GameObject parent, GameObject garage, GameObject menu)
+	{
+		GameObject button = SignalButton(name, parent, "EnterSubMenu", garage);
+		button.GetComponent<ButtonSignal_Component>().SignalParam = menu;
+		return button;
+	}
+
+	// The bank: the HUD's "OpenBank" opens the bank menu, which lists one item per product; its buy
+	// button asks the store, and IAPHandler answers the store's events.
+	static void BuildBank(MainMenuScene s)
+	{
+		GameObject panel = Node("Bank Panel", s.Bank);
+		Menus.Menu(s.Bank, panel);
+		Menus.Button("Bank Close", panel, s.Bank, "MenuClose");
+		BankSystem_Component bank = s.Bank.AddComponent<BankSystem_Component>();
+		bank.CurrencyHUD = s.CurrencyHUD;
+		bank.BankMenuPanel = panel;
+		bank.CurrencyHUDPanel = s.CurrencyHUD.transform.Find("Currency Panel").gameObject;
+		foreach (string id in Products) BankItem(id, "Bank " + id, panel);
+
+		GameObject iap = Node("IAPHandler", s.MainMenuUI);
+		IAPHandler_Component handler = iap.AddComponent<IAPHandler_Component>();
+		handler.ProductIDs = Products;
+		handler.AndroidConsumableProductIDs = new[] { "coins_1", "coins_2", "coins_3" };
+		handler.GarageMenu = s.GarageMenu;
+		panel.SetActive(false);
+		s.Host.TraceEvents(s.Bank);
+		s.Host.TraceEvents(s.CurrencyHUD);
+	}
+
+	// The garage's weapon loadout: slot, weapon type and variant buttons under the loadout menu
+	// (their events go to its children), and the shared WeaponLoadout that loads and saves the
+	// model's slot -> weapon map.
+	static void BuildLoadout(MainMenuScene s)
+	{
+		// The garage's own weapon loadout (the flight's, under the gameplay root, sleeps in the
+		// garage): it loads the picked model's slot -> weapon map, answers the garage's questions
+		// and choices ("GetPointCount", "SetCurrentType" ...) and saves the map in the model's data.
+		GameObject manager = Node("Garage WeaponLoadout", s.GarageUI);
+		WeaponLoadout_Component loadout = manager.AddComponent<WeaponLoadout_Component>();
+		loadout.ManipulationSignalRoot = manager;
+		loadout.ModelDataCollection = "GameplayCounts";
+		string[] sprites = { "weapon0", "weapon1", "weapon2", "weapon3" };
+
+		// The menu's panel carries the controller (it hears the opening and reloads on each one).
+		GameObject root = Node("Loadout Menu", s.GarageUI);
+		// The garage's preview of the picked model's slots: each item shows its slot's weapon and,
+		// when the model is bought or picked ("AddWeapons"), sees that the player holds its weapon.
+		GarageMenu_Component garageMenu = s.GarageMenu.GetComponent<GarageMenu_Component>();
+		// It has its own loadout manager: a manager loading a second time adds a stale byte to one
+		// of its lists (the reader's reset passes its last value on), so each loads once a pick.
+		GameObject previewManager = Node("Garage Preview WeaponLoadout", s.GarageUI);
+		WeaponLoadout_Component previewLoadout = previewManager.AddComponent<WeaponLoadout_Component>();
+		previewLoadout.ManipulationSignalRoot = previewManager;
+		previewLoadout.ModelDataCollection = "GameplayCounts";
+		garageMenu.WeaponLoadoutManager = previewManager;
+		GameObject preview = Node("Loadout Preview", garageMenu.WeaponGroup);
+		preview.AddComponent<LoadoutPreview_Component>().WeaponLoadoutManager = previewManager;
+		ListenString(preview, "GarageModel", "Default", PersistentData.DataType.Temporary);
+		for (int i = 0; i < 2; i++)
+		{
+			GameObject slot = Node("Preview Slot" + i, preview);
+			slot.AddComponent<UISprite>();
+			LoadoutPreviewItem_Component item = slot.AddComponent<LoadoutPreviewItem_Component>();
+			item.MySlot = i;
+			item.Icon = Node("Preview Slot" + i + " Icon", slot);
+			item.Icon.AddComponent<UISprite>();
+			item.GarageMenu = s.GarageMenu;
+			item.WeaponLoadoutManager = previewManager;
+			item.WeaponSpriteNames = new[] { "weapon0", "weapon1", "weapon2", "weapon3" };
+			item.DefaultWepSprite = "weapon0";
+			item.OnColor = Color.white;
+			item.OffColor = new Color(0.5f, 0.5f, 0.5f, 1);
+		}
+
+		GameObject menu = Node("Loadout Panel", root);
+		Menus.Menu(root, menu).SignalOnOpen = menu;
+		SignalButton("Loadout Close", menu, "MenuClose", root);
+		garageMenu.LoadoutButton = SubMenuButton("Garage Loadout", garageMenu.OwnGroup, s.GarageMenu, root);
+		LoadoutController_Component controller = menu.AddComponent<LoadoutController_Component>();
+		controller.WeaponLoadoutManager = manager;
+		controller.SlotLabel = Menus.Label("Loadout Slot", menu).gameObject;
+		controller.WeaponType = Node("Loadout Types", menu);
+		controller.WeaponVariant = Node("Loadout Variants", menu);
+		controller.PreviewConfig = Node("Loadout Preview Config", menu);
+		for (int i = 0; i < 3; i++)
+		{
+			GameObject slot = Node("Slot" + i, menu);
+			slot.AddComponent<UISprite>();
+			slot.AddComponent<BoxCollider>();
+			slot.AddComponent<UIButton>();
+			LoadoutSlotButton_Component button = slot.AddComponent<LoadoutSlotButton_Component>();
+			button.Button = slot;
+			button.MySlot = i;
+			button.Highlight = Node("Slot" + i + " Highlight", slot);
+			button.Icon = Node("Slot" + i + " Icon", slot);
+			button.Icon.AddComponent<UISprite>();
+			button.SelectionEventRoot = menu;
+			button.WeaponSpriteNames = sprites;
+			button.DefaultWepSprite = "weapon0";
+			button.WeaponLoadoutManager = manager;
+		}
+		for (int i = 0; i < sprites.Length; i++)
+		{
+			GameObject type = SignalButton("Type" + i, controller.WeaponType, "Select", null);
+			type.GetComponent<ButtonSignal_Component>().SignalTarget = type;
+			LoadoutTypeButton_Component button = type.AddComponent<LoadoutTypeButton_Component>();
+			button.MyType = i;
+			button.Highlight = Node("Type" + i + " Highlight", type);
+			button.NameLabel = Menus.Label("Type" + i + " Name", type).gameObject;
+			button.DetailsLabel = Menus.Label("Type" + i + " Details", type).gameObject;
+			button.StatLabel = Menus.Label("Type" + i + " Stat", type).gameObject;
+			button.Count = Menus.Label("Type" + i + " Count", type).gameObject;
+			button.Notif = Node("Type" + i + " Notif", type);
+			button.SelectionEventRoot = menu;
+			button.WeaponSpriteNames = sprites;
+			button.DefaultWepSprite = "weapon0";
+		}
+		for (int i = 0; i < 3; i++)
+		{
+			GameObject variant = SignalButton("Variant" + i, controller.WeaponVariant, "Select", null);
+			variant.GetComponent<ButtonSignal_Component>().SignalTarget = variant;
+			LoadoutVariantButton_Component button = variant.AddComponent<LoadoutVariantButton_Component>();
+			button.MyVariant = i;
+			button.Highlight = Node("Variant" + i + " Highlight", variant);
+			button.Icon = Node("Variant" + i + " Icon", variant);
+			button.Icon.AddComponent<UISprite>();
+			button.Notif = Node("Variant" + i + " Notif", variant);
+			button.SelectionEventRoot = menu;
+			button.WeaponSpriteNames = sprites;
+		}
+		SignalButton("Loadout Confirm", menu, "LoadoutConfirm", menu);
+		menu.SetActive(false);
+		s.Host.TraceEvents(root);
+		s.Host.TraceEvents(menu);
+		s.Host.TraceEvents(manager);
+	}
+
+	// A tween of group on go (the prize cards' deal and flip animations; only the group matters).
+	static void Tween(GameObject go, int group, bool playing)
+	{
+		TweenTransform tween = go.AddComponent<TweenTransform>();
+		tween.tweenGroup = group;
+		tween.duration = 0.25f;
+		tween.enabled = playing;
+	}
+
+	// A prize of the pack: what PrizeAward adds when a card draws it.
+	static PrizeAward_Component Prize(GameObject category, string name, string key, string collection, int quantity)
+	{
+		PrizeAward_Component award = Node(name, category).AddComponent<PrizeAward_Component>();
+		award.Key = key;
+		award.Collection = collection;
+		award.DataType = PersistentData.DataType.Persistent;
+		award.Quantity = quantity;
+		award.CatLocalizeKey = name;
+		award.DescLocalizeKey = name;
+		award.IconName = name;
+		return award;
+	}
+
+	// Prize packs: the shop's packs (bought with coins, or free when their timer has run), the
+	// prize menu whose face-down cards are dealt and turned, and the pool that draws each card's
+	// rarity, category and prize.
+	static void BuildPrizes(MainMenuScene s)
+	{
+		GameObject prizeMenu = Node("PrizeMenu", s.MainMenuUI);
+		GameObject panel = Node("PrizeMenuPanel", prizeMenu);
+		// Each opening deals the cards again (their group-1 tweens).
+		MenuHandler_Component handler = Menus.Menu(prizeMenu, panel);
+		handler.ContentsTweeners = panel;
+		handler.ContentsTweenGroup = 1;
+		handler.ContentsTweenChildren = true;
+		GameObject pool = Node("PrizePool", prizeMenu);
+		PrizeMenu_Component menu = prizeMenu.AddComponent<PrizeMenu_Component>();
+		menu.PrizeMenuPanel = panel;
+		menu.Header = Menus.Label("Prize Header", panel).gameObject;
+		menu.RarityLabel = Menus.Label("Prize Rarity", panel).gameObject;
+		menu.OKButton = SignalButton("Prize OK", panel, "MenuClose", prizeMenu);
+		GameObject[] open = new GameObject[4], closed = new GameObject[4];
+		for (int i = 0; i < 4; i++)
+		{
+			GameObject item = open[i] = Node("Prize" + (i + 1), panel);
+			PrizeItem_Component shown = item.AddComponent<PrizeItem_Component>();
+			shown.CatLabel = Menus.Label("Prize" + (i + 1) + " Category", item).gameObject;
+			shown.DescLabel = Menus.Label("Prize" + (i + 1) + " Description", item).gameObject;
+			shown.QtyLabel = Menus.Label("Prize" + (i + 1) + " Quantity", item).gameObject;
+			shown.RarityLabel = Menus.Label("Prize" + (i + 1) + " Rarity", item).gameObject;
+			shown.Rarity = Node("Prize" + (i + 1) + " Rarity Icon", item);
+			shown.RarityBanner = Node("Prize" + (i + 1) + " Banner", item);
+			shown.Icon = Node("Prize" + (i + 1) + " Icon", item);
+			shown.Icon.AddComponent<UISprite>();
+			item.SetActive(false);
+			GameObject card = closed[i] = SignalButton("Prize" + (i + 1) + "Closed", panel, "Open", null);
+			card.GetComponent<ButtonSignal_Component>().SignalTarget = card;
+			Tween(card, 1, true);
+			Tween(card, 3, false);
+			PrizeClosed_Component back = card.AddComponent<PrizeClosed_Component>();
+			back.PrizeItem = item;
+			back.PrizeMenu = prizeMenu;
+			back.PrizePool = pool;
+			card.SetActive(false);
+		}
+		menu.Prize1 = open[0]; menu.Prize2 = open[1]; menu.Prize3 = open[2]; menu.Prize4 = open[3];
+		menu.Prize1Closed = closed[0]; menu.Prize2Closed = closed[1]; menu.Prize3Closed = closed[2]; menu.Prize4Closed = closed[3];
+		panel.SetActive(false);
+
+		// The pool: a rarity each card, then a category of that rarity, then one of its prizes.
+		PrizeRaritySelect_Component rarity = pool.AddComponent<PrizeRaritySelect_Component>();
+		rarity.Rarity1CommonPercent = 60; rarity.Rarity2RarePercent = 25; rarity.Rarity3EpicPercent = 10; rarity.Rarity4LegendaryPercent = 5;
+		string[] rarities = { "Common", "Rare", "Epic", "Legendary" };
+		for (int r = 0; r < rarities.Length; r++)
+		{
+			GameObject level = Node("Rarity" + (r + 1) + rarities[r], pool);
+			PrizeCategorySelect_Component categories = level.AddComponent<PrizeCategorySelect_Component>();
+			int n = r + 1;
+			GameObject coins = Node(rarities[r] + " Coins", level), blueprints = Node(rarities[r] + " Blueprints", level),
+				upgrades = Node(rarities[r] + " Upgrades", level), weapons = Node(rarities[r] + " Weapons", level),
+				variants = Node(rarities[r] + " Weapon Variants", level), models = Node(rarities[r] + " Models", level),
+				powerups = Node(rarities[r] + " Powerups", level);
+			Prize(coins, rarities[r] + " coins", "Coins", "Default", 100 * n);
+			Prize(blueprints, rarities[r] + " blueprints", "Blueprints", "Default", n);
+			Prize(upgrades, rarities[r] + " upgrades", "Upgrades", "Default", 5 * n);
+			Prize(weapons, rarities[r] + " weapon", "WeaponType" + n, "WeaponInventory", 1).IsWeapon = true;
+			PrizeAward_Component variant = Prize(variants, rarities[r] + " weapon variant", "WeaponType" + n + "V1", "WeaponInventoryVariants", 1);
+			variant.IsWeaponVariant = true;
+			variant.VariantBaseWeapon = "WeaponType" + n;
+			Prize(models, rarities[r] + " model", "Racer", "PurchasedModels", 1).IsVariant = true;
+			Prize(powerups, rarities[r] + " shield", "Shield", "PowerupInventory", n).IsPowerup = true;
+			categories.Cat1 = coins; categories.Cat1Percent = 30;
+			categories.Cat2 = blueprints; categories.Cat2Percent = 15;
+			categories.Cat3 = upgrades; categories.Cat3Percent = 20;
+			categories.Cat4 = powerups; categories.Cat4Percent = 15;
+			categories.Cat5 = variants; categories.Cat5Percent = 5;
+			categories.Cat6 = models; categories.Cat6Percent = 5;
+			categories.Cat7 = coins; categories.Cat7Percent = 0;
+			categories.Cat8 = weapons; categories.Cat8Percent = 10;
+			categories.Powerups = powerups;
+			switch (r)
+			{
+				case 0: rarity.Rarity1Common = level; break;
+				case 1: rarity.Rarity2Rare = level; break;
+				case 2: rarity.Rarity3Epic = level; break;
+				default: rarity.Rarity4Legendary = level; break;
+			}
+		}
+
+		// The shop's packs: a mini pack (two cards) and a full pack (four cards, free now and then).
+		GameObject shop = Node("Prize Shop", s.MainMenuUI);
+		GameObject shopPanel = Node("Prize Shop Panel", shop);
+		Menus.Menu(shop, shopPanel);
+		SignalButton("Prize Shop Close", shopPanel, "MenuClose", shop);
+		// Its button opens it and puts it on the currency HUD's menu stack (the HUD shows over it).
+		GameObject shopButton = SignalButton("Prize Shop Button", MainMenuPanel(s), "MenuOpen", shop);
+		ButtonSignal_Component hudSignal = shopButton.AddComponent<ButtonSignal_Component>();
+		hudSignal.Button = shopButton;
+		hudSignal.SignalName = "Enable";
+		hudSignal.SignalTarget = s.CurrencyHUD;
+		hudSignal.SignalParam = shop;
+		// The coins the packs offer when the player has too few.
+		GameObject buyCoins = BankItem(Products[0], "Prize Shop Coins", shopPanel);
+		string[] packs = { "Mini", "Full" };
+		for (int i = 0; i < packs.Length; i++)
+		{
+			GameObject pack = Node(packs[i] + "Pack", shopPanel);
+			ShopItem_Component item = pack.AddComponent<ShopItem_Component>();
+			item.PackNumber = (i + 1).ToString();
+			item.Cards = i == 0 ? 2 : 4;
+			item.FreeEventually = i == 1;
+			item.TimeKey = i == 0 ? "FreeGiftTime" : "FreeGiftTimeFull";
+			item.GiftIndexKey = i == 0 ? "GiftTimeIndex" : "GiftTimeIndexFull";
+			item.BuyButton = SignalButton(packs[i] + " Pack Buy", pack, "Purchase", pack);
+			item.BuyLabel = Menus.Label(packs[i] + " Pack Price", item.BuyButton).gameObject;
+			item.FreeButton = SignalButton(packs[i] + " Pack Free", pack, "PurchaseFree", pack);
+			item.FreeLabel = Menus.Label(packs[i] + " Pack Free Label", item.FreeButton).gameObject;
+			item.FreeSlider = Node(packs[i] + " Pack Free Timer", pack);
+			item.FreeSlider.AddComponent<UISlider>();
+			item.Timer = Menus.Label(packs[i] + " Pack Timer", pack).gameObject;
+			item.Notif = Node(packs[i] + " Pack Notif", pack);
+			item.PrizeMenu = prizeMenu;
+			item.ReturnToMenu = shop;
+			item.OwnerMenu = shop;
+			item.BankItem1 = buyCoins;
+		}
+		shopPanel.SetActive(false);
+		s.Host.TraceEvents(prizeMenu);
+		s.Host.TraceEvents(shop);
+	}
+
+	// Social rewards: the Facebook, Twitter and YouTube pages (a reward the first time each is
+	// opened) and the rating, with their badge and the free-coins button that shows after a few
+	// sessions.
+	static void BuildSocial(MainMenuScene s)
+	{
+		GameObject social = Node("Social", s.MainMenuUI);
+		GameObject menu = Node("SocialMenu", social);
+		GameObject rewards = Node("SocialRewards", menu);
+		Menus.Menu(menu, rewards);
+		SignalButton("Social Close", rewards, "MenuClose", menu);
+		SocialRewards_Component component = rewards.AddComponent<SocialRewards_Component>();
+		component.FBButton = SignalButton("FB Button", rewards, "FB", rewards);
+		component.FBNotif = Node("FB Notif", component.FBButton);
+		component.FBNum = Menus.Label("FB Reward", component.FBButton).gameObject;
+		component.TWButton = SignalButton("TW Button", rewards, "TW", rewards);
+		component.TWNotif = Node("TW Notif", component.TWButton);
+		component.TWNum = Menus.Label("TW Reward", component.TWButton).gameObject;
+		component.YTButton = SignalButton("YT Button", rewards, "YT", rewards);
+		component.YTNotif = Node("YT Notif", component.YTButton);
+		component.YTNum = Menus.Label("YT Reward", component.YTButton).gameObject;
+		component.ARButton = SignalButton("AR Button", rewards, "AR", rewards);
+		component.ARNotif = Node("AR Notif", component.ARButton);
+
+		// The free-coins button on the main menu shows from the second session on, with a badge
+		// while a page or the rating is left.
+		GameObject free = SignalButton("Free Coins Button", MainMenuPanel(s), "MenuOpen", menu);
+		SocialRewardsParent_Component parent = social.AddComponent<SocialRewardsParent_Component>();
+		parent.FreeButton = free;
+		parent.ARButton = component.ARButton;
+		parent.ShowSessionCount = 2;
+		NotifSocialChecker_Component badge = free.AddComponent<NotifSocialChecker_Component>();
+		badge.FreePanel = rewards;
+		badge.Notif = Node("Free Coins Notif", free);
+
+		GameObject rate = Node("RateUs", social);
+		RateUsButton_Component rateUs = rate.AddComponent<RateUsButton_Component>();
+		rateUs.Button = SignalButton("Rate Button", rate, "RateApp", rate);
+		rateUs.SelectionFocusTarget = rateUs.Button;
+		rateUs.BlinkTime = 0.5f;
+		rateUs.ColorHighlight = new Color(1, 1, 0, 1);
+		rewards.SetActive(false);
+		s.Host.TraceEvents(menu);
+		s.Host.TraceEvents(rewards);
+		s.Host.TraceEvents(rate);
+	}
+
+	// A badge checker's badge: a child of the button it marks.
+	static GameObject Badge(GameObject button)
+	{
+		return Node(button.name + " Notif", button);
+	}
+
+	// The badges: the prize shop's (a pack affordable or a free one ready), the garage's (a model
+	// to buy, an upgrade affordable, new weapons), the upgrades', the loadout's and the variants',
+	// and the powerups' count.
+	static void BuildBadges(MainMenuScene s)
+	{
+		GameObject menu = MainMenuPanel(s);
+		GameObject shopButton = menu.transform.Find("Prize Shop Button").gameObject;
+		NotifBankChecker_Component bank = shopButton.AddComponent<NotifBankChecker_Component>();
+		bank.Notif = Badge(shopButton);
+		bank.PackNumber = "1";
+		bank.TimeKey = "FreeGiftTime";
+		bank.TimeKeyFull = "FreeGiftTimeFull";
+
+		GameObject manager = s.GarageUI.transform.Find("Garage Preview WeaponLoadout").gameObject;
+		Transform garageButton = menu.transform.Find("Garage Button");
+		if (garageButton != null)
+		{
+			NotifGarageChecker_Component garage = garageButton.gameObject.AddComponent<NotifGarageChecker_Component>();
+			garage.Notif = Badge(garageButton.gameObject);
+			garage.WeaponLoadoutManager = manager;
+			garage.GarageVariantsPanel = s.GarageMenu.transform.Find("Garage Panel").gameObject;
+		}
+
+		GarageMenu_Component garageMenu = s.GarageMenu.GetComponent<GarageMenu_Component>();
+		GameObject upgrades = garageMenu.OwnVariantButton;
+		upgrades.AddComponent<NotifUpgradeChecker_Component>().Notif = Badge(upgrades);
+		Menus.Listen<PersistentDataListenerInt>(upgrades, "Upgrades", "Default", PersistentData.DataType.Persistent);
+		Menus.Listen<PersistentDataListenerString>(upgrades, "GarageModel", "Default", PersistentData.DataType.Temporary);
+		NotifLoadoutChecker_Component loadout = garageMenu.LoadoutButton.AddComponent<NotifLoadoutChecker_Component>();
+		loadout.Notif = Badge(garageMenu.LoadoutButton);
+		loadout.NotifWep = "NotifWeapons";
+		loadout.NotifWepVar = "NotifWeaponVariants";
+		Menus.Listen<PersistentDataListenerInt>(garageMenu.LoadoutButton, "NotifWeapons", "Notifs", PersistentData.DataType.Persistent, "NotifWeaponVariants");
+		GameObject variants = garageMenu.BuyVariantButton;
+		variants.AddComponent<NotifVariantChecker_Component>().Notif = Badge(variants);
+		Menus.Listen<PersistentDataListenerString>(variants, "GarageModel", "Default", PersistentData.DataType.Temporary);
+
+		GameObject powerups = Node("Powerups Badge", menu);
+		NotifCountChecker_Component count = powerups.AddComponent<NotifCountChecker_Component>();
+		count.Notif = Badge(powerups);
+		count.NotifKey = "NotifPowerups";
+		Menus.Listen<PersistentDataListenerInt>(powerups, "NotifPowerups", "Notifs", PersistentData.DataType.Persistent);
+	}
+}
