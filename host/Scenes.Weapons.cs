@@ -113,9 +113,8 @@ public static partial class Scenes
 			GameObject car = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>().ObjectPrefab;
 			GameObject body = car.transform.Find("RigidBody").gameObject;
 			GameObject visuals = car.transform.Find("Visuals").gameObject;
-			if (visuals.GetComponent<Collider>() == null) visuals.AddComponent<BoxCollider>();
 			car.layer = EnemyLayer;
-			DamageHandler_Component damage = car.AddComponent<DamageHandler_Component>();
+			DamageHandler_Component damage = car.GetComponent<DamageHandler_Component>();
 			damage.Enemy = true;
 			damage.HealthMax = 30f;
 			damage.Health = 30f;
@@ -153,10 +152,7 @@ public static partial class Scenes
 			collision.GroupsXZPlane = 2;
 			collision.GroupsZYPlane = 2;
 
-			HoverCraftCollisionHandling_Component impacts = craft.AddComponent<HoverCraftCollisionHandling_Component>();
-			impacts.GameplayEventRoot = s.GameplayRoot;
-			impacts.ImpactLocation = Node("ImpactLocation", s.GameplayRoot);
-			impacts.VoxelDebrisRoot = Node("VoxelDebris", s.GameplayRoot);
+			HoverCraftCollisionHandling_Component impacts = craft.GetComponent<HoverCraftCollisionHandling_Component>();
 			impacts.EnvironmentLayers = 1 << EnemyLayer;
 			// Hard impacts shake the camera and take the crash shot (both listen on the camera).
 			impacts.SignalWithImpactMagnitude = s.GameplayCamera;
