@@ -68,11 +68,13 @@ public static partial class Scenes
 			GameObject[] lockOns = new GameObject[4], sliders = new GameObject[4];
 			for (int i = 0; i < lockOns.Length; i++)
 			{
-				lockOns[i] = Node("LockOn" + i, s.GameplayHUD);
+				// A marker in its own holder, which the lock-on manager shows while it is handed out.
+				GameObject holder = Node("LockOn" + i, s.GameplayHUD);
+				lockOns[i] = Node("Marker", holder);
 				lockOns[i].AddComponent<UISprite>();
-				EnemyLockOnPosition_Component place = lockOns[i].AddComponent<EnemyLockOnPosition_Component>();
+				EnemyLockOnPosition_Component place = holder.AddComponent<EnemyLockOnPosition_Component>();
 				place.EnemyLockOnSprite = lockOns[i];
-				place.EnemyLockOnOwner = lockOns[i];
+				place.EnemyLockOnOwner = holder;
 				place.CaneraWorld = s.GameplayCamera;
 				place.CaneraHUD = hudCamera;
 				sliders[i] = Node("EnemyHealth" + i, s.GameplayHUD);
