@@ -9,6 +9,8 @@ using UnityEngine;
 public class Host
 {
 	public readonly List<string> Trace = new List<string>();
+	// Every exception the game's code threw (the player logs it and goes on, as Unity does).
+	public readonly List<string> Exceptions = new List<string>();
 	public TextWriter Out = Console.Out;
 	int lastFrame = -1;
 	readonly HashSet<string> seenThisFrame = new HashSet<string>();
@@ -20,6 +22,7 @@ public class Host
 		Player.DebugBuild = debugBuild;
 		Player.SetScreenSize(1280, 720);
 		Player.SceneLoaded += name => Note("scene " + name);
+		Application.logMessageReceived += (message, stackTrace, type) => { if (type == LogType.Exception) Exceptions.Add(message + "\n" + stackTrace); };
 		Scenes.Register(this);
 	}
 
