@@ -92,6 +92,12 @@ public class Host
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "recorded": // what the plug-in stand-ins recorded: notifications, shares, analytics
+				foreach (Prime31.AndroidNotificationConfiguration n in Prime31.EtceteraAndroid.scheduledNotifications) Out.WriteLine("notification " + n.requestCode + " in " + n.secondsFromNow + "s: " + n.title + " | " + n.subtitle);
+				foreach (string[] share in WELTAREXNativeSocialSharingInterface.shares) Out.WriteLine("share " + string.Join(" | ", share));
+				foreach (string call in Prime31.FlurryAnalytics.calls) Out.WriteLine("flurry " + call);
+				foreach (string call in UnityEngine.Analytics.Analytics.Recorded) Out.WriteLine("analytics " + call);
+				break;
 			case "quit": return false;
 			default: Out.WriteLine("unknown command: " + command); break;
 		}

@@ -1,0 +1,105 @@
+// The services area of the MainMenu scene: achievements, ads, local notifications and gifts,
+// snapshots, sharing and replay, gamepad and TV navigation, and the remote constants (Parse).
+using UnityEngine;
+
+public static partial class Scenes
+{
+	static partial void BuildServices(MainMenuScene s)
+	{
+		Svc.Achievements(s);
+		Svc.Ads(s);
+		Svc.Notifications(s);
+		Svc.RemoteConstants(s);
+	}
+
+	// The services area's parts (a class of their own, so their names meet no other area's).
+	static class Svc
+	{
+		// Each achievement: the handler graph, its Objective (one int requirement on a Default key,
+		// reached at target), and the in_gameplay listener that holds the posts back during a run.
+		public static void Achievements(MainMenuScene s)
+		{
+			GameObject root = Node("Achievements", s.MainMenuUI);
+			Achievement(root, "TakedownRookie", GPGSIds.achievement_takedown_rookie, "TotalTakedowns", 10);
+			Achievement(root, "TakedownPro", GPGSIds.achievement_takedown_pro, "TotalTakedowns", 100);
+			Achievement(root, "TakedownElite", GPGSIds.achievement_takedown_elite, "TotalTakedowns", 1000);
+			Achievement(root, "Tier3", GPGSIds.achievement_tier_3, "Tier3Purchase", 1);
+			// The achievements button's graph answers "AchievementsPress" (sent by the menu's button).
+			Node("AchievementsButton", s.MainMenuUI).AddComponent<AchievementButton_Component>();
+		}
+
+		static void Achievement(GameObject root, string name, string id, string key, int target)
+		{
+			GameObject go = Node(name, root);
+			PersistentDataListenerInt progress = go.AddComponent<PersistentDataListenerInt>();
+			progress.persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt
+				{ stringKey = key, type = PersistentData.DataType.Persistent, targetValue = target, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+			Objective objective = go.AddComponent<Objective>();
+			objective.requirements = new[] { new Objective.Requirement { dataTarget = progress, dataTargetState = Objective.CompletionTarget.GreaterOrEqual } };
+			ListenBool(go, "in_gameplay", "Default", PersistentData.DataType.Persistent);
+			AchievementHandler_Component handler = go.AddComponent<AchievementHandler_Component>();
+			handler.AchievementID = id;
+			handler.GooglePlayAchievementID = id;
+		}
+
+		static void ListenBool(GameObject go, string key, string collection, PersistentData.DataType type)
+		{
+			go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = new[] { new PersistentDataListenerBool.TargetDataBool
+				{ stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+		}
+
+		// The ads manager graph on the shared AdsManager (with the input blocker it raises while an
+		// ad shows), the signal graph that runs the static pickers when the hovercraft is ready,
+		// and the overrides of the Ads priorities.
+		public static void Ads(MainMenuScene s)
+		{
+			GameObject blocker = Node("InputBlocker", s.MainMenuUI);
+			blocker.AddComponent<InputBlocker_Component>();
+			blocker.SetActive(false);
+			s.AdsManager.AddComponent<AdsManagerStatic_Component>().InputBlocker = blocker;
+			MainMenuAdSignal_Component signal = Node("MainMenuAdSignal", s.AdsManager).AddComponent<MainMenuAdSignal_Component>();
+			signal.AdsManager = s.AdsManager;
+			signal.GameplayEventRoot = s.GameplayRoot;
+			GameObject overrides = Node("AdPriorityOverrides", null);
+			AdPriorityOverrides_Component priority = overrides.AddComponent<AdPriorityOverrides_Component>();
+			priority.PriorityCollection = "Ads";
+			priority.PriorityIteratorStrings = Node("Strings", overrides);
+			priority.PriorityIteratorBools = Node("Bools", overrides);
+		}
+
+		// The notification graph (LoadComplete and pause) and the gift reminder on the prize menu.
+		public static void Notifications(MainMenuScene s)
+		{
+			// The texts are localisation keys; the language file has none, so they show as written.
+			NotificationHandler_Component n = Node("NotificationHandler", null).AddComponent<NotificationHandler_Component>();
+			n.GiftTimeAlertBody = "Your free gift is ready!";
+			n.GiftTimeAlertAction = "Open";
+			n.ReActivation1AlertBody = n.ReActivation2AlertBody = n.ReActivation3AlertBody = "Your hovercraft misses you. Come back for a reward!";
+			n.ReActivation1AlertAction = n.ReActivation2AlertAction = n.ReActivation3AlertAction = "Play";
+			n.ReActivation1PopUpTitle = n.ReActivation2PopUpTitle = n.ReActivation3PopUpTitle = "Welcome back!";
+			n.ReActivation1PopUpBody = n.ReActivation2PopUpBody = n.ReActivation3PopUpBody = "Here is a reward for coming back.";
+			GameObject prizeMenu = Node("PrizeMenuPanel", s.MainMenuUI);
+			Node("GiftRemind", s.MainMenuUI).AddComponent<GiftRemind_Component>().PrizeMenuPanel = prizeMenu;
+		}
+
+		// The Parse environments (test for debug builds, live per store otherwise), each with the
+		// remote constants reader; the graph activates the one that fits.
+		public static void RemoteConstants(MainMenuScene s)
+		{
+			GameObject root = Node("ParseEnvironment", null);
+			ParseEnvironment_Component env = root.AddComponent<ParseEnvironment_Component>();
+			env.TestEnvironment = Environment(root, "Parse Test");
+			env.LiveEnvironmentGoogle = Environment(root, "Parse Live Google");
+			env.LiveEnvironmentAmazon = Environment(root, "Parse Live Amazon");
+			env.LiveEnvironmentIOS = Environment(root, "Parse Live iOS");
+		}
+
+		static GameObject Environment(GameObject root, string name)
+		{
+			GameObject go = Node(name, root);
+			Node("PersistentDataParse", go).AddComponent<PersistentDataParse>();
+			go.SetActive(false);
+			return go;
+		}
+	}
+}
