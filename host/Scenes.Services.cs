@@ -60,6 +60,9 @@ public static partial class Scenes
 			MainMenuAdSignal_Component signal = Node("MainMenuAdSignal", s.AdsManager).AddComponent<MainMenuAdSignal_Component>();
 			signal.AdsManager = s.AdsManager;
 			signal.GameplayEventRoot = s.GameplayRoot;
+			// The AdMob and Audience Network managers are found by name (the others make themselves).
+			Node("GoogleMobileAdsManager", null).AddComponent<GoogleMobileAdsManager>();
+			Node("AudienceNetworkAdsManager", null).AddComponent<AudienceNetworkAdsManager>();
 			GameObject overrides = Node("AdPriorityOverrides", null);
 			AdPriorityOverrides_Component priority = overrides.AddComponent<AdPriorityOverrides_Component>();
 			priority.PriorityCollection = "Ads";

@@ -48,4 +48,34 @@ public class ServicesTests
 		Player.Frame();
 		Assert.False((bool)Field(login, "loginInitiated"));
 	}
+
+	// The first HoverReady asks for the LoadComplete interstitial, later ones for the MainMenu one:
+	// the static picker tries P1..P4 and the fallback in order, none fills, and the ads manager is
+	// told "<none>" and goes on with no ad shown. With fewer sessions than GiftIndexStill no ad is asked.
+	[Fact]
+	public void AdPickersTryEveryNetworkInPriorityOrderAndTheGameGoesOnWithNoAd()
+	{
+		Host host = Run.Start();
+		System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
+		Application.logMessageReceived += (text, stack, type) => log.Add(text);
+		MainMenuAdSignal signal = GameObject.Find("MainMenuAdSignal").GetComponent<MainMenuAdSignal_Component>().ExposedVariables;
+		host.Run("event HoverReady");
+		AdsPrioritySystemStatic loadComplete = (AdsPrioritySystemStatic)Field(signal, "logic_AdsPrioritySystemStatic_AdsPrioritySystemStatic_16");
+		string[] tried = { "23", "24", "25", "26", "46" };
+		Assert.Equal(new[] { "AdMob", "Facebook", "Applovin", "Chartboost", "AdMob" }, System.Array.ConvertAll(tried, n => (string)Field(loadComplete, "logic_AdsStaticCoPicker_Priority_" + n)));
+		Assert.Contains("Static Ad Priority None Available For: LoadComplete", log);
+		Assert.Contains("Ads Manager Static - Load Complete Done: <none>", log);
+
+		host.Run("event HoverReady");
+		Assert.Contains("Static Ad Priority None Available For: MainMenu", log);
+		Assert.Contains("Ads Manager Static - Main Menu Done: <none>", log);
+		Player.Frames(30);
+		Assert.False(PersistentData.Instance.GetBool("FullScreenAdActive", "Ads", Temporary, false));
+		Assert.False(GameObject.Find("InputBlocker") != null);
+
+		log.Clear();
+		PersistentData.Instance.SetInt("GiftIndexStill", "Default", Temporary, 3);
+		host.Run("event HoverReady");
+		Assert.DoesNotContain("Static Ad Priority None Available For: MainMenu", log);
+	}
 }
