@@ -49,6 +49,46 @@ public class ServicesTests
 		Assert.False((bool)Field(login, "loginInitiated"));
 	}
 
+	static void Constant(string cls, string key, string collection, object value)
+	{
+		Parse.ParseObject row = new Parse.ParseObject(cls);
+		if (key != null) row["key"] = key;
+		if (collection != null) row["collection"] = collection;
+		row["data_type"] = "Temporary";
+		row["value"] = value;
+		row.SaveAsync();
+	}
+
+	// The constants in the Parse store overwrite the in-memory values at the start (a row without a
+	// collection is skipped); a resume queries again only once the refresh period (30 s in a debug
+	// build) has passed. An empty store changes nothing.
+	[Fact]
+	public void RemoteConstantsOverwriteTheInMemoryValuesAtStartAndOnALaterResume()
+	{
+		Host host = new Host(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-tests", System.Guid.NewGuid().ToString("N")), true) { Out = System.IO.TextWriter.Null };
+		Constant("ConstantData_String", "AdStaticP1", "Ads", "Chartboost");
+		Constant("ConstantData_Int", "SocialReward", "Default", 250);
+		Constant("ConstantData_Int", "SocialBonus", null, 5);
+		host.Start();
+		Assert.True(host.RunUntil("event LoadComplete", 3000));
+		PersistentData data = PersistentData.Instance;
+		Assert.Equal("Chartboost", data.GetString("AdStaticP1", "Ads", Temporary, ""));
+		Assert.Equal(250, data.GetInt("SocialReward", "Default", Temporary, 0));
+		Assert.Equal(0, data.GetInt("SocialBonus", "", Temporary, 0));
+
+		Constant("ConstantData_Int", "SocialReward", "Default", 300);
+		host.Run("pause off");
+		Player.Frames(3);
+		Assert.Equal(250, data.GetInt("SocialReward", "Default", Temporary, 0));
+		Player.Frames(900);
+		host.Run("pause off");
+		Player.Frames(3);
+		Assert.Equal(300, data.GetInt("SocialReward", "Default", Temporary, 0));
+
+		Run.Start();
+		Assert.Equal("AdMob", PersistentData.Instance.GetString("AdStaticP1", "Ads", Temporary, ""));
+	}
+
 	// The first HoverReady asks for the LoadComplete interstitial, later ones for the MainMenu one:
 	// the static picker tries P1..P4 and the fallback in order, none fills, and the ads manager is
 	// told "<none>" and goes on with no ad shown. With fewer sessions than GiftIndexStill no ad is asked.
