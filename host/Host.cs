@@ -98,6 +98,7 @@ public class Host
 				foreach (string call in Prime31.FlurryAnalytics.calls) Out.WriteLine("flurry " + call);
 				foreach (string call in UnityEngine.Analytics.Analytics.Recorded) Out.WriteLine("analytics " + call);
 				break;
+			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
 			case "quit": return false;
 			default: Out.WriteLine("unknown command: " + command); break;
 		}
