@@ -10,6 +10,7 @@ public static partial class Scenes
 		Svc.Ads(s);
 		Svc.Notifications(s);
 		Svc.RemoteConstants(s);
+		Svc.Snapshots(s);
 	}
 
 	// The services area's parts (a class of their own, so their names meet no other area's).
@@ -83,6 +84,73 @@ public static partial class Scenes
 			n.ReActivation1PopUpBody = n.ReActivation2PopUpBody = n.ReActivation3PopUpBody = "Here is a reward for coming back.";
 			GameObject prizeMenu = Node("PrizeMenuPanel", s.MainMenuUI);
 			Node("GiftRemind", s.MainMenuUI).AddComponent<GiftRemind_Component>().PrizeMenuPanel = prizeMenu;
+		}
+
+		// The snapshot manager: on a hard impact in a run it has the camera transition capture the
+		// gameplay camera into a buffer and save it (the crash shot); it shares the shots.
+		public static GameObject Snapshots(MainMenuScene s)
+		{
+			GameObject go = Node("SnapshotManager", s.GameplayRoot);
+			SnapshotCaptureManager_Component snapshots = go.AddComponent<SnapshotCaptureManager_Component>();
+			snapshots.CameraTransition = s.CameraTransition;
+			snapshots.GameplayCamera = s.GameplayCamera;
+			snapshots.GameplayCameraRoot = s.GameplayCamera;
+			snapshots.ModelingCamera = s.ModelingCamera;
+			snapshots.TimeManager = s.TimeManager;
+			snapshots.GameplayEventRoot = s.GameplayRoot;
+			snapshots.Hovercraft = s.Hovercraft;
+			snapshots.HovercraftImpactListener = s.Hovercraft;
+			snapshots.SaveShotsOnGameOver = true;
+			// Where the shot is taken from around the hovercraft, and the ray origins that test the view.
+			snapshots.GameplayPosition1 = Node("Shot Position 1", s.Hovercraft);
+			snapshots.GameplayPosition2 = Node("Shot Position 2", s.Hovercraft);
+			snapshots.GameplayPositionFallback = Node("Shot Position Fallback", s.Hovercraft);
+			snapshots.GameplayRayOrigin1 = Node("Shot Ray Origin 1", s.Hovercraft);
+			snapshots.GameplayRayOrigin2 = Node("Shot Ray Origin 2", s.Hovercraft);
+			snapshots.GameplayRayOriginFallback = Node("Shot Ray Origin Fallback", s.Hovercraft);
+			snapshots.GameplayPosition1.transform.localPosition = new Vector3(-4, 2, 6);
+			snapshots.GameplayPosition2.transform.localPosition = new Vector3(4, 2, 6);
+			snapshots.GameplayPositionFallback.transform.localPosition = new Vector3(0, 3, -6);
+			s.Host.TraceEvents(go);
+
+			// The game summary's two shots (crash, close call): a frame with the picture and its
+			// share button, which sends "ShareScreen1"/"ShareScreen2" to the summary's snapshot graph.
+			GameObject shots = Node("SummarySnapshots", s.GameSummary);
+			GameSummarySnapshots_Component summary = shots.AddComponent<GameSummarySnapshots_Component>();
+			summary.GameSummary = s.GameSummary;
+			summary.SnapshotManager = go;
+			summary.ScreenCaptureOrigin = Node("Shot Origin", shots);
+			summary.ScreenCaptureFrame1 = Node("Shot Frame 1", shots);
+			summary.ScreenCaptureFrame2 = Node("Shot Frame 2", shots);
+			summary.ScreenCapture1 = Node("Shot 1", summary.ScreenCaptureFrame1);
+			summary.ScreenCapture2 = Node("Shot 2", summary.ScreenCaptureFrame2);
+			summary.ScreenCaptureTexture1 = Node("Shot Texture 1", summary.ScreenCapture1);
+			summary.ScreenCaptureTexture2 = Node("Shot Texture 2", summary.ScreenCapture2);
+			summary.ScreenCaptureTexture1.AddComponent<UITexture>();
+			summary.ScreenCaptureTexture2.AddComponent<UITexture>();
+			summary.ScreenCaptureButton1 = ShareButton("Share Shot 1", summary.ScreenCapture1, shots, "ShareScreen1");
+			summary.ScreenCaptureButton2 = ShareButton("Share Shot 2", summary.ScreenCapture2, shots, "ShareScreen2");
+			s.Host.TraceEvents(shots);
+			return go;
+		}
+
+		static GameObject Hidden(string name, GameObject parent)
+		{
+			GameObject go = Node(name, parent);
+			go.SetActive(false);
+			return go;
+		}
+
+		static GameObject ShareButton(string name, GameObject parent, GameObject target, string signalName)
+		{
+			GameObject button = Node(name, parent);
+			button.AddComponent<UIWidget>();
+			button.AddComponent<BoxCollider>();
+			ButtonSignal_Component signal = button.AddComponent<ButtonSignal_Component>();
+			signal.Button = button;
+			signal.SignalTarget = target;
+			signal.SignalName = signalName;
+			return button;
 		}
 
 		// The Parse environments (test for debug builds, live per store otherwise), each with the

@@ -54,6 +54,11 @@ public class uScriptAct_LoadTexture2DFromPNG : uScriptLogic
         {
             path = path.Substring("file://".Length);
         }
+        // The PNG is where SaveTexture2DToPNG put it: the same path with its extension made ".png".
+        if (!string.IsNullOrEmpty(path))
+        {
+            path = Path.ChangeExtension(path, ".png");
+        }
 
         if (!string.IsNullOrEmpty(path) && File.Exists(path))
         {

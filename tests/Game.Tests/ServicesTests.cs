@@ -118,4 +118,37 @@ public class ServicesTests
 		host.Run("event HoverReady");
 		Assert.DoesNotContain("Static Ad Priority None Available For: MainMenu", log);
 	}
+	// In a run an impact over the threshold takes the crash shot (a weaker one is ignored); at game
+	// over the shot is saved as a PNG; the summary shows it and its share button hands the share
+	// sheet the score text and the picture's path.
+	[Fact]
+	public void AHardImpactTakesTheCrashShotWhichTheSummaryShares()
+	{
+		Host host = Run.Start();
+		PersistentData data = PersistentData.Instance;
+		data.SetBool("TutorialShown", "Default", Persistent, true);
+		data.SetFloat("LastScore", "Default", Persistent, 1200);
+		data.SetFloat("HighScore", "Default", Persistent, 3400);
+		WELTAREXNativeSocialSharingInterface.shares.Clear();
+		host.Run("event HoverStart");
+		GameObject hovercraft = GameObject.Find("Hovercraft");
+		hovercraft.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(hovercraft, "HoverCraftImpactMagnitude", 4f);
+		Player.Frames(10);
+		Assert.False(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
+		hovercraft.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(hovercraft, "HoverCraftImpactMagnitude", 30f);
+		Player.Frames(10);
+		Assert.True(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
+		host.Run("event GameOver");
+		Player.Frames(10);
+		string shot = System.IO.Path.Combine(Application.temporaryCachePath, "Snapshots", "Gameplay1");
+		Assert.True(System.IO.File.Exists(shot + ".png"));
+
+		host.Run("signal GameSummary MenuOpened");
+		Player.Frames(60);
+		host.Run("click Share Shot 1");
+		string[] share = Assert.Single(WELTAREXNativeSocialSharingInterface.shares);
+		Assert.Equal("ShareInterface", share[0]);
+		Assert.Equal("I scored 1200! My new high score is 3400!", share[1]);
+		Assert.Equal(shot, share[3]);
+	}
 }
