@@ -11,6 +11,7 @@ public static partial class Scenes
 		Svc.Notifications(s);
 		Svc.RemoteConstants(s);
 		Svc.Snapshots(s);
+		Svc.Gamepad(s);
 	}
 
 	// The services area's parts (a class of their own, so their names meet no other area's).
@@ -112,6 +113,8 @@ public static partial class Scenes
 			snapshots.GameplayPosition2.transform.localPosition = new Vector3(4, 2, 6);
 			snapshots.GameplayPositionFallback.transform.localPosition = new Vector3(0, 3, -6);
 			s.Host.TraceEvents(go);
+			// Replay recording (Everyplay): where it is supported, on by the device's quality.
+			Node("ReplaySettings", null).AddComponent<ReplaySettings_Component>();
 
 			// The game summary's two shots (crash, close call): a frame with the picture and its
 			// share button, which sends "ShareScreen1"/"ShareScreen2" to the summary's snapshot graph.
@@ -151,6 +154,62 @@ public static partial class Scenes
 			signal.SignalTarget = target;
 			signal.SignalName = signalName;
 			return button;
+		}
+
+		// Gamepad and TV: the UI camera NGUI's input goes through, and the gamepad cursor, shown
+		// in the menus (LoadComplete, GameOver, pause) and hidden in flight by GamepadSupport. The
+		// cursor root moves with the axes over the widgets; when the cursors show with focus
+		// navigation on (a joystick), they take the selection and their pointer tweens.
+		public static void Gamepad(MainMenuScene s)
+		{
+			GameObject uiCamera = Node("UI Camera", s.MainMenuUI);
+			Camera camera = uiCamera.AddComponent<Camera>();
+			camera.orthographic = true;
+			camera.orthographicSize = 1;
+			camera.nearClipPlane = -10;
+			camera.farClipPlane = 10;
+			camera.cullingMask = 1;
+			uiCamera.AddComponent<UICamera>();
+
+			GameObject root = Node("Gamepad Cursor", s.MainMenuUI);
+			root.AddComponent<UICameraAxisInputCursor>();
+			GameObject cursors = Node("Cursors", root);
+			GameObject pointer = Node("Cursor Pointer", cursors);
+			pointer.AddComponent<UISprite>();
+			pointer.AddComponent<TweenTransform>().enabled = false;
+			GameObject modeling = Node("Cursor Modeling", cursors);
+			GameObject rotate = Node("Cursor Rotate", modeling), pan = Node("Cursor Pan", modeling), zoom = Node("Cursor Zoom", modeling);
+			root.SetActive(false);
+
+			GamepadSupport_Component gamepad = Node("GamepadSupport", s.MainMenuUI).AddComponent<GamepadSupport_Component>();
+			gamepad.CursorRoot = root;
+			gamepad.Cursors = cursors;
+			gamepad.CursorPointer = pointer;
+			gamepad.CursorModeling = modeling;
+			gamepad.CursorModelingRotate = rotate;
+			gamepad.CursorModelingPan = pan;
+			gamepad.CursorModelingZoom = zoom;
+			gamepad.GameplayEventRoot = s.GameplayRoot;
+			gamepad.MainMenu = s.MainMenu;
+			gamepad.ModelingMenuRoot = s.ModelingUI;
+			gamepad.GarageListRoot = s.GarageMenu;
+			gamepad.SelectableComponentTest = "UIButton";
+			gamepad.MainMenuNonButtonSelectables = new GameObject[0];
+			gamepad.ModelingNonButtonSelectables = new GameObject[0];
+			gamepad.SensitivityMoveNormal = gamepad.SensitivityScrollNormal = 1;
+			gamepad.SensitivityMoveHovering = gamepad.SensitivityScrollHovering = 0.5f;
+
+			// The pointer's tween plays when the cursors take the selection (listening before they do).
+			cursors.AddComponent<TweenOnSelected_Component>().TweenerRoot = pointer;
+			GamepadModelingSupport_Component select = cursors.AddComponent<GamepadModelingSupport_Component>();
+			select.CursorRoot = root;
+			select.Cursors = cursors;
+			select.CursorModeling = modeling;
+			select.CursorModelingRotate = rotate;
+			select.CursorModelingPan = pan;
+			select.CursorModelingZoom = zoom;
+			select.SensitivityMoveNormal = select.SensitivityScrollNormal = 1;
+			select.SetCursorsSelectedOnEnable = true;
 		}
 
 		// The Parse environments (test for debug builds, live per store otherwise), each with the

@@ -151,4 +151,36 @@ public class ServicesTests
 		Assert.Equal("I scored 1200! My new high score is 3400!", share[1]);
 		Assert.Equal(shot, share[3]);
 	}
+	// The gamepad cursor shows in the menus (GamepadInput set) and hides in flight. On this touch
+	// device it takes the focus only once a joystick is present: then, shown again at game over, the
+	// cursors are selected and their pointer tweens; the axes move the cursor off the widget it hovers.
+	[Fact]
+	public void TheGamepadCursorTakesTheFocusWithAJoystickAndMovesWithTheAxes()
+	{
+		Host host = Run.Start();
+		PersistentData data = PersistentData.Instance;
+		GameObject cursors = GameObject.Find("Cursors"), root = GameObject.Find("Gamepad Cursor");
+		UITweener pointer = GameObject.Find("Cursor Pointer").GetComponent<UITweener>();
+		Assert.True(data.GetBool("GamepadInput", "Default", Temporary, false));
+		Assert.True(UICamera.selectedObject == null);
+		host.Run("event HoverStart");
+		Assert.False(data.GetBool("GamepadInput", "Default", Temporary, false));
+		Assert.False(cursors.activeInHierarchy);
+
+		host.Run("joystick Wireless Controller");
+		host.Run("event GameOver");
+		Assert.True(data.GetBool("GamepadInput", "Default", Temporary, false));
+		Assert.Same(cursors, UICamera.selectedObject);
+		Assert.True(pointer.enabled);
+
+		GameObject menu = GameObject.Find("Main Menu UI");
+		menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
+		Player.Frames(40);
+		Assert.Equal("Help Button", UICamera.hoveredObject.name);
+		float x = root.transform.position.x;
+		host.Run("axis Horizontal 1");
+		Player.Frames(10);
+		Assert.True(root.transform.position.x > x);
+		Assert.True(UICamera.hoveredObject == null);
+	}
 }
