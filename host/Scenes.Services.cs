@@ -70,6 +70,11 @@ public static partial class Scenes
 			priority.PriorityCollection = "Ads";
 			priority.PriorityIteratorStrings = Node("Strings", overrides);
 			priority.PriorityIteratorBools = Node("Bools", overrides);
+			// Priorities the remote constants store (Persistent) are copied where the pickers read them.
+			string[] keys = { "AdStaticP1", "AdStaticP2", "AdStaticP3", "AdStaticP4", "AdStaticFallback", "AdStaticReducedPriority",
+				"AdVideoP1", "AdVideoP2", "AdVideoP3", "AdVideoP4", "AdVideoFallback", "AdVideoReducedPriority" };
+			overrides.AddComponent<PersistentDataListenerString>().persistentDataTargets = System.Array.ConvertAll(keys, key => new PersistentDataListenerString.TargetDataString
+				{ stringKey = key, collection = "Ads", type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() });
 		}
 
 		// The notification graph (LoadComplete and pause) and the gift reminder on the prize menu.
