@@ -75,6 +75,7 @@ public static partial class Scenes
 		load.Screen1280 = Splash1280;
 		load.ScreenMax = SplashMax;
 		load.InAppPurchaseProductIDs = Products;
+		load.FlurryAppKeyAndroid = load.FlurryAppKeyIOS = "FLURRY_API_KEY";
 		host.TraceEvents(root);
 	}
 
