@@ -161,20 +161,20 @@ public static partial class Scenes
 			return button;
 		}
 
-		// Gamepad and TV: the UI camera NGUI's input goes through, and the gamepad cursor, shown
+		// Gamepad and TV: NGUI's input through the UI camera, and the gamepad cursor, shown
 		// in the menus (LoadComplete, GameOver, pause) and hidden in flight by GamepadSupport. The
 		// cursor root moves with the axes over the widgets; when the cursors show with focus
 		// navigation on (a joystick), they take the selection and their pointer tweens.
 		public static void Gamepad(MainMenuScene s)
 		{
-			GameObject uiCamera = Node("UI Camera", s.MainMenuUI);
-			Camera camera = uiCamera.AddComponent<Camera>();
-			camera.orthographic = true;
+			// The menus' UI camera gets NGUI's input part, seeing the UI's layer around its root.
+			Transform uiCamera = s.MainMenuUI.transform.Find("UI Camera");
+			Camera camera = uiCamera.GetComponent<Camera>();
 			camera.orthographicSize = 1;
 			camera.nearClipPlane = -10;
 			camera.farClipPlane = 10;
 			camera.cullingMask = 1;
-			uiCamera.AddComponent<UICamera>();
+			uiCamera.gameObject.AddComponent<UICamera>();
 
 			GameObject root = Node("Gamepad Cursor", s.MainMenuUI);
 			root.AddComponent<UICameraAxisInputCursor>();
@@ -198,6 +198,7 @@ public static partial class Scenes
 			gamepad.MainMenu = s.MainMenu;
 			gamepad.ModelingMenuRoot = s.ModelingUI;
 			gamepad.GarageListRoot = s.GarageMenu;
+			gamepad.PauseMenu = s.GameplayHUD.transform.Find("Pause Menu/Pause Panel").gameObject;
 			gamepad.SelectableComponentTest = "UIButton";
 			gamepad.MainMenuNonButtonSelectables = new GameObject[0];
 			gamepad.ModelingNonButtonSelectables = new GameObject[0];

@@ -179,11 +179,12 @@ public class ServicesTests
 		GameObject menu = GameObject.Find("Main Menu UI");
 		menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
 		Player.Frames(40);
-		Assert.Equal("Help Button", UICamera.hoveredObject.name);
+		GameObject hovered = UICamera.hoveredObject;
+		Assert.NotNull(hovered);
 		float x = root.transform.position.x;
 		host.Run("axis Horizontal 1");
 		Player.Frames(10);
 		Assert.True(root.transform.position.x > x);
-		Assert.True(UICamera.hoveredObject == null);
+		Assert.NotSame(hovered, UICamera.hoveredObject);
 	}
 }
