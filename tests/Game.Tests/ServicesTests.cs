@@ -187,4 +187,23 @@ public class ServicesTests
 		Assert.True(root.transform.position.x > x);
 		Assert.NotSame(hovered, UICamera.hoveredObject);
 	}
+	// The analytics calls reach the stand-ins: Load's Flurry session, MainMenu's session start
+	// when a run starts, and VoxelManagementIO's event when a model is saved (with the count).
+	[Fact]
+	public void AnalyticsCallsReachTheStandIns()
+	{
+		Prime31.FlurryAnalytics.calls.Clear();
+		Host host = Run.Start();
+		Assert.Equal(new[] { "startSession(FLURRY_API_KEY, True)" }, Prime31.FlurryAnalytics.calls);
+		host.Run("event HoverStart");
+		Assert.Contains("logEvent(gameplay_session_start, False)", Prime31.FlurryAnalytics.calls);
+
+		GameObject core = GameObject.Find("CoreUI");
+		core.GetComponent<uScript_ReceiveSignalGameObject>().OnIncomingSignal(core, "ModelingMode", GameObject.Find("Modeling UI"));
+		Player.Frames(90);
+		GameObject voxels = GameObject.Find("Modeling Voxel Manager");
+		voxels.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(voxels, "SaveModel");
+		Player.Frames(30);
+		Assert.Contains("logEvent(custom_hovercraft_created, {custom_hovercraft_count=1}, False)", Prime31.FlurryAnalytics.calls);
+	}
 }
