@@ -105,7 +105,7 @@ public static partial class Scenes
 			snapshots.TimeManager = s.TimeManager;
 			snapshots.GameplayEventRoot = s.GameplayRoot;
 			snapshots.Hovercraft = s.Hovercraft;
-			snapshots.HovercraftImpactListener = s.Hovercraft;
+			snapshots.HovercraftImpactListener = s.GameplayCamera;
 			snapshots.SaveShotsOnGameOver = true;
 			// Where the shot is taken from around the hovercraft, and the ray origins that test the view.
 			snapshots.GameplayPosition1 = Node("Shot Position 1", s.Hovercraft);

@@ -134,11 +134,12 @@ public class ServicesTests
 		data.SetFloat("HighScore", "Default", Persistent, 3400);
 		WELTAREXNativeSocialSharingInterface.shares.Clear();
 		host.Run("event HoverStart");
-		GameObject hovercraft = GameObject.Find("Hovercraft");
-		hovercraft.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(hovercraft, "HoverCraftImpactMagnitude", 4f);
+		// The collision graph signals each impact's magnitude to the gameplay camera (its shake listens too).
+		GameObject camera = GameObject.Find("Gameplay Camera");
+		camera.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(camera, "HoverCraftImpactMagnitude", 4f);
 		Player.Frames(10);
 		Assert.False(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
-		hovercraft.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(hovercraft, "HoverCraftImpactMagnitude", 30f);
+		camera.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(camera, "HoverCraftImpactMagnitude", 30f);
 		Player.Frames(10);
 		Assert.True(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
 		host.Run("event GameOver");
@@ -205,5 +206,30 @@ public class ServicesTests
 		voxels.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(voxels, "SaveModel");
 		Player.Frames(30);
 		Assert.Contains("logEvent(custom_hovercraft_created, {custom_hovercraft_count=1}, False)", Prime31.FlurryAnalytics.calls);
+	}
+	// Going to the background schedules the gift-ready notification (when a free gift is still to
+	// come) and the three reactivation ones, at ReActivateTime on the days 3, 7 and 30 ahead; with
+	// reminders off none is scheduled.
+	[Fact]
+	public void NotificationsAreScheduledOnPauseUnlessRemindersAreOff()
+	{
+		Prime31.EtceteraAndroid.scheduledNotifications.Clear();
+		Host host = Run.Start();
+		PersistentData data = PersistentData.Instance;
+		data.SetLong("FreeGiftTimeFull", "Default", Persistent, System.DateTime.Now.AddHours(2).ToBinary());
+		host.Run("pause on");
+		System.Collections.Generic.List<Prime31.AndroidNotificationConfiguration> scheduled = Prime31.EtceteraAndroid.scheduledNotifications;
+		Assert.Equal(new[] { 1, 2, 3, 4 }, scheduled.ConvertAll(n => n.requestCode));
+		Assert.InRange(scheduled[0].secondsFromNow, 7190, 7200);
+		Assert.Equal("Your free gift is ready!", scheduled[0].subtitle);
+		System.DateTime at = System.DateTime.Now.AddSeconds(scheduled[1].secondsFromNow);
+		Assert.InRange((System.DateTime.Today.AddDays(3).AddHours(19) - at).TotalSeconds, -5, 5);
+		Assert.InRange(scheduled[3].secondsFromNow, 29 * 86400, 31 * 86400);
+
+		host.Run("pause off");
+		Prime31.EtceteraAndroid.scheduledNotifications.Clear();
+		data.SetBool("reminders_off", "Default", Persistent, true);
+		host.Run("pause on");
+		Assert.Empty(Prime31.EtceteraAndroid.scheduledNotifications);
 	}
 }
