@@ -142,11 +142,11 @@ public static partial class Scenes
 			return go;
 		}
 
-		static GameObject Hidden(string name, GameObject parent)
+		// Another area's object of that name under root (shown or hidden).
+		static GameObject Within(GameObject root, string name)
 		{
-			GameObject go = Node(name, parent);
-			go.SetActive(false);
-			return go;
+			foreach (Transform t in root.GetComponentsInChildren<Transform>(true)) if (t.name == name) return t.gameObject;
+			return null;
 		}
 
 		static GameObject ShareButton(string name, GameObject parent, GameObject target, string signalName)
@@ -168,13 +168,13 @@ public static partial class Scenes
 		public static void Gamepad(MainMenuScene s)
 		{
 			// The menus' UI camera gets NGUI's input part, seeing the UI's layer around its root.
-			Transform uiCamera = s.MainMenuUI.transform.Find("UI Camera");
+			GameObject uiCamera = Within(s.MainMenuUI, "UI Camera");
 			Camera camera = uiCamera.GetComponent<Camera>();
 			camera.orthographicSize = 1;
 			camera.nearClipPlane = -10;
 			camera.farClipPlane = 10;
 			camera.cullingMask = 1;
-			uiCamera.gameObject.AddComponent<UICamera>();
+			uiCamera.AddComponent<UICamera>();
 
 			GameObject root = Node("Gamepad Cursor", s.MainMenuUI);
 			root.AddComponent<UICameraAxisInputCursor>();
@@ -198,7 +198,7 @@ public static partial class Scenes
 			gamepad.MainMenu = s.MainMenu;
 			gamepad.ModelingMenuRoot = s.ModelingUI;
 			gamepad.GarageListRoot = s.GarageMenu;
-			gamepad.PauseMenu = s.GameplayHUD.transform.Find("Pause Menu/Pause Panel").gameObject;
+			gamepad.PauseMenu = Within(s.GameplayHUD, "Pause Panel");
 			gamepad.SelectableComponentTest = "UIButton";
 			gamepad.MainMenuNonButtonSelectables = new GameObject[0];
 			gamepad.ModelingNonButtonSelectables = new GameObject[0];
