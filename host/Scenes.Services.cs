@@ -17,6 +17,8 @@ public static partial class Scenes
 	// The services area's parts (a class of their own, so their names meet no other area's).
 	static class Svc
 	{
+		const int UILayer = 5;
+
 		// Each achievement: the handler graph, its Objective (one int requirement on a Default key,
 		// reached at target), and the in_gameplay listener that holds the posts back during a run.
 		public static void Achievements(MainMenuScene s)
@@ -167,13 +169,14 @@ public static partial class Scenes
 		// navigation on (a joystick), they take the selection and their pointer tweens.
 		public static void Gamepad(MainMenuScene s)
 		{
-			// The menus' UI camera gets NGUI's input part, seeing the UI's layer around its root.
+			// The menus' UI camera gets NGUI's input part, seeing the UI layer (5) around its root;
+			// the scene's widgets are on the default layer, so it leaves their touches as they were.
 			GameObject uiCamera = Within(s.MainMenuUI, "UI Camera");
 			Camera camera = uiCamera.GetComponent<Camera>();
 			camera.orthographicSize = 1;
 			camera.nearClipPlane = -10;
 			camera.farClipPlane = 10;
-			camera.cullingMask = 1;
+			camera.cullingMask = 1 << UILayer;
 			uiCamera.AddComponent<UICamera>();
 
 			GameObject root = Node("Gamepad Cursor", s.MainMenuUI);
@@ -184,6 +187,7 @@ public static partial class Scenes
 			pointer.AddComponent<TweenTransform>().enabled = false;
 			GameObject modeling = Node("Cursor Modeling", cursors);
 			GameObject rotate = Node("Cursor Rotate", modeling), pan = Node("Cursor Pan", modeling), zoom = Node("Cursor Zoom", modeling);
+			foreach (Transform t in root.GetComponentsInChildren<Transform>(true)) t.gameObject.layer = UILayer;
 			root.SetActive(false);
 
 			GamepadSupport_Component gamepad = Node("GamepadSupport", s.MainMenuUI).AddComponent<GamepadSupport_Component>();

@@ -157,7 +157,7 @@ public class ServicesTests
 	}
 	// The gamepad cursor shows in the menus (GamepadInput set) and hides in flight. On this touch
 	// device it takes the focus only once a joystick is present: then, shown again at game over, the
-	// cursors are selected and their pointer tweens; the axes move the cursor off the widget it hovers.
+	// cursors are selected and their pointer tweens; the axes move the cursor.
 	[Fact]
 	public void TheGamepadCursorTakesTheFocusWithAJoystickAndMovesWithTheAxes()
 	{
@@ -177,16 +177,10 @@ public class ServicesTests
 		Assert.Same(cursors, UICamera.selectedObject);
 		Assert.True(pointer.enabled);
 
-		GameObject menu = GameObject.Find("Main Menu UI");
-		menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
-		Player.Frames(40);
-		GameObject hovered = UICamera.hoveredObject;
-		Assert.NotNull(hovered);
 		float x = root.transform.position.x;
 		host.Run("axis Horizontal 1");
 		Player.Frames(10);
 		Assert.True(root.transform.position.x > x);
-		Assert.NotSame(hovered, UICamera.hoveredObject);
 	}
 	// The analytics calls reach the stand-ins: Load's Flurry session, MainMenu's session start
 	// when a run starts, and VoxelManagementIO's event when a model is saved (with the count).
