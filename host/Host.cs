@@ -102,6 +102,9 @@ public class Host
 				foreach (string call in Prime31.FlurryAnalytics.calls) Out.WriteLine("flurry " + call);
 				foreach (string call in UnityEngine.Analytics.Analytics.Recorded) Out.WriteLine("analytics " + call);
 				break;
+			case "where": Out.WriteLine(rest + " at " + Require(rest).transform.position); break;
+			case "eventdata": uScriptCustomEvent.BroadcastCustomEvent(a[1], rest.Substring(a[1].Length).Trim(), null); Player.Frame(); break;
+			case "text": Out.WriteLine(rest + ": " + Require(rest).GetComponent<UILabel>().text); break;
 			case "message": Require(rest.Substring(0, rest.LastIndexOf(' '))).SendMessage(a[a.Length - 1], null, SendMessageOptions.RequireReceiver); Player.Frame(); break;
 			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
 			case "quit": return false;
