@@ -226,4 +226,48 @@ public class ServicesTests
 		host.Run("pause on");
 		Assert.Empty(Prime31.EtceteraAndroid.scheduledNotifications);
 	}
+	static void Click(string name, int frames)
+	{
+		UICamera.Click(GameObject.Find(name));
+		Player.Frames(frames);
+	}
+
+	// A run (steered right off the track) leaves its input, physics, node and traffic recordings in
+	// LastSessionRecording (the input one: key 2 pressed, at its run time); Everyplay is unsupported,
+	// so ReplayRecording is off. Handed back with "SetGhostDataCollection", the next run replays
+	// them: the traffic spawns as recorded and the craft is pushed right at the recorded time.
+	[Fact]
+	public void ARunsRecordingsArePlayedBackAsTheGhost()
+	{
+		Host host = Run.Start();
+		PersistentData data = PersistentData.Instance;
+		Assert.False(data.GetBool("ReplayRecording", "Default", Persistent, true));
+		Assert.True(host.RunUntil("event HoverReady", 600));
+		Click("Tap To Start", 80);
+		Click("Tutorial Close", 10);
+		Player.SetAxis("Horizontal", 1f);
+		Assert.True(host.RunUntil("event GameOver", 1500));
+		Player.SetAxis("Horizontal", 0f);
+		string[] keys = { "InputRecording", "PhysicsRecording", "NodeRecording", "TrafficRecording" };
+		string[] recorded = System.Array.ConvertAll(keys, key => data.GetString(key, "LastSessionRecording", Temporary, ""));
+		byte[] input = System.Convert.FromBase64String(recorded[0]);
+		Assert.Equal(new byte[] { 2, 1 }, new[] { input[0], input[1] });
+		Assert.InRange(System.BitConverter.ToSingle(input, 2), 2f, 4f);
+		Assert.DoesNotContain("", recorded);
+
+		host = Run.Start();
+		System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
+		Application.logMessageReceived += (text, stack, type) => log.Add(text);
+		Assert.True(host.RunUntil("event HoverReady", 600));
+		for (int i = 0; i < keys.Length; i++) PersistentData.Instance.SetString(keys[i], "LastSessionRecording", Temporary, recorded[i]);
+		host.Run("signal Hovercraft SetGhostDataCollection LastSessionRecording");
+		host.Run("signal Traffic SetGhostDataCollection LastSessionRecording");
+		Click("Tap To Start", 80);
+		Click("Tutorial Close", 10);
+		GameObject craft = GameObject.Find("Hovercraft");
+		Assert.Equal(0f, craft.transform.position.x, 2);
+		Player.Frames(60);
+		Assert.True(craft.transform.position.x > 0.1f);
+		Assert.Contains("Traffic Manager - End of Traffic recording. Switching to standard spawning.", log);
+	}
 }
