@@ -108,9 +108,6 @@ public static partial class Scenes
 			snapshots.GameplayEventRoot = s.GameplayRoot;
 			snapshots.Hovercraft = s.Hovercraft;
 			snapshots.HovercraftImpactListener = s.GameplayCamera;
-			// The craft's collision graph (flight's) signals each impact's magnitude there.
-			HoverCraftCollisionHandling_Component collisions = s.Hovercraft.GetComponent<HoverCraftCollisionHandling_Component>();
-			if (collisions != null) collisions.SignalWithImpactMagnitude = s.GameplayCamera;
 			snapshots.SaveShotsOnGameOver = true;
 			// Where the shot is taken from around the hovercraft, and the ray origins that test the view.
 			snapshots.GameplayPosition1 = Node("Shot Position 1", s.Hovercraft);
