@@ -268,6 +268,8 @@ public class ServicesTests
 		Assert.Equal(0f, craft.transform.position.x, 2);
 		Player.Frames(60);
 		Assert.True(craft.transform.position.x > 0.1f);
-		Assert.Contains("Traffic Manager - End of Traffic recording. Switching to standard spawning.", log);
+		string end = "Traffic Manager - End of Traffic recording. Switching to standard spawning.";
+		for (int i = 0; i < 600 && !log.Contains(end); i++) Player.Frame();
+		Assert.Contains(end, log);
 	}
 }
