@@ -9,6 +9,8 @@ using UnityEngine;
 public class Host
 {
 	public readonly List<string> Trace = new List<string>();
+	// Every exception the game's code threw (the player logs it and goes on, as Unity does).
+	public readonly List<string> Exceptions = new List<string>();
 	public TextWriter Out = Console.Out;
 	int lastFrame = -1;
 	readonly HashSet<string> seenThisFrame = new HashSet<string>();
@@ -20,6 +22,7 @@ public class Host
 		Player.DebugBuild = debugBuild;
 		Player.SetScreenSize(1280, 720);
 		Player.SceneLoaded += name => Note("scene " + name);
+		Application.logMessageReceived += (message, stackTrace, type) => { if (type == LogType.Exception) Exceptions.Add(message + "\n" + stackTrace); };
 		Scenes.Register(this);
 	}
 
@@ -96,6 +99,12 @@ public class Host
 			case "focus": Player.SetFocus(a[1] == "on"); Player.Frame(); break;
 			case "pause": Player.SetPause(a[1] == "on"); Player.Frame(); break;
 			case "print": Print(rest); break;
+			case "recorded": // what the plug-in stand-ins recorded: notifications, shares, analytics
+				foreach (Prime31.AndroidNotificationConfiguration n in Prime31.EtceteraAndroid.scheduledNotifications) Out.WriteLine("notification " + n.requestCode + " in " + n.secondsFromNow + "s: " + n.title + " | " + n.subtitle);
+				foreach (string[] share in WELTAREXNativeSocialSharingInterface.shares) Out.WriteLine("share " + string.Join(" | ", share));
+				foreach (string call in Prime31.FlurryAnalytics.calls) Out.WriteLine("flurry " + call);
+				foreach (string call in UnityEngine.Analytics.Analytics.Recorded) Out.WriteLine("analytics " + call);
+				break;
 			case "where": Out.WriteLine(rest + " at " + Require(rest).transform.position); break;
 			case "eventdata": uScriptCustomEvent.BroadcastCustomEvent(a[1], rest.Substring(a[1].Length).Trim(), null); Player.Frame(); break;
 			case "text": Out.WriteLine(rest + ": " + Require(rest).GetComponent<UILabel>().text); break;

@@ -1,0 +1,275 @@
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// The services jobs from the start: achievements, ads, notifications, snapshots and sharing, replay,
+// gamepad, analytics and the remote constants.
+public class ServicesTests
+{
+	const PersistentData.DataType Persistent = PersistentData.DataType.Persistent, Temporary = PersistentData.DataType.Temporary;
+
+	// A graph's own state (the graphs keep their values in private fields).
+	static object Field(object graph, string name)
+	{
+		return graph.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(graph);
+	}
+
+	// During a run the progress is worked out and held back; when the run ends it is posted to the
+	// sign-in services (signed out, so nothing is shown) and the pending flag clears. A reached
+	// target completes the objective; the achievements button asks for a sign-in that fails.
+	[Fact]
+	public void AchievementProgressIsPostedWhenTheRunEnds()
+	{
+		Run.Start();
+		PersistentData data = PersistentData.Instance;
+		AchievementHandler rookie = GameObject.Find("TakedownRookie").GetComponent<AchievementHandler_Component>().ExposedVariables;
+		AchievementHandler pro = GameObject.Find("TakedownPro").GetComponent<AchievementHandler_Component>().ExposedVariables;
+		data.SetBool("in_gameplay", "Default", Persistent, true);
+		data.SetInt("TotalTakedowns", "Default", Persistent, 5);
+		Assert.Equal(50f, (float)Field(rookie, "local_Final_System_Single"), 3);
+		Assert.Equal(5f, (float)Field(pro, "local_Final_System_Single"), 3);
+		Assert.True((bool)Field(rookie, "local_PendingUpdate__System_Boolean"));
+		data.SetBool("in_gameplay", "Default", Persistent, false);
+		Assert.False((bool)Field(rookie, "local_PendingUpdate__System_Boolean"));
+		Assert.False((bool)Field(pro, "local_PendingUpdate__System_Boolean"));
+
+		data.SetInt("TotalTakedowns", "Default", Persistent, 12);
+		Assert.Equal(120f, (float)Field(rookie, "local_Final_System_Single"), 3);
+		Assert.Equal((int)Objective.State.RewardsCollected, data.GetInt("TakedownRookie_State", "Default", Persistent, 0));
+		Assert.Equal((int)Objective.State.Active, data.GetInt("TakedownPro_State", "Default", Persistent, 0));
+
+		// The achievements screen: signed out, the press asks for a sign-in, which fails a frame later.
+		GameObject button = GameObject.Find("AchievementsButton");
+		object login = Field(button.GetComponent<AchievementButton_Component>().ExposedVariables, "logic_uScriptAct_GP_Login_uScriptAct_GP_Login_17");
+		button.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(button, "AchievementsPressed");
+		Assert.False((bool)Field(login, "loginInitiated"));
+		button.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(button, "AchievementsPress");
+		Assert.True((bool)Field(login, "loginInitiated"));
+		Player.Frame();
+		Assert.False((bool)Field(login, "loginInitiated"));
+	}
+
+	static void Constant(string cls, string key, string collection, object value, string type = "Temporary")
+	{
+		Parse.ParseObject row = new Parse.ParseObject(cls);
+		if (key != null) row["key"] = key;
+		if (collection != null) row["collection"] = collection;
+		row["data_type"] = type;
+		row["value"] = value;
+		row.SaveAsync();
+	}
+
+	// The constants in the Parse store overwrite the in-memory values at the start (a row without a
+	// collection is skipped; a persistent Ads priority overrides the constant one); a resume queries again only once the refresh period (30 s in a debug
+	// build) has passed. An empty store changes nothing.
+	[Fact]
+	public void RemoteConstantsOverwriteTheInMemoryValuesAtStartAndOnALaterResume()
+	{
+		Host host = new Host(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-tests", System.Guid.NewGuid().ToString("N")), true) { Out = System.IO.TextWriter.Null };
+		Constant("ConstantData_String", "AdStaticP1", "Ads", "Chartboost");
+		Constant("ConstantData_String", "AdStaticP2", "Ads", "Applovin", "persistent");
+		Constant("ConstantData_Int", "SocialReward", "Default", 250);
+		Constant("ConstantData_Int", "SocialBonus", null, 5);
+		host.Start();
+		Assert.True(host.RunUntil("event LoadComplete", 3000));
+		PersistentData data = PersistentData.Instance;
+		Assert.Equal("Chartboost", data.GetString("AdStaticP1", "Ads", Temporary, ""));
+		// A persistent priority is an override: it is copied where the pickers read it.
+		Assert.Equal("Applovin", data.GetString("AdStaticP2", "Ads", Temporary, ""));
+		Assert.Equal(250, data.GetInt("SocialReward", "Default", Temporary, 0));
+		Assert.Equal(0, data.GetInt("SocialBonus", "", Temporary, 0));
+
+		Constant("ConstantData_Int", "SocialReward", "Default", 300);
+		host.Run("pause off");
+		Player.Frames(3);
+		Assert.Equal(250, data.GetInt("SocialReward", "Default", Temporary, 0));
+		Player.Frames(900);
+		host.Run("pause off");
+		Player.Frames(3);
+		Assert.Equal(300, data.GetInt("SocialReward", "Default", Temporary, 0));
+
+		Run.Start();
+		Assert.Equal("AdMob", PersistentData.Instance.GetString("AdStaticP1", "Ads", Temporary, ""));
+	}
+
+	// The first HoverReady asks for the LoadComplete interstitial, later ones for the MainMenu one:
+	// the static picker tries P1..P4 and the fallback in order, none fills, and the ads manager is
+	// told "<none>" and goes on with no ad shown. With fewer sessions than GiftIndexStill no ad is asked.
+	[Fact]
+	public void AdPickersTryEveryNetworkInPriorityOrderAndTheGameGoesOnWithNoAd()
+	{
+		Host host = Run.Start();
+		System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
+		Application.logMessageReceived += (text, stack, type) => log.Add(text);
+		MainMenuAdSignal signal = GameObject.Find("MainMenuAdSignal").GetComponent<MainMenuAdSignal_Component>().ExposedVariables;
+		host.Run("event HoverReady");
+		AdsPrioritySystemStatic loadComplete = (AdsPrioritySystemStatic)Field(signal, "logic_AdsPrioritySystemStatic_AdsPrioritySystemStatic_16");
+		string[] tried = { "23", "24", "25", "26", "46" };
+		Assert.Equal(new[] { "AdMob", "Facebook", "Applovin", "Chartboost", "AdMob" }, System.Array.ConvertAll(tried, n => (string)Field(loadComplete, "logic_AdsStaticCoPicker_Priority_" + n)));
+		Assert.Contains("Static Ad Priority None Available For: LoadComplete", log);
+		Assert.Contains("Ads Manager Static - Load Complete Done: <none>", log);
+
+		host.Run("event HoverReady");
+		Assert.Contains("Static Ad Priority None Available For: MainMenu", log);
+		Assert.Contains("Ads Manager Static - Main Menu Done: <none>", log);
+		Player.Frames(30);
+		Assert.False(PersistentData.Instance.GetBool("FullScreenAdActive", "Ads", Temporary, false));
+		Assert.False(GameObject.Find("InputBlocker") != null);
+
+		log.Clear();
+		PersistentData.Instance.SetInt("GiftIndexStill", "Default", Temporary, 3);
+		host.Run("event HoverReady");
+		Assert.DoesNotContain("Static Ad Priority None Available For: MainMenu", log);
+	}
+	// In a run an impact over the threshold takes the crash shot (a weaker one is ignored); at game
+	// over the shot is saved as a PNG; the summary shows it and its share button hands the share
+	// sheet the score text and the picture's path.
+	[Fact]
+	public void AHardImpactTakesTheCrashShotWhichTheSummaryShares()
+	{
+		Host host = Run.Start();
+		PersistentData data = PersistentData.Instance;
+		data.SetBool("TutorialShown", "Default", Persistent, true);
+		data.SetFloat("LastScore", "Default", Persistent, 1200);
+		data.SetFloat("HighScore", "Default", Persistent, 3400);
+		WELTAREXNativeSocialSharingInterface.shares.Clear();
+		host.Run("event HoverStart");
+		// The collision graph signals each impact's magnitude to the gameplay camera (its shake listens too).
+		GameObject camera = GameObject.Find("Gameplay Camera");
+		camera.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(camera, "HoverCraftImpactMagnitude", 4f);
+		Player.Frames(10);
+		Assert.False(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
+		camera.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(camera, "HoverCraftImpactMagnitude", 30f);
+		Player.Frames(10);
+		Assert.True(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
+		host.Run("event GameOver");
+		Player.Frames(10);
+		string shot = System.IO.Path.Combine(Application.temporaryCachePath, "Snapshots", "Gameplay1");
+		Assert.True(System.IO.File.Exists(shot + ".png"));
+
+		host.Run("signal GameSummary MenuOpened");
+		Player.Frames(60);
+		host.Run("click Share Shot 1");
+		string[] share = Assert.Single(WELTAREXNativeSocialSharingInterface.shares);
+		Assert.Equal("ShareInterface", share[0]);
+		Assert.Equal("I scored 1200! My new high score is 3400!", share[1]);
+		Assert.Equal(shot, share[3]);
+	}
+	// The gamepad cursor shows in the menus (GamepadInput set) and hides in flight. On this touch
+	// device it takes the focus only once a joystick is present: then, shown again at game over, the
+	// cursors are selected and their pointer tweens; the axes move the cursor.
+	[Fact]
+	public void TheGamepadCursorTakesTheFocusWithAJoystickAndMovesWithTheAxes()
+	{
+		Host host = Run.Start();
+		PersistentData data = PersistentData.Instance;
+		GameObject cursors = GameObject.Find("Cursors"), root = GameObject.Find("Gamepad Cursor");
+		UITweener pointer = GameObject.Find("Cursor Pointer").GetComponent<UITweener>();
+		Assert.True(data.GetBool("GamepadInput", "Default", Temporary, false));
+		Assert.True(UICamera.selectedObject == null);
+		host.Run("event HoverStart");
+		Assert.False(data.GetBool("GamepadInput", "Default", Temporary, false));
+		Assert.False(cursors.activeInHierarchy);
+
+		host.Run("joystick Wireless Controller");
+		host.Run("event GameOver");
+		Assert.True(data.GetBool("GamepadInput", "Default", Temporary, false));
+		Assert.Same(cursors, UICamera.selectedObject);
+		Assert.True(pointer.enabled);
+
+		float x = root.transform.position.x;
+		host.Run("axis Horizontal 1");
+		Player.Frames(10);
+		Assert.True(root.transform.position.x > x);
+	}
+	// The analytics calls reach the stand-ins: Load's Flurry session, MainMenu's session start
+	// when a run starts, and VoxelManagementIO's event when a model is saved (with the count).
+	[Fact]
+	public void AnalyticsCallsReachTheStandIns()
+	{
+		Prime31.FlurryAnalytics.calls.Clear();
+		Host host = Run.Start();
+		Assert.Equal(new[] { "startSession(FLURRY_API_KEY, True)" }, Prime31.FlurryAnalytics.calls);
+		host.Run("event HoverStart");
+		Assert.Contains("logEvent(gameplay_session_start, False)", Prime31.FlurryAnalytics.calls);
+
+		GameObject core = GameObject.Find("CoreUI");
+		core.GetComponent<uScript_ReceiveSignalGameObject>().OnIncomingSignal(core, "ModelingMode", GameObject.Find("Modeling UI"));
+		Player.Frames(90);
+		GameObject voxels = GameObject.Find("Modeling Voxel Manager");
+		voxels.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(voxels, "SaveModel");
+		Player.Frames(30);
+		Assert.Contains("logEvent(custom_hovercraft_created, {custom_hovercraft_count=1}, False)", Prime31.FlurryAnalytics.calls);
+	}
+	// Going to the background schedules the gift-ready notification (when a free gift is still to
+	// come) and the three reactivation ones, at ReActivateTime on the days 3, 7 and 30 ahead; with
+	// reminders off none is scheduled.
+	[Fact]
+	public void NotificationsAreScheduledOnPauseUnlessRemindersAreOff()
+	{
+		Prime31.EtceteraAndroid.scheduledNotifications.Clear();
+		Host host = Run.Start();
+		PersistentData data = PersistentData.Instance;
+		data.SetLong("FreeGiftTimeFull", "Default", Persistent, System.DateTime.Now.AddHours(2).ToBinary());
+		host.Run("pause on");
+		System.Collections.Generic.List<Prime31.AndroidNotificationConfiguration> scheduled = Prime31.EtceteraAndroid.scheduledNotifications;
+		Assert.Equal(new[] { 1, 2, 3, 4 }, scheduled.ConvertAll(n => n.requestCode));
+		Assert.InRange(scheduled[0].secondsFromNow, 7190, 7200);
+		Assert.Equal("Your free gift is ready!", scheduled[0].subtitle);
+		System.DateTime at = System.DateTime.Now.AddSeconds(scheduled[1].secondsFromNow);
+		Assert.InRange((System.DateTime.Today.AddDays(3).AddHours(19) - at).TotalSeconds, -5, 5);
+		Assert.InRange(scheduled[3].secondsFromNow, 29 * 86400, 31 * 86400);
+
+		host.Run("pause off");
+		Prime31.EtceteraAndroid.scheduledNotifications.Clear();
+		data.SetBool("reminders_off", "Default", Persistent, true);
+		host.Run("pause on");
+		Assert.Empty(Prime31.EtceteraAndroid.scheduledNotifications);
+	}
+	static void Click(string name, int frames)
+	{
+		UICamera.Click(GameObject.Find(name));
+		Player.Frames(frames);
+	}
+
+	// A run (steered right off the track) leaves its input, physics, node and traffic recordings in
+	// LastSessionRecording (the input one: key 2 pressed, at its run time); Everyplay is unsupported,
+	// so ReplayRecording is off. Handed back with "SetGhostDataCollection", the next run replays
+	// them: the traffic spawns as recorded and the craft is pushed right at the recorded time.
+	[Fact]
+	public void ARunsRecordingsArePlayedBackAsTheGhost()
+	{
+		Host host = Run.Start();
+		PersistentData data = PersistentData.Instance;
+		Assert.False(data.GetBool("ReplayRecording", "Default", Persistent, true));
+		Assert.True(host.RunUntil("event HoverReady", 600));
+		Click("Tap To Start", 80);
+		Click("Tutorial Close", 10);
+		Player.SetAxis("Horizontal", 1f);
+		Assert.True(host.RunUntil("event GameOver", 1500));
+		Player.SetAxis("Horizontal", 0f);
+		string[] keys = { "InputRecording", "PhysicsRecording", "NodeRecording", "TrafficRecording" };
+		string[] recorded = System.Array.ConvertAll(keys, key => data.GetString(key, "LastSessionRecording", Temporary, ""));
+		byte[] input = System.Convert.FromBase64String(recorded[0]);
+		Assert.Equal(new byte[] { 2, 1 }, new[] { input[0], input[1] });
+		Assert.InRange(System.BitConverter.ToSingle(input, 2), 2f, 4f);
+		Assert.DoesNotContain("", recorded);
+
+		host = Run.Start();
+		System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
+		Application.logMessageReceived += (text, stack, type) => log.Add(text);
+		Assert.True(host.RunUntil("event HoverReady", 600));
+		for (int i = 0; i < keys.Length; i++) PersistentData.Instance.SetString(keys[i], "LastSessionRecording", Temporary, recorded[i]);
+		host.Run("signal Hovercraft SetGhostDataCollection LastSessionRecording");
+		host.Run("signal Traffic SetGhostDataCollection LastSessionRecording");
+		Click("Tap To Start", 80);
+		Click("Tutorial Close", 10);
+		GameObject craft = GameObject.Find("Hovercraft");
+		Assert.Equal(0f, craft.transform.position.x, 2);
+		Player.Frames(60);
+		Assert.True(craft.transform.position.x > 0.1f);
+		string end = "Traffic Manager - End of Traffic recording. Switching to standard spawning.";
+		for (int i = 0; i < 600 && !log.Contains(end); i++) Player.Frame();
+		Assert.Contains(end, log);
+	}
+}
