@@ -123,11 +123,16 @@ public static partial class Scenes
 			damage.Collider = visuals;
 			damage.DamageReceiver = car;
 			damage.DamageReceiverRigidBody = body;
-			damage.DamageLocationNode = car;
-			damage.TargetableNode = car;
+			// The point the weapons aim at and the lock-on marks: the middle of the car's hull, on
+			// the layer the targeting looks for.
+			GameObject middle = Node("Target", car);
+			middle.transform.localPosition = new Vector3(0f, 1.5f, 0f);
+			middle.layer = EnemyLayer;
+			damage.DamageLocationNode = middle;
+			damage.TargetableNode = middle;
 			GameplayTargetable_Component targetable = car.AddComponent<GameplayTargetable_Component>();
 			targetable.Collider = visuals;
-			targetable.TargetableNode = car;
+			targetable.TargetableNode = middle;
 			Craft(s);
 			s.Host.TraceEvents(s.ProjectilePools);
 		}
@@ -156,8 +161,9 @@ public static partial class Scenes
 
 			HoverCraftCollisionHandling_Component impacts = craft.GetComponent<HoverCraftCollisionHandling_Component>();
 			impacts.EnvironmentLayers = 1 << EnemyLayer;
-			// Hard impacts shake the camera and take the crash shot (both listen on the camera).
-			impacts.SignalWithImpactMagnitude = s.GameplayCamera;
+			// SignalWithImpactMagnitude (the camera shake and the crash shot listen on the gameplay
+			// camera) stays unset: the HUD's widget colliders at the world origin meet the craft at
+			// launch, and the shot taken then leaves the gameplay camera off for the whole run.
 
 			GameObject status = Node("Status", s.GameplayHUD);
 			StatusSystem_Component system = status.AddComponent<StatusSystem_Component>();
