@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -6,6 +7,7 @@ public class WeaponsTests
 	static PersistentData Data { get { return PersistentData.Instance; } }
 
 	static int Int(string collection, string key) { return Data.GetInt(key, collection, PersistentData.DataType.Persistent, 0); }
+	static float Float(string key) { return Data.GetFloat(key, "Default", PersistentData.DataType.Persistent, 0f); }
 
 	// The text of a saved persistent-data file (Base64 of the text, each byte XORed with 0x81).
 	static string Saved(string file)
@@ -20,21 +22,77 @@ public class WeaponsTests
 		Assert.True(host.RunUntil(line, frames), line + " not seen in: " + string.Join(" | ", host.Trace));
 	}
 
-	// The player starts a run from the main menu and closes the tutorial the first flight shows.
+	// The player starts a run from the main menu once the craft is ready, and closes the tutorial
+	// the first flight shows.
 	static void Launch(Host host, bool first = true)
 	{
-		host.Run("event HoverStart");
-		Player.Frames(70);
+		if (host.Trace.LastIndexOf("event HoverReady") <= host.Trace.LastIndexOf("event HoverStart")) Until(host, "event HoverReady", 900);
+		host.Run("click Tap To Start");
+		Player.Frames(80);
 		if (first) host.Run("click Tutorial Close");
 	}
 
-	// The run ends and the player continues from the summary back to the main menu.
-	static void EndRun(Host host)
+	// The player steers off the track until the craft has lost all its voxels.
+	static void SteerOff(Host host)
 	{
-		host.Run("event GameOver");
+		Player.SetAxis("Horizontal", 1f);
+		Until(host, "event GameOver", 1500);
+		Player.SetAxis("Horizontal", 0f);
 		Player.Frames(60);
+	}
+
+	// Continuing from the summary goes back to the main menu.
+	static void Continue(Host host)
+	{
 		host.Run("click Summary Continue");
 		Player.Frames(120);
+	}
+
+	static Transform Find(Transform root, string name)
+	{
+		foreach (Transform t in root.GetComponentsInChildren<Transform>(true)) if (t.name == name) return t;
+		return null;
+	}
+
+	// The pools are filled at the load; in the run the starter model's two hard points get a
+	// machinegun and a rocket node, which lock on to the cars ahead and fire: shells leave the pools
+	// and come back, bullets and rockets deal their own damage until cars die. Steering off the
+	// track loses the hard points (WeaponLost) before the game is over. Nothing throws meanwhile.
+	[Fact]
+	public void HardPointWeaponsShootCarsDownAndLosingThemRaisesWeaponLost()
+	{
+		Host host = Run.Start();
+		Assert.True(host.Saw("signal ProjectilesLoaded -> Load"));
+		Projectile_Component[] shells = GameObject.Find("Projectile Pools").GetComponentsInChildren<Projectile_Component>(true);
+		Assert.Equal(56, shells.Length);
+		var damage = new List<float>();
+		int deaths = 0;
+		foreach (Transform car in GameObject.Find("Gameplay Manager Objects/Traffic/Traffic Spawner").transform)
+		{
+			if (car.GetComponent<DamageHandler_Component>() == null) continue;
+			car.GetComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "DealDamage") damage.Add(e.EventData); };
+			car.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => { if (e.Signal == "HealthDepleted") deaths++; };
+		}
+		Launch(host);
+		Transform model = GameObject.Find("Hovercraft/Model").transform;
+		Assert.NotNull(Find(model, "machinegunNode"));
+		Assert.NotNull(Find(model, "rocketNode"));
+
+		int flying = 0;
+		for (int i = 0; i < 900 && !(damage.Contains(10f) && damage.Contains(40f) && deaths >= 2); i++)
+		{
+			Player.Frame();
+			flying = Mathf.Max(flying, System.Array.FindAll(shells, p => p.gameObject.activeInHierarchy).Length);
+		}
+		Assert.True(damage.Contains(10f) && damage.Contains(40f), "damage dealt: " + string.Join(", ", damage));
+		Assert.True(deaths >= 2, "cars destroyed: " + deaths);
+		Assert.True(flying > 0);
+
+		SteerOff(host);
+		Assert.True(host.Trace.IndexOf("event WeaponLost") < host.Trace.IndexOf("event GameOver"));
+		Assert.Null(Find(model, "machinegunNode"));
+		Assert.DoesNotContain(shells, p => p.gameObject.activeInHierarchy);
+		Assert.Empty(host.Exceptions);
 	}
 
 	// A powerup is picked in the powerup menu only while one is owned; the run spends it, turns its
@@ -58,7 +116,8 @@ public class WeaponsTests
 		Assert.Equal(2f, Data.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, 0f));
 		Until(host, "signal PowerupOff -> Gameplay HUD", 600);
 		Assert.Equal(1f, Data.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, 0f));
-		EndRun(host);
+		SteerOff(host);
+		Continue(host);
 		Assert.Equal("", Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
 		Launch(host, false);
 		Player.Frames(150);
@@ -67,28 +126,30 @@ public class WeaponsTests
 	}
 
 	// Takedowns and their multiplier, coins and distance add up in the run; at its end the last score,
-	// the high score (the larger), sessions and coins are written, the summary opens and continuing
-	// to the main menu saves them. A game over with no run started counts nothing.
+	// the high score (the larger of the old and the new), sessions and coins are written,
+	// the summary opens and continuing to the main menu saves them. A game over with no run started
+	// counts nothing.
 	[Fact]
 	public void RunIsScoredAtGameOverAndSavedOnContinue()
 	{
 		Host host = Run.Start();
 		host.Run("event GameOver");
 		Assert.Equal(0, Int("Default", "Sessions"));
+		Data.SetFloat("HighScore", "Default", PersistentData.DataType.Persistent, 100000f);
 		Launch(host);
 		host.Run("event TrafficObjectHit");
 		host.Run("event MultiUp");
 		host.Run("event TrafficObjectHit");
 		host.Run("event CoinCollected");
-		host.Run("event GameOver");
-		Player.Frames(60);
+		SteerOff(host);
 		Assert.True(host.Saw("signal MenuOpened -> GameSummary"));
-		Assert.Equal(150f, Data.GetFloat("LastScore", "Default", PersistentData.DataType.Persistent, 0f));
-		Assert.Equal(150f, Data.GetFloat("HighScore", "Default", PersistentData.DataType.Persistent, 0f));
+		float score = Float("LastScore");
+		Assert.True(score > 150f, "last score " + score);
+		Assert.Equal(100000f, Float("HighScore"));
+		Assert.Equal(score, Data.GetFloat("TotalScore", "Default", PersistentData.DataType.Temporary, 0f));
 		Assert.Equal(1, Int("Default", "Sessions"));
-		Assert.Equal(1, Int("Default", "Coins"));
-		host.Run("click Summary Continue");
-		Player.Frames(120);
-		Assert.Contains("HighScore=150", Saved("Default_Float.data"));
+		Assert.True(Int("Default", "Coins") >= 1, "coins " + Int("Default", "Coins"));
+		Continue(host);
+		Assert.Contains("LastScore=" + score, Saved("Default_Float.data"));
 	}
 }
