@@ -23,7 +23,7 @@ namespace UnityEngine
         internal static void BeginFrame()
         {
             s_FrameCount++;
-            s_RealBase += System.Math.Max(FrameStep, s_Clock.Elapsed.TotalSeconds);
+            s_RealBase += FrameStep;
             s_Clock.Restart();
             s_UnscaledDeltaTime = FrameStep;
             s_UnscaledTime += FrameStep;
@@ -50,7 +50,8 @@ namespace UnityEngine
         public static float timeScale { get => s_TimeScale; set => s_TimeScale = value < 0f ? 0f : value; }
         public static int frameCount => s_FrameCount;
         public static float maximumDeltaTime { get; set; }
-        // At least one frame step per frame, and running on with the wall clock inside a frame.
+        // One frame step per frame, and running on with the wall clock inside a frame (a loop that holds
+        // the frame sees time pass; frames themselves stay as simulated, whatever the machine's load).
         public static float realtimeSinceStartup => (float)(s_RealBase + s_Clock.Elapsed.TotalSeconds);
     }
 }
