@@ -90,7 +90,8 @@ public static partial class Scenes
 			n.ReActivation1AlertAction = n.ReActivation2AlertAction = n.ReActivation3AlertAction = "Play";
 			n.ReActivation1PopUpTitle = n.ReActivation2PopUpTitle = n.ReActivation3PopUpTitle = "Welcome back!";
 			n.ReActivation1PopUpBody = n.ReActivation2PopUpBody = n.ReActivation3PopUpBody = "Here is a reward for coming back.";
-			GameObject prizeMenu = Node("PrizeMenuPanel", s.MainMenuUI);
+			// The shop's prize menu (built before this part): GiftRemind hears its panel close.
+			GameObject prizeMenu = s.MainMenuUI.transform.Find("PrizeMenu").Find("PrizeMenuPanel").gameObject;
 			Node("GiftRemind", s.MainMenuUI).AddComponent<GiftRemind_Component>().PrizeMenuPanel = prizeMenu;
 		}
 

@@ -153,6 +153,7 @@ public class ServicesTests
 		string[] share = Assert.Single(WELTAREXNativeSocialSharingInterface.shares);
 		Assert.Equal("ShareInterface", share[0]);
 		Assert.Equal("I scored 1200! My new high score is 3400!", share[1]);
+		Assert.Equal("https://example.invalid/app", share[2]);
 		Assert.Equal(shot, share[3]);
 	}
 	// The gamepad cursor shows in the menus (GamepadInput set) and hides in flight. On this touch
