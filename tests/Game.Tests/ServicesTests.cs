@@ -130,7 +130,6 @@ public class ServicesTests
 		Host host = Run.Start();
 		PersistentData data = PersistentData.Instance;
 		data.SetBool("TutorialShown", "Default", Persistent, true);
-		data.SetFloat("LastScore", "Default", Persistent, 1200);
 		data.SetFloat("HighScore", "Default", Persistent, 3400);
 		WELTAREXNativeSocialSharingInterface.shares.Clear();
 		host.Run("event HoverStart");
@@ -144,6 +143,7 @@ public class ServicesTests
 		Assert.True(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
 		host.Run("event GameOver");
 		Player.Frames(10);
+		data.SetFloat("LastScore", "Default", Persistent, 1200);
 		string shot = System.IO.Path.Combine(Application.temporaryCachePath, "Snapshots", "Gameplay1");
 		Assert.True(System.IO.File.Exists(shot + ".png"));
 
