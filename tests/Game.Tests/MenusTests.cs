@@ -173,9 +173,7 @@ public class MenusTests
 		// The player leaves the game (it saves when paused) and starts it again.
 		Player.SetPause(true);
 
-		Host host = new Host(data, true) { Out = TextWriter.Null };
-		host.Start();
-		Assert.True(host.RunUntil("event LoadComplete", 3000));
+		Run.Start(new Host(data, true) { Out = TextWriter.Null });
 		Click("Settings Button", 30);
 		Assert.False(Shown("Checkbox Music/Check") || Shown("Checkbox Reminders/Check"));
 		Assert.True(Shown("Checkbox SFX/Check"));
@@ -261,9 +259,7 @@ public class MenusTests
 		Assert.True(data.GetBool("Starter", "PurchasedModels", PersistentData.DataType.Persistent, false));
 		Assert.True(Shown("Tap To Start"));
 
-		Host release = new Host(Path.Combine(Path.GetTempPath(), "game-tests", System.Guid.NewGuid().ToString("N")), false) { Out = TextWriter.Null };
-		release.Start();
-		Assert.True(release.RunUntil("event LoadComplete", 3000));
+		Run.Start(new Host(Path.Combine(Path.GetTempPath(), "game-tests", System.Guid.NewGuid().ToString("N")), false) { Out = TextWriter.Null });
 		Assert.True(Shown("Cheats") && !Shown("Cheat Buttons") && !Shown("Test Tools"));
 	}
 

@@ -2,14 +2,23 @@ using System;
 using System.IO;
 using Xunit;
 
-// Starts the game as the host does, in a fresh data folder, and runs it to LoadComplete.
+// Starts the game as the host does, in a fresh data folder, and runs it to LoadComplete. Each run
+// takes the same random sequence: the game's own replay setting (Default/SeedRandom false) makes
+// CoreUI seed from Default/MostRecentSeed instead of the clock.
 public static class Run
 {
 	public static Host Start()
 	{
 		string data = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
-		Host host = new Host(data, true) { Out = TextWriter.Null };
+		return Start(new Host(data, true) { Out = TextWriter.Null });
+	}
+
+	public static Host Start(Host host)
+	{
 		host.Start();
+		Assert.True(host.RunUntil("scene MainMenu", 3000), "MainMenu not reached: " + string.Join(" | ", host.Trace));
+		PersistentData.Instance.SetBool("SeedRandom", "Default", PersistentData.DataType.Temporary, false);
+		PersistentData.Instance.SetInt("MostRecentSeed", "Default", PersistentData.DataType.Temporary, 7);
 		Assert.True(host.RunUntil("event LoadComplete", 3000), "LoadComplete not reached: " + string.Join(" | ", host.Trace));
 		return host;
 	}

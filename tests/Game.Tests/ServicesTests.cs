@@ -70,8 +70,7 @@ public class ServicesTests
 		Constant("ConstantData_String", "AdStaticP2", "Ads", "Applovin", "persistent");
 		Constant("ConstantData_Int", "SocialReward", "Default", 250);
 		Constant("ConstantData_Int", "SocialBonus", null, 5);
-		host.Start();
-		Assert.True(host.RunUntil("event LoadComplete", 3000));
+		Run.Start(host);
 		PersistentData data = PersistentData.Instance;
 		Assert.Equal("Chartboost", data.GetString("AdStaticP1", "Ads", Temporary, ""));
 		// A persistent priority is an override: it is copied where the pickers read it.

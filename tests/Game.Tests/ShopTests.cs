@@ -153,10 +153,7 @@ public class ShopTests
 	static Host Restart(Host host)
 	{
 		host.Run("pause on");
-		host = new Host(Player.DataFolder, true) { Out = TextWriter.Null };
-		host.Start();
-		Assert.True(host.RunUntil("event LoadComplete", 3000), string.Join(" | ", host.Trace));
-		return host;
+		return Run.Start(new Host(Player.DataFolder, true) { Out = TextWriter.Null });
 	}
 
 	// Opens the owned model's loadout from the garage and records the slot, type and variant

@@ -122,7 +122,7 @@ public class WeaponsTests
 		Launch(host, false);
 		Player.Frames(150);
 		Assert.Equal(0, Int("PowerupInventory", "DamageRare"));
-		Assert.Equal(1, host.Trace.FindAll(l => l == "signal PowerupOn -> Gameplay HUD").Count);
+		Assert.Single(host.Trace.FindAll(l => l == "signal PowerupOn -> Gameplay HUD"));
 	}
 
 	// Takedowns and their multiplier, coins and distance add up in the run; at its end the last score,
