@@ -153,7 +153,7 @@ public class ShopTests
 	static Host Restart(Host host)
 	{
 		host.Run("pause on");
-		return Run.Start(new Host(Player.DataFolder, true) { Out = TextWriter.Null });
+		return global::Run.Start(new Host(Player.DataFolder, true) { Out = TextWriter.Null });
 	}
 
 	// Opens the owned model's loadout from the garage and records the slot, type and variant
