@@ -242,7 +242,7 @@ public partial class TrafficManager : uScriptLogic
    /// </summary>
    private void Relay_In_401()
    {
-      logic_uScriptAct_Base64StringEncode_streamData_401 = (System.IO.MemoryStream)local_RecordStream_System_Object;
+      logic_uScriptAct_Base64StringEncode_streamData_401 = (System.Object)local_RecordStream_System_Object;
       logic_uScriptAct_Base64StringEncode_uScriptAct_Base64StringEncode_401.In(logic_uScriptAct_Base64StringEncode_streamData_401, out logic_uScriptAct_Base64StringEncode_encodedString_401);
       local_SpawnRecording_System_String = (System.String)logic_uScriptAct_Base64StringEncode_encodedString_401;
       {

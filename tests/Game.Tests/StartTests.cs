@@ -22,5 +22,6 @@ public class StartTests
 			at = next;
 		}
 		Assert.True(PersistentData.Instance.GetBool("Starter", "PurchasedModels", PersistentData.DataType.Persistent, false));
+		Assert.Empty(host.Exceptions);
 	}
 }
