@@ -121,7 +121,7 @@ public partial class TrafficManager : uScriptLogic
    {
       logic_uScriptAct_Base64StringDecode_encodedString_378 = (System.String)local_SpawnRecording_System_String;
       logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_378.In(logic_uScriptAct_Base64StringDecode_encodedString_378, out logic_uScriptAct_Base64StringDecode_streamData_378);
-      local_RecordStream_System_Object = (System.IO.MemoryStream)logic_uScriptAct_Base64StringDecode_streamData_378;
+      local_RecordStream_System_Object = (System.Object)logic_uScriptAct_Base64StringDecode_streamData_378;
       {
          bool test = logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_378.Out;
          if (test == true)
@@ -710,7 +710,7 @@ public partial class TrafficManager : uScriptLogic
       logic_uScriptAct_MemoryStreamWriter_byteData_455 = local_PoolIndex_System_Int32;
       logic_uScriptAct_MemoryStreamWriter_floatData_455 = (System.Single)local_RunTime_System_Single;
       logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_455.WriteByte(logic_uScriptAct_MemoryStreamWriter_byteData_455, logic_uScriptAct_MemoryStreamWriter_intData_455, logic_uScriptAct_MemoryStreamWriter_floatData_455, logic_uScriptAct_MemoryStreamWriter_vectorData_455, logic_uScriptAct_MemoryStreamWriter_colorData_455, out logic_uScriptAct_MemoryStreamWriter_streamData_455);
-      local_RecordStream_System_Object = (System.IO.MemoryStream)logic_uScriptAct_MemoryStreamWriter_streamData_455;
+      local_RecordStream_System_Object = (System.Object)logic_uScriptAct_MemoryStreamWriter_streamData_455;
       {
          // Encoding and saving run only when the writer reports it has flushed to data, not on
          // every write.
@@ -731,7 +731,7 @@ public partial class TrafficManager : uScriptLogic
       logic_uScriptAct_MemoryStreamWriter_byteData_455 = local_PoolIndex_System_Int32;
       logic_uScriptAct_MemoryStreamWriter_floatData_455 = (System.Single)local_RunTime_System_Single;
       logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_455.WriteInt(logic_uScriptAct_MemoryStreamWriter_byteData_455, logic_uScriptAct_MemoryStreamWriter_intData_455, logic_uScriptAct_MemoryStreamWriter_floatData_455, logic_uScriptAct_MemoryStreamWriter_vectorData_455, logic_uScriptAct_MemoryStreamWriter_colorData_455, out logic_uScriptAct_MemoryStreamWriter_streamData_455);
-      local_RecordStream_System_Object = (System.IO.MemoryStream)logic_uScriptAct_MemoryStreamWriter_streamData_455;
+      local_RecordStream_System_Object = (System.Object)logic_uScriptAct_MemoryStreamWriter_streamData_455;
       {
          bool test = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_455.FlushedToData;
          if (test == true)
