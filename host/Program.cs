@@ -1,9 +1,10 @@
 // The start: sets the engine stand-in going, loads "Init" and runs the game to LoadComplete, then
 // runs the commands of a script (a file, or "-" for stdin), one a line:
 //   frames N | until event|signal|scene NAME [maxFrames] | click OBJECT | select OBJECT |
-//   drag OBJECT DX DY | event NAME | signal OBJECT NAME [STRINGDATA] | key KEYCODE | button NAME | touch X Y |
-//   axis NAME VALUE | joystick NAME[,NAME] | screen W H | focus on|off | pause on|off |
-//   print COLLECTION[/KEY] | show OBJECT | message OBJECT METHOD | quit
+//   drag OBJECT DX DY | press OBJECT on|off | type TEXT | event NAME | eventdata NAME DATA |
+//   signal OBJECT NAME [STRINGDATA] | key KEYCODE | button NAME | touch X Y | axis NAME VALUE |
+//   joystick NAME[,NAME] | screen W H | focus on|off | pause on|off | print COLLECTION[/KEY] |
+//   text OBJECT | where OBJECT | show OBJECT | message OBJECT METHOD | recorded | quit
 // Options: --data FOLDER (the player's data folder), --script FILE. A Debug build of the host is a
 // debug build of the game (Debug.isDebugBuild); `-c Release` runs a release build.
 using System;

@@ -161,9 +161,8 @@ public static partial class Scenes
 
 			HoverCraftCollisionHandling_Component impacts = craft.GetComponent<HoverCraftCollisionHandling_Component>();
 			impacts.EnvironmentLayers = 1 << EnemyLayer;
-			// SignalWithImpactMagnitude (the camera shake and the crash shot listen on the gameplay
-			// camera) stays unset: the HUD's widget colliders at the world origin meet the craft at
-			// launch, and the shot taken then leaves the gameplay camera off for the whole run.
+			// The camera shake and the crash shot listen on the gameplay camera.
+			impacts.SignalWithImpactMagnitude = s.GameplayCamera;
 
 			GameObject status = Node("Status", s.GameplayHUD);
 			StatusSystem_Component system = status.AddComponent<StatusSystem_Component>();

@@ -208,7 +208,10 @@ public class MainMenuScene
 	public MainMenuScene(Host host)
 	{
 		Host = host;
+		// The menus' interface stands away from the gameplay world, so its widgets' colliders never
+		// meet the craft.
 		MainMenuUI = Scenes.Node("Main Menu UI", null);
+		MainMenuUI.transform.position = new Vector3(0f, 2000f, 0f);
 		MainMenuUI.AddComponent<UIRoot>();
 		ModelingUI = Scenes.Node("Modeling UI", null);
 		GameplayCamera = Scenes.Node("Gameplay Camera", null);
