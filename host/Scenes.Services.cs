@@ -102,8 +102,11 @@ public static partial class Scenes
 			GameObject go = Node("SnapshotManager", s.GameplayRoot);
 			SnapshotCaptureManager_Component snapshots = go.AddComponent<SnapshotCaptureManager_Component>();
 			snapshots.CameraTransition = s.CameraTransition;
-			snapshots.GameplayCamera = s.GameplayCamera;
-			snapshots.GameplayCameraRoot = s.GameplayCamera;
+			// Its own camera rig, moved to the shot's pose and active only while it is captured.
+			snapshots.GameplayCameraRoot = Node("Snapshot Camera Rig", s.GameplayRoot);
+			snapshots.GameplayCamera = Node("Snapshot Camera", snapshots.GameplayCameraRoot);
+			snapshots.GameplayCamera.AddComponent<Camera>();
+			snapshots.GameplayCameraRoot.SetActive(false);
 			snapshots.ModelingCamera = s.ModelingCamera;
 			snapshots.TimeManager = s.TimeManager;
 			snapshots.GameplayEventRoot = s.GameplayRoot;

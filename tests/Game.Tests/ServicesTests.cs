@@ -140,6 +140,7 @@ public class ServicesTests
 		camera.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(camera, "HoverCraftImpactMagnitude", 30f);
 		Player.Frames(10);
 		Assert.True(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
+		Assert.True(camera.activeInHierarchy, "the run's camera is left off after the shot");
 		host.Run("event GameOver");
 		Player.Frames(10);
 		data.SetFloat("LastScore", "Default", Persistent, 1200);
