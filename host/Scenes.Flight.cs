@@ -50,7 +50,7 @@ public static partial class Scenes
 		hover.RestoreRollTorqueCurve = Curve(0f, 0f, 0.05f, 1f);
 		hover.RestoreYawTorqueCurve = Curve(0f, 0f, 0.05f, 1f);
 		// The craft configures itself when the model has loaded (VoxelManagementIO clears the flag).
-		ListenBool(craft, "ModelLoadInProgress", "GameplayCounts", PersistentData.DataType.Temporary);
+		Menus.Listen<PersistentDataListenerBool>(craft, "ModelLoadInProgress", "GameplayCounts", PersistentData.DataType.Temporary);
 
 		// Voxels lost from the model fall to the debris root; when none is left the run is over.
 		GameObject debris = Node("VoxelDebris", s.GameplayRoot);
@@ -152,12 +152,6 @@ public static partial class Scenes
 	static AnimationCurve Curve(float t0, float v0, float t1, float v1)
 	{
 		return new AnimationCurve(new Keyframe(t0, v0), new Keyframe(t1, v1));
-	}
-
-	// A persistent-data listener for one key, as the graphs' listener events need on their object.
-	static void ListenBool(GameObject go, string key, string collection, PersistentData.DataType type)
-	{
-		go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = new[] { new PersistentDataListenerBool.TargetDataBool { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
 	}
 
 	static GameObject TouchZone(string name, GameObject parent)

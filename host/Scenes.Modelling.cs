@@ -85,7 +85,7 @@ public static partial class Scenes
 		main.ExposedVariables.InsufficientVoxelPromptText1 = new[] { "modeling needs core", "modeling save" };
 		main.ExposedVariables.InsufficientVoxelPromptText2 = new[] { "modeling needs thruster", "modeling save" };
 		main.ExposedVariables.SaveChangesPromptText = new[] { "modeling save changes", "modeling save" };
-		ModellingParts.Listen(s.ModelingUI, counts, "ModelLoadInProgress", "ModelSaveInProgress");
+		Menus.Listen<PersistentDataListenerBool>(s.ModelingUI, "ModelLoadInProgress", counts, PersistentData.DataType.Temporary, "ModelSaveInProgress");
 
 		// The toolbar: add and remove modes, save, save as, reload and clear (asks first).
 		GameObject toolbar = Node("Toolbar", s.ModelingUI);
@@ -135,7 +135,7 @@ public static partial class Scenes
 			picker.SpecialCountCollection = counts;
 			picker.SpecialCountKey = "VoxelSpecialType_" + type;
 			picker.SpecialCountListener = button;
-			ModellingParts.ListenInt(button, counts, picker.SpecialCountKey);
+			Menus.Listen<PersistentDataListenerInt>(button, picker.SpecialCountKey, counts, PersistentData.DataType.Temporary);
 			picker.SpecialMaxCollection = "Modelling";
 			picker.SpecialMaxKey = "MaxVoxelSpecialType_" + type;
 			// Weapon hard points are bought (ModelPurchase keeps their limit with the player's data).
@@ -147,7 +147,7 @@ public static partial class Scenes
 		VoxelCounter_Component voxelCounter = counter.AddComponent<VoxelCounter_Component>();
 		voxelCounter.CountLabel = counter;
 		voxelCounter.DataListener = counter;
-		ModellingParts.ListenInt(counter, counts, "VoxelsCurrent");
+		Menus.Listen<PersistentDataListenerInt>(counter, "VoxelsCurrent", counts, PersistentData.DataType.Temporary);
 		GameObject name = ModellingParts.Widget<UILabel>("ModelName", s.ModelingUI);
 		name.AddComponent<BoxCollider>();
 		name.AddComponent<UIInput>();
@@ -203,23 +203,6 @@ public static partial class Scenes
 			button.SignalTarget = target;
 			button.SignalName = signal;
 			return go;
-		}
-
-		// The listeners a graph's persistent-data events need on go (inspector settings), for
-		// Temporary values.
-		public static void ListenInt(GameObject go, string collection, params string[] keys)
-		{
-			go.AddComponent<PersistentDataListenerInt>().persistentDataTargets = System.Array.ConvertAll(keys, key => Target<PersistentDataListenerInt.TargetDataInt, int>(collection, key));
-		}
-
-		public static void Listen(GameObject go, string collection, params string[] keys)
-		{
-			go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = System.Array.ConvertAll(keys, key => Target<PersistentDataListenerBool.TargetDataBool, bool>(collection, key));
-		}
-
-		static T Target<T, D>(string collection, string key) where T : PersistentDataListenerGeneric<D>.TargetData, new() where D : System.IComparable
-		{
-			return new T { stringKey = key, collection = collection, type = PersistentData.DataType.Temporary, targetKeyValue = new PersistentDataListener.TargetValueKeyData() };
 		}
 
 		// A file list item: its frame, name, date and preview mesh, the garage's selection of it.

@@ -40,16 +40,10 @@ public static partial class Scenes
 				{ stringKey = key, type = PersistentData.DataType.Persistent, targetValue = target, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
 			Objective objective = go.AddComponent<Objective>();
 			objective.requirements = new[] { new Objective.Requirement { dataTarget = progress, dataTargetState = Objective.CompletionTarget.GreaterOrEqual } };
-			ListenBool(go, "in_gameplay", "Default", PersistentData.DataType.Persistent);
+			Menus.Listen<PersistentDataListenerBool>(go, "in_gameplay", "Default", PersistentData.DataType.Persistent);
 			AchievementHandler_Component handler = go.AddComponent<AchievementHandler_Component>();
 			handler.AchievementID = id;
 			handler.GooglePlayAchievementID = id;
-		}
-
-		static void ListenBool(GameObject go, string key, string collection, PersistentData.DataType type)
-		{
-			go.AddComponent<PersistentDataListenerBool>().persistentDataTargets = new[] { new PersistentDataListenerBool.TargetDataBool
-				{ stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
 		}
 
 		// The ads manager graph on the shared AdsManager (with the input blocker it raises while an

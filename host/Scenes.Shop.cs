@@ -18,19 +18,6 @@ public static partial class Scenes
 		return go;
 	}
 
-	// A PersistentDataListenerString (the inspector setting the graphs' listener events need) on go.
-	static void ListenString(GameObject go, string key, string collection, PersistentData.DataType type)
-	{
-		PersistentDataListenerString listener = go.AddComponent<PersistentDataListenerString>();
-		listener.persistentDataTargets = new[] { new PersistentDataListenerString.TargetDataString { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
-	}
-
-	static void ListenInt(GameObject go, string key, string collection, PersistentData.DataType type)
-	{
-		PersistentDataListenerInt listener = go.AddComponent<PersistentDataListenerInt>();
-		listener.persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = key, collection = collection, type = type, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
-	}
-
 	// An item of the bank: the product's title, description and price, and the button that buys it.
 	static GameObject BankItem(string productId, string name, GameObject parent)
 	{
@@ -117,8 +104,8 @@ public static partial class Scenes
 		purchase.PriceLabel = garage.PurchaseLabel;
 		purchase.Notif = Node("Garage Buy Notif", garage.BuyGroup);
 		purchase.PromptSignalHandler = Node("ModelPurchasePrompt", g);
-		ListenString(g, "GarageModel", "Default", PersistentData.DataType.Temporary);
-		ListenInt(g, "Blueprints", "Default", PersistentData.DataType.Persistent);
+		Menus.Listen<PersistentDataListenerString>(g, "GarageModel", "Default", PersistentData.DataType.Temporary);
+		Menus.Listen<PersistentDataListenerInt>(g, "Blueprints", "Default", PersistentData.DataType.Persistent);
 		s.Host.TraceEvents(g);
 
 		// Upgrades: the model's four levels, each bought with Upgrades. The group is the menu's panel
@@ -217,7 +204,7 @@ public static partial class Scenes
 		garageMenu.WeaponLoadoutManager = previewManager;
 		GameObject preview = Node("Loadout Preview", garageMenu.WeaponGroup);
 		preview.AddComponent<LoadoutPreview_Component>().WeaponLoadoutManager = previewManager;
-		ListenString(preview, "GarageModel", "Default", PersistentData.DataType.Temporary);
+		Menus.Listen<PersistentDataListenerString>(preview, "GarageModel", "Default", PersistentData.DataType.Temporary);
 		for (int i = 0; i < 2; i++)
 		{
 			GameObject slot = Node("Preview Slot" + i, preview);
