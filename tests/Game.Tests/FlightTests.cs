@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
+using static Run;
 
 // The flight and traffic jobs from the start: the craft built from the default model is launched
 // from the main menu, hovers over the track, is steered, the track is laid ahead and recycled
@@ -9,14 +10,6 @@ using Xunit;
 public class FlightTests
 {
 	static GameObject Craft { get { return GameObject.Find("Hovercraft"); } }
-
-	static void Click(string name, int frames)
-	{
-		GameObject go = GameObject.Find(name);
-		Assert.True(go != null, name + " is not shown");
-		UICamera.Click(go);
-		Player.Frames(frames);
-	}
 
 	// Start, wait for the craft, launch it with the main menu's button and close the first
 	// flight's tutorial (it pauses the game).

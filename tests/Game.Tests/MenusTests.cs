@@ -1,6 +1,7 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static Run;
 
 // The menus area's jobs from the start: modes, menus and pop-ups, pause, settings and sound,
 // tutorials and help, debug and cheats.
@@ -8,13 +9,6 @@ public class MenusTests
 {
 	static GameObject Find(string name) { return GameObject.Find(name); }
 	static bool Shown(string name) { return Find(name) != null; }
-
-	static void Click(string name, int frames = 5)
-	{
-		Assert.True(Shown(name), name + " is not shown");
-		UICamera.Click(Find(name));
-		Player.Frames(frames);
-	}
 
 	static void Signal(string target, string name, int frames = 5)
 	{

@@ -22,4 +22,13 @@ public static class Run
 		Assert.True(host.RunUntil("event LoadComplete", 3000), "LoadComplete not reached: " + string.Join(" | ", host.Trace));
 		return host;
 	}
+
+	// Clicks a widget that must be shown, then runs the frames its answer takes.
+	public static void Click(string name, int frames = 5)
+	{
+		UnityEngine.GameObject go = UnityEngine.GameObject.Find(name);
+		Assert.True(go != null, name + " is not shown");
+		UICamera.Click(go);
+		UnityEngine.Player.Frames(frames);
+	}
 }

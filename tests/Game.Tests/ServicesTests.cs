@@ -1,6 +1,7 @@
 using System.Reflection;
 using UnityEngine;
 using Xunit;
+using static Run;
 
 // The services jobs from the start: achievements, ads, notifications, snapshots and sharing, replay,
 // gamepad, analytics and the remote constants.
@@ -226,11 +227,6 @@ public class ServicesTests
 		data.SetBool("reminders_off", "Default", Persistent, true);
 		host.Run("pause on");
 		Assert.Empty(Prime31.EtceteraAndroid.scheduledNotifications);
-	}
-	static void Click(string name, int frames)
-	{
-		UICamera.Click(GameObject.Find(name));
-		Player.Frames(frames);
 	}
 
 	// A run (steered right off the track) leaves its input, physics, node and traffic recordings in
