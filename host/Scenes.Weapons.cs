@@ -146,11 +146,15 @@ public static partial class Scenes
 			GameObject groups = Node("CollisionGroups", craft);
 			VoxelCollisionManagement_Component collision = craft.AddComponent<VoxelCollisionManagement_Component>();
 			// Groups on the layer HoverCraftCollisionHandling looks for around an impact (9).
+			// Each group walks its voxels for its bounds and for their physics through a loop
+			// listener of its own (BoundsIterator, PhysicsIterator).
 			collision.ColliderGroupPrefab = Player.Prefab("CollisionGroup", go =>
 			{
 				go.layer = CollisionGroupLayer;
 				go.AddComponent<BoxCollider>();
-				go.AddComponent<VoxelCollisionGroup_Component>();
+				VoxelCollisionGroup_Component group = go.AddComponent<VoxelCollisionGroup_Component>();
+				group.BoundsIterator = Node("BoundsIterator", go);
+				group.PhysicsIterator = Node("PhysicsIterator", go);
 			});
 			collision.ColliderGroupRoot = groups;
 			collision.GameplayEventRoot = s.GameplayRoot;

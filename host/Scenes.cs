@@ -251,7 +251,9 @@ public class MainMenuScene
 		gameplay.VoxelPrefab = VoxelPrefab;
 		gameplay.DataCollection = "GameplayCounts";
 		gameplay.VoxelLayerPool = 1;
-		gameplay.VoxelLayerWorld = 1;
+		// The craft's voxels stand on the layer its collision groups are sized from and impacts
+		// look for them on (VoxelCollisionManagement's and HoverCraftCollisionHandling's 9).
+		gameplay.VoxelLayerWorld = 1 << 9;
 		gameplay.VoxelWorldOwner = Hovercraft;
 		gameplay.ModellingGridOrigin = Hovercraft;
 		gameplay.ModellingGrid = Hovercraft;
@@ -262,6 +264,8 @@ public class MainMenuScene
 		Traffic = Scenes.Node("Traffic", GameplayRoot);
 		TrafficCoordinator_Component coordinator = Traffic.AddComponent<TrafficCoordinator_Component>();
 		TrafficSpawner = Scenes.Node("Traffic Spawner", Traffic);
+		// The pooled cars wait away from the track (a car is placed on it when it is spawned).
+		TrafficSpawner.transform.position = new Vector3(0f, -1000f, 0f);
 		TrafficObjectSpawner_Component spawn = TrafficSpawner.AddComponent<TrafficObjectSpawner_Component>();
 		spawn.ObjectPrefab = Scenes.CarPrefab();
 		spawn.TrafficCoordinator = Traffic;

@@ -290,10 +290,10 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_210 = default(UnityEngine.GameObject);
    UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_210 = new Vector3( (float)0, (float)0, (float)0 );
    /// <summary>
-   /// Space.Self reads the position in the parent's local coordinates. Changing it to World would
-   /// change the result whenever the object has a transformed parent.
+   /// Space.World: the impact point is where the overlap sphere (node 94), a world-space query,
+   /// looks for the craft's voxels.
    /// </summary>
-   UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_210 = UnityEngine.Space.Self;
+   UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_210 = UnityEngine.Space.World;
    float logic_uScriptAct_SetPersistentDataFloat_valueData_212 = (float) 0;
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectScale_Target_216 = default(UnityEngine.GameObject);
    /// <summary>
@@ -357,10 +357,10 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_target_277 = default(UnityEngine.GameObject);
    UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_position_277 = new Vector3( (float)0, (float)0, (float)0 );
    /// <summary>
-   /// Also local space, like the other position read. Both must use the same space for their
+   /// Also world space, like the other position read. Both must use the same space for their
    /// results to be comparable.
    /// </summary>
-   UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_277 = UnityEngine.Space.Self;
+   UnityEngine.Space logic_uScriptAct_GetGameObjectPosition_coordinateSystem_277 = UnityEngine.Space.World;
    bool logic_uScriptAct_SetBool_Target_279 = (bool) false;
    bool logic_uScriptCon_CompareBool_Bool_281 = (bool) false;
    bool logic_uScriptCon_CompareBool_Bool_283 = (bool) false;

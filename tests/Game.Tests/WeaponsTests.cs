@@ -32,13 +32,14 @@ public class WeaponsTests
 		if (first) host.Run("click Tutorial Close");
 	}
 
-	// The player steers off the track until the craft has lost all its voxels.
+	// The player steers off the track until the craft has lost all its voxels; the shells still in
+	// flight then end their flight.
 	static void SteerOff(Host host)
 	{
 		Player.SetAxis("Horizontal", 1f);
 		Until(host, "event GameOver", 1500);
 		Player.SetAxis("Horizontal", 0f);
-		Player.Frames(60);
+		Player.Frames(120);
 	}
 
 	// Continuing from the summary goes back to the main menu.
@@ -92,6 +93,37 @@ public class WeaponsTests
 		Assert.True(host.Trace.IndexOf("event WeaponLost") < host.Trace.IndexOf("event GameOver"));
 		Assert.Null(Find(model, "machinegunNode"));
 		Assert.DoesNotContain(shells, p => p.gameObject.activeInHierarchy);
+		Assert.Empty(host.Exceptions);
+	}
+
+	// Ramming the cars ahead knocks nothing off the craft (the cars take the hit). A barrier on the
+	// track's layer in its path does: the struck collision group hears HandleImpact, the voxels
+	// around the impact come loose to the debris root, the lost hard points raise WeaponLost, and
+	// with no voxel left the run is over.
+	[Fact]
+	public void ImpactsKnockTheCraftsVoxelsLooseButRammedCarsTakeTheHit()
+	{
+		Host host = Run.Start();
+		Launch(host);
+		GameObject craft = GameObject.Find("Hovercraft"), camera = GameObject.Find("Gameplay Camera");
+		Transform debris = GameObject.Find("VoxelDebris").transform;
+		int rams = 0;
+		camera.GetComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "HoverCraftImpactMagnitude") rams++; };
+		for (int i = 0; i < 1200 && rams == 0; i++) Player.Frame();
+		Assert.True(rams > 0);
+		Assert.Equal(0, debris.childCount);
+
+		int impacts = 0;
+		foreach (VoxelCollisionGroup_Component group in craft.GetComponentsInChildren<VoxelCollisionGroup_Component>())
+			group.GetComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "HandleImpact") impacts++; };
+		GameObject barrier = new GameObject("Barrier");
+		barrier.AddComponent<BoxCollider>().size = new Vector3(1f, 3f, 1f);
+		barrier.layer = Scenes.TrackLayer;
+		barrier.transform.position = craft.transform.position + new Vector3(1.5f, 0f, 15f);
+		Until(host, "event GameOver", 120);
+		Assert.True(impacts > 0);
+		Assert.Equal(14, debris.childCount);
+		Assert.True(host.Trace.IndexOf("event WeaponLost") < host.Trace.IndexOf("event GameOver"));
 		Assert.Empty(host.Exceptions);
 	}
 
