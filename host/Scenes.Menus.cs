@@ -35,7 +35,10 @@ public static partial class Scenes
 		core.ModelingInterface = s.ModelingUI;
 		core.ModelingInterfaceRoot = s.ModelingUI;
 		core.GarageInterface = s.GarageMenu;
-		core.GameplayOnDisableGroup = s.GameplayRoot;
+		// Leaving gameplay puts the track away; the craft stays on: disabled, it would reset and wait
+		// for a model load that the return with an unchanged model doesn't make (VoxelManagementIO's
+		// WouldReloadModel answers false).
+		core.GameplayOnDisableGroup = s.TrackManager;
 		core.ModelingOnDisableGroup = s.ModelingRoot;
 		core.CameraTransition = s.CameraTransition;
 		core.CameraRollover = rollover;

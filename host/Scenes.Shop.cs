@@ -35,7 +35,7 @@ public static partial class Scenes
 	// The main menu's panel (the menus area's), where the shop's and the free coins' buttons sit.
 	static GameObject MainMenuPanel(MainMenuScene s)
 	{
-		Transform panel = s.MainMenuUI.transform.Find("Main Menu Panel");
+		Transform panel = s.MainMenuUI.transform.Find("Gameplay Interface/Main Menu Panel");
 		return panel != null ? panel.gameObject : s.MainMenuUI;
 	}
 
@@ -62,6 +62,16 @@ public static partial class Scenes
 		Transform garageButton = MainMenuPanel(s).transform.Find("Garage Button");
 		if (garageButton != null && garageButton.GetComponent<ButtonSignal_Component>().SignalParam == null)
 			garageButton.GetComponent<ButtonSignal_Component>().SignalParam = g;
+		// It also puts the garage on the currency HUD's menu stack (as the garage puts its sub-menus),
+		// so the HUD's back button closes it, back to gameplay (the HUD's ModeChangeToGameplay).
+		if (garageButton != null)
+		{
+			ButtonSignal_Component hud = garageButton.gameObject.AddComponent<ButtonSignal_Component>();
+			hud.Button = garageButton.gameObject;
+			hud.SignalName = "Enable";
+			hud.SignalTarget = s.CurrencyHUD;
+			hud.SignalParam = g;
+		}
 		GarageMenu_Component garage = g.AddComponent<GarageMenu_Component>();
 		garage.Name = Menus.Label("Garage Name", p).gameObject;
 		garage.ColorWidget = garage.Name;

@@ -84,6 +84,23 @@ public class FlightTests
 		Assert.Equal(0, GameObject.Find("Hovercraft/Model").transform.childCount);
 	}
 
+	// Modelling and the garage put the track away and bring it back; the craft stays ready, so
+	// the main menu's button launches it after either visit.
+	[Fact]
+	public void CraftLaunchesAfterModellingAndTheGarage()
+	{
+		Host host = Run.Start();
+		Assert.True(host.RunUntil("event HoverReady", 600), "no HoverReady");
+		Click("Load Button", 60);
+		Assert.True(GameObject.Find("TrackManager") == null && Craft != null);
+		Click("Main Menu Button", 60);
+		Click("Garage Button", 120);
+		Click("Back Button", 120);
+		Click("Tap To Start", 80);
+		Assert.True(host.Saw("event HoverStart"));
+		Assert.True(PersistentData.Instance.GetBool("in_gameplay", "Default", PersistentData.DataType.Persistent, false));
+	}
+
 	// The pool is filled at the load and waits inactive; after the launch cars drive ahead of
 	// the craft in their lanes; one rammed raises TrafficObjectHit once and leaves its debris (its
 	// wreck touching the craft again counts nothing); cars left behind go back to the pool.

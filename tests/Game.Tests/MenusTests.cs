@@ -30,8 +30,9 @@ public class MenusTests
 	}
 
 	// The mode buttons switch camera and interface through the camera transition, write UserMode
-	// and call the target mode's menu back; a mode signal for the mode already on changes nothing.
-	// The main menu's extra buttons show once a session has been played.
+	// and call the target mode's menu back; the garage's Back (the currency HUD's) returns to
+	// gameplay; a mode signal for the mode already on changes nothing. The main menu's extra
+	// buttons show once a session has been played.
 	[Fact]
 	public void ModeButtonsSwitchCameraInterfaceAndUserMode()
 	{
@@ -41,16 +42,16 @@ public class MenusTests
 		Click("Load Button", 120);
 		Assert.Equal("Modeling", UserMode());
 		Assert.True(Shown("Modeling Camera") && Shown("Modeling UI") && Shown("Modeling Root"));
-		Assert.False(Shown("Gameplay Camera") || Shown("Main Menu Panel") || Shown("Gameplay Manager Objects"));
+		Assert.False(Shown("Gameplay Camera") || Shown("Main Menu Panel") || Shown("TrackManager"));
 		Click("Main Menu Button", 120);
 		Assert.Equal("Gameplay", UserMode());
-		Assert.True(Shown("Gameplay Camera") && Shown("Tap To Start") && Shown("Gameplay Manager Objects") && Shown("Buttons Left"));
+		Assert.True(Shown("Gameplay Camera") && Shown("Tap To Start") && Shown("TrackManager") && Shown("Buttons Left"));
 		Assert.False(Shown("Modeling Camera") || Shown("Modeling UI") || Shown("Modeling Root"));
 		Click("Garage Button", 120);
 		Assert.Equal("Garage", UserMode());
 		Assert.True(Shown("Garage Camera") && Shown("GarageMenu") && !Shown("Gameplay Camera") && !Shown("Main Menu Panel"));
-		Signal("CoreUI", "GameplayMode", 120);
-		Assert.True(Shown("Gameplay Camera") && !Shown("Garage Camera"));
+		Click("Back Button", 120);
+		Assert.True(Shown("Gameplay Camera") && !Shown("Garage Camera") && !Shown("Back Button"));
 		int dismissed = Count(host, "signal DismissForTransition -> MainMenu");
 		Signal("CoreUI", "GameplayMode", 120);
 		Assert.Equal("Gameplay", UserMode());
