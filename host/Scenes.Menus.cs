@@ -402,7 +402,7 @@ public static partial class Scenes
 			Listen<PersistentDataListenerInt>(sound.Modeling, "AddBlock", "Default", PersistentData.DataType.Temporary, "RemoveBlock");
 			sound.ModelingAddSFX = Clip("ModelingAdd");
 			sound.ModelingRemoveSFX = Clip("ModelingRemove");
-			foreach (string role in new[] { "Gift", "WrapUp", "WinPre", "Takeoff", "FuelWarning", "Win", "WinPost", "EarnedCoins", "Fuel", "DailyGift", "DailyEP", "BuyElite", "DailyWin", "DailyLose" })
+			foreach (string role in new[] { "Gift", "WinPre", "Takeoff", "FuelWarning", "Win", "WinPost", "EarnedCoins", "Fuel", "DailyGift", "DailyEP", "BuyElite", "DailyWin", "DailyLose" })
 			{
 				GameObject source = Source(s, role);
 				typeof(SoundManager_Component).GetProperty(role).SetValue(sound, source);

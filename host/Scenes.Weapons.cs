@@ -353,10 +353,12 @@ public static partial class Scenes
 		// The score in the HUD and the game summary menu that the score system opens at the end.
 		static void Score(MainMenuScene s)
 		{
-			// The summary menu; its continue button closes it and resets the scene back to the main menu.
+			// The summary menu; its continue button closes it and ends the session through the pause
+			// menu (which resets the scene back to the main menu).
 			GameObject summaryPanel = Node("Game Summary Panel", s.GameSummary);
 			Menus.Menu(s.GameSummary, summaryPanel);
-			ButtonSignal_Component close = Menus.Button("Summary Continue", summaryPanel, s.CoreUI, "ResetScene", s.MainMenu).AddComponent<ButtonSignal_Component>();
+			GameObject pauseMenu = s.GameplayHUD.transform.Find("Gameplay HUD Panel/Pause Menu").gameObject;
+			ButtonSignal_Component close = Menus.Button("Summary Continue", summaryPanel, pauseMenu, "ExitSession").AddComponent<ButtonSignal_Component>();
 			close.Button = close.gameObject;
 			close.SignalTarget = s.GameSummary;
 			close.SignalName = "MenuClose";
@@ -372,6 +374,8 @@ public static partial class Scenes
 			score.CoinGotDisplay = Label("CoinGotDisplay", s.GameplayHUD);
 			score.WrapUp = s.GameSummary;
 			score.WrapUpPanel = summaryPanel;
+			// The sound manager keeps the coin sound quiet while the summary shows (its WrapUp).
+			s.SoundManager.GetComponent<SoundManager_Component>().WrapUp = summaryPanel;
 			score.SummaryScoreDisplay = Label("SummaryScoreDisplay", summaryPanel);
 			score.HighComboDisplay = Label("HighComboDisplay", summaryPanel);
 			score.EndCoinDisplay = Label("EndCoinDisplay", summaryPanel);

@@ -235,13 +235,17 @@ public class MenusTests
 		Assert.False(Shown("Tutorial Cards Panel"));
 	}
 
-	// In a debug build the cheat buttons give 1000 coins, upgrades and blueprints, and Reset clears
-	// the data and restores the default model; a release build removes the buttons.
+	// In a debug build the cheat buttons give 1000 coins (the coin sound plays), upgrades and
+	// blueprints, and Reset clears the data and restores the default model; a release build
+	// removes the buttons.
 	[Fact]
 	public void CheatsRunOnlyInADebugBuild()
 	{
 		Run.Start();
+		AudioSource coinSound = Find("SoundManager/Coins").GetComponent<AudioSource>();
+		Assert.Null(coinSound.clip);
 		Click("Cheat Coins");
+		Assert.Equal("Coins", coinSound.clip.name);
 		Click("Cheat Coins");
 		Click("Cheat Upgrades");
 		Click("Cheat Blueprints");

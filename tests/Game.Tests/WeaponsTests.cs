@@ -158,9 +158,10 @@ public class WeaponsTests
 	}
 
 	// Takedowns and their multiplier, coins and distance add up in the run; at its end the last score,
-	// the high score (the larger of the old and the new), sessions and coins are written,
-	// the summary opens and continuing to the main menu saves them. A game over with no run started
-	// counts nothing.
+	// the high score (the larger of the old and the new), sessions and coins are written (the coin
+	// sound keeps quiet under the summary), the summary opens and continuing ends the session
+	// through the pause menu: out of gameplay, back at the main menu, all saved. A game over with
+	// no run started counts nothing.
 	[Fact]
 	public void RunIsScoredAtGameOverAndSavedOnContinue()
 	{
@@ -173,6 +174,7 @@ public class WeaponsTests
 		host.Run("event MultiUp");
 		host.Run("event TrafficObjectHit");
 		host.Run("event CoinCollected");
+		Assert.True(Data.GetBool("in_gameplay", "Default", PersistentData.DataType.Persistent, false));
 		SteerOff(host);
 		Assert.True(host.Saw("signal MenuOpened -> GameSummary"));
 		float score = Float("LastScore");
@@ -181,7 +183,13 @@ public class WeaponsTests
 		Assert.Equal(score, Data.GetFloat("TotalScore", "Default", PersistentData.DataType.Temporary, 0f));
 		Assert.Equal(1, Int("Default", "Sessions"));
 		Assert.True(Int("Default", "Coins") >= 1, "coins " + Int("Default", "Coins"));
+		AudioSource coinSound = GameObject.Find("SoundManager/Coins").GetComponent<AudioSource>();
+		coinSound.clip = null;
+		Data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, Int("Default", "Coins") + 10);
+		Assert.Null(coinSound.clip);
 		Continue(host);
+		Assert.True(host.Saw("signal ExitSession -> Pause Menu") && GameObject.Find("Tap To Start") != null);
 		Assert.Contains("LastScore=" + score, Saved("Default_Float.data"));
+		Assert.Contains("in_gameplay=False", Saved("Default_Bool.data"));
 	}
 }
