@@ -468,9 +468,10 @@ public static partial class Scenes
 		component.ARButton = SignalButton("AR Button", rewards, "AR", rewards);
 		component.ARNotif = Node("AR Notif", component.ARButton);
 
-		// The free-coins button on the main menu shows from the second session on, with a badge
-		// while a page or the rating is left.
+		// The free-coins button on the main menu starts hidden; past ShowSessionCount sessions the
+		// "FreeButtonShow" flag shows or hides it. Its badge shows while a page or the rating is left.
 		GameObject free = SignalButton("Free Coins Button", MainMenuPanel(s), "MenuOpen", menu);
+		free.SetActive(false);
 		SocialRewardsParent_Component parent = social.AddComponent<SocialRewardsParent_Component>();
 		parent.FreeButton = free;
 		parent.ARButton = component.ARButton;

@@ -176,6 +176,25 @@ public class MenusTests
 		Assert.True(!Bool("music_off") && Shown("Checkbox Music/Check"));
 	}
 
+	// The free-coins button starts hidden; only past ShowSessionCount (2) sessions does the stored
+	// "FreeButtonShow" flag show it, at the next start.
+	[Fact]
+	public void FreeCoinsButtonShowsOnlyPastTheSessionCount()
+	{
+		Run.Start();
+		string data = Player.DataFolder;
+		Assert.False(Shown("Free Coins Button"));
+		PersistentData.Instance.SetBool("FreeButtonShow", "Default", PersistentData.DataType.Persistent, true);
+		PersistentData.Instance.SetInt("Sessions", "Default", PersistentData.DataType.Persistent, 2);
+		Player.SetPause(true);
+		Run.Start(new Host(data, true) { Out = TextWriter.Null });
+		Assert.False(Shown("Free Coins Button"));
+		PersistentData.Instance.SetInt("Sessions", "Default", PersistentData.DataType.Persistent, 3);
+		Player.SetPause(true);
+		Run.Start(new Host(data, true) { Out = TextWriter.Null });
+		Assert.True(Shown("Free Coins Button"));
+	}
+
 	// The music plays, stops while music is off and plays again when it is back on; the modelling
 	// mode fades over to its own music and the fade ends.
 	[Fact]
