@@ -21,12 +21,12 @@ public class MenusTests
 	static string UserMode() { return PersistentData.Instance.GetString("UserMode", "Default", PersistentData.DataType.Temporary, ""); }
 	static int Count(Host host, string line) { return host.Trace.FindAll(l => l == line).Count; }
 
-	// Launch from the main menu: the hovercraft announces the flight start to the gameplay root.
-	static void Fly()
+	// Launch from the main menu once the craft is ready (it announces the flight start itself).
+	static void Fly(Host host)
 	{
-		Click("Tap To Start");
-		uScriptCustomEvent.SendCustomEventDown("HoverStart", null, Find("Gameplay Manager Objects"));
-		Player.Frames(200);
+		Assert.True(host.RunUntil("event HoverReady", 600), "no HoverReady");
+		Click("Tap To Start", 200);
+		Assert.True(host.Saw("event HoverStart"));
 	}
 
 	// The mode buttons switch camera and interface through the camera transition, write UserMode
@@ -116,8 +116,7 @@ public class MenusTests
 	[Fact]
 	public void PauseStopsGameTimeInFlight()
 	{
-		Run.Start();
-		Fly();
+		Fly(Run.Start());
 		Click("Pause Button");
 		Assert.True(Shown("Tutorial") && !Shown("Pause Panel"));
 		Click("Tutorial Close", 30);
@@ -222,8 +221,7 @@ public class MenusTests
 	[Fact]
 	public void TutorialsShowOnce()
 	{
-		Run.Start();
-		Fly();
+		Fly(Run.Start());
 		Assert.True(Shown("Tutorial") && Time.timeScale == 0f);
 		Click("Tutorial Close", 30);
 		Assert.True(Bool("TutorialShown") && !Shown("Tutorial") && Time.timeScale == 1f);
