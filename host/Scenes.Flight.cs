@@ -8,10 +8,15 @@ public static partial class Scenes
 	public const int TrackLayer = 8;
 	const float SegmentLength = 100f, TrackWidth = 20f;
 	const int SegmentCount = 8;
+	static readonly Vector3 Start = new Vector3(0f, 0f, 1000f);
 
 	static partial void BuildFlight(MainMenuScene s)
 	{
 		GameObject craft = s.Hovercraft;
+		// The craft and its track stand away from the modelling model at the origin (the craft stays on
+		// in the other modes). Their parents stay at the origin: the craft keeps its start as a local
+		// position and is put back there in world space.
+		craft.transform.localPosition = Start;
 		// The model the gameplay voxels attach to: only voxels are its children.
 		GameObject model = Node("Model", craft);
 		VoxelManagement_Component voxels = s.GameplayVoxels.GetComponent<VoxelManagement_Component>();
@@ -120,7 +125,7 @@ public static partial class Scenes
 		track.TrackSegments = segments;
 		// Laid out as built when the load completes; shuffled when a run is reset.
 		track.ShuffleTracks = false;
-		track.SegmentStartPosition = new Vector3(0f, -3f, -SegmentLength / 4f);
+		track.SegmentStartPosition = Start + new Vector3(0f, -3f, -SegmentLength / 4f);
 		track.Hovercraft = craft;
 		track.SignalWithDistanceAccumulation = s.ScoreSystem;
 

@@ -57,6 +57,7 @@ public class FlightTests
 	public void CraftFliesTheTrackFromTheMainMenuUntilItLeavesIt()
 	{
 		Host host = Run.Start();
+		float start = Craft.transform.position.z;
 		Assert.False(host.Saw("event HoverReady"));
 		Click("Tap To Start", 10);
 		Assert.False(host.Saw("event HoverStart"));
@@ -69,14 +70,14 @@ public class FlightTests
 		Player.Frames(30);
 		Vector3 at = Craft.transform.position;
 		Assert.True(PersistentData.Instance.GetFloat("CurrentSpeed", "Default", PersistentData.DataType.Temporary, 0f) > 20f);
-		Assert.True(at.z > 30f && at.y > -2f && at.y < 0f, "not hovering over the track at " + at);
+		Assert.True(at.z > start + 30f && at.y > -2f && at.y < 0f, "not hovering over the track at " + at);
 		SteerTo(4f);
 		Assert.True(Mathf.Abs(Craft.transform.position.x - 4f) <= 0.5f);
 		for (int i = 0; i < 10; i++) { UICamera.Drag(GameObject.Find("SteerLeft"), new Vector2(-30f, 0f)); Player.Frame(); }
 		Assert.True(Craft.transform.position.x < 2f);
 
 		Player.Frames(500);
-		Assert.True(Craft.transform.position.z > 300f && SegmentsEnd() > end, "track not laid ahead");
+		Assert.True(Craft.transform.position.z > start + 300f && SegmentsEnd() > end, "track not laid ahead");
 		Assert.False(host.Saw("event GameOver"));
 		Player.SetAxis("Horizontal", 1f);
 		Assert.True(host.RunUntil("event GameOver", 1500), "no GameOver off the track");
