@@ -188,7 +188,32 @@ public static partial class Scenes
 			}
 			system.WeaponStatusObjects = weapons;
 			system.WeaponStatusSprites = WeaponTypes;
+			StatusItems(s.GameplayHUD.transform.Find("Gameplay HUD Panel").gameObject);
 			s.Host.TraceEvents(status);
+		}
+
+		// The HUD's power core and thruster icons: as the HUD shows, the n-th shows if the craft has
+		// at least n of them (the status system's Default/InGamePowerCore and InGameThrusters); it
+		// blinks as one is lost. One core and four thrusters, the modelling limits.
+		static void StatusItems(GameObject hud)
+		{
+			GameObject status = Node("Status Items", hud);
+			string[] keys = { "InGamePowerCore", "InGameThrusters" };
+			int[] counts = { 1, 4 };
+			for (int k = 0; k < keys.Length; k++)
+				for (int i = 0; i < counts[k]; i++)
+				{
+					GameObject go = Node(keys[k] + (i + 1), status);
+					Menus.Listen<PersistentDataListenerInt>(go, keys[k], "Default", PersistentData.DataType.Temporary);
+					StatusItem_Component item = go.AddComponent<StatusItem_Component>();
+					item.StatusKey = keys[k];
+					item.MyNum = i + 1;
+					item.Visuals = Node("Visuals", go);
+					item.Icon = Node("Icon", item.Visuals);
+					item.Icon.AddComponent<UISprite>();
+					item.IconBackground = Node("Background", item.Visuals);
+					item.IconBackground.AddComponent<UISprite>();
+				}
 		}
 
 		// A projectile: flies forward (homing when homingRate > 0) and deals its damage on impact.
