@@ -232,11 +232,25 @@ public static partial class Scenes
 				projectile.Lifetime = 3f;
 				projectile.HomingRate = homingRate;
 				projectile.MaxHomingRange = 200f;
+				ProjectileVisuals(go);
 				ImpactDamage_Component impact = go.AddComponent<ImpactDamage_Component>();
 				impact.DamageLayers = 1 << EnemyLayer;
 				impact.ImpactParticleEffects = new[] { impactEffect };
 				impact.ImpactParticlePoolSize = 4;
 			});
+		}
+
+		// A projectile's mesh, its material's colour and size looping while it flies (set going each
+		// time the pool hands it out).
+		static void ProjectileVisuals(GameObject projectile)
+		{
+			GameObject mesh = Node("Mesh", projectile);
+			mesh.AddComponent<MeshFilter>();
+			mesh.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Particles/Additive"));
+			ProjectileEffect_Component effect = projectile.AddComponent<ProjectileEffect_Component>();
+			effect.Mesh = mesh;
+			effect.LoopColorCurve = Curve(0f, 0f, 1f, 1f);
+			effect.LoopSizeCurve = Curve(0f, 0f, 1f, 1f);
 		}
 
 		static GameObject Effect(string name)
@@ -270,11 +284,15 @@ public static partial class Scenes
 			{
 				GameObject end = Node("BeamEnd", go);
 				GameObject beam = Node("Beam", go);
-				beam.AddComponent<LineRenderer>();
-				LaserEffect_Component effect = beam.AddComponent<LaserEffect_Component>();
-				effect.LineRenderer = beam;
-				effect.LocationStart = go;
-				effect.LocationEnd = end;
+				if (name == "pulselaser") PulseBolts(go, beam, end);
+				else
+				{
+					beam.AddComponent<LineRenderer>();
+					LaserEffect_Component effect = beam.AddComponent<LaserEffect_Component>();
+					effect.LineRenderer = beam;
+					effect.LocationStart = go;
+					effect.LocationEnd = end;
+				}
 				AttackDamageOverTime_Component attack = go.AddComponent<AttackDamageOverTime_Component>();
 				attack.WeaponCollection = "WeaponType" + type;
 				attack.DelayWarmUp = 0.5f;
@@ -287,6 +305,22 @@ public static partial class Scenes
 				attack.LineOfSightMask = 1 << EnemyLayer;
 				go.AddComponent<LookAtTarget_Component>().TargetingNode = go;
 			});
+		}
+
+		// The pulse laser fires bolts, not a beam: each shot sweeps a short bolt from the node to its
+		// target; the variant the node is given picks the bolt's material. The graph shows and hides
+		// its line, so the line is a child of the object that hears the node's signals.
+		static void PulseBolts(GameObject node, GameObject beam, GameObject end)
+		{
+			beam.AddComponent<AudioSource>();
+			LaserBoltEffect_Component bolts = beam.AddComponent<LaserBoltEffect_Component>();
+			bolts.LineRenderer = Node("Bolt", beam);
+			bolts.LineRenderer.AddComponent<LineRenderer>();
+			bolts.LocationStart = node;
+			bolts.LocationEnd = end;
+			bolts.WidthInterpCurve = Curve(0f, 0f, 1f, 1f);
+			bolts.Materials = new[] { new Material(Shader.Find("Particles/Additive")), new Material(Shader.Find("Particles/Additive")), new Material(Shader.Find("Particles/Additive")) };
+			bolts.SoundEffectAttack = new AudioClip { name = "PulseLaser" };
 		}
 
 		// A weapon system: pools its attack nodes and puts one on each hard point the loadout gives it.
