@@ -71,6 +71,15 @@ public static partial class Scenes
 		Node("LocalizationLanguageSelector", null).AddComponent<LocalizationLanguageSelector>();
 	}
 
+	// Wires a reference to an object that a later part of the scene makes, once the whole scene is
+	// built and before its first frame (the scene held the reference).
+	static void Later(System.Action wire)
+	{
+		System.Action<string> once = null;
+		once = name => { Player.SceneLoaded -= once; wire(); };
+		Player.SceneLoaded += once;
+	}
+
 	static class Menus
 	{
 		// A widget with a collider (a touch target).
@@ -470,6 +479,7 @@ public static partial class Scenes
 			hud.Sphere = s.Hovercraft;
 			hud.VoxelManager = s.GameplayVoxels;
 			Label("FPS Label", debug).gameObject.AddComponent<DebugFPS>();
+			TouchMarkers(s, debug);
 
 			GameObject cheats = Scenes.Node("Cheats", mainMenuPanel);
 			GameObject group = Scenes.Node("Cheat Buttons", cheats);
@@ -481,6 +491,22 @@ public static partial class Scenes
 			cheatsGraph.UIRoot = s.CoreUI;
 			s.Host.TraceEvents(cheats);
 			if (UnityEngine.Debug.isDebugBuild) TestTools(s);
+		}
+
+		// Touch markers over the debug HUD: one at each finger held down, placed through the UI
+		// camera's NGUI input (which the gamepad part gives it).
+		static void TouchMarkers(MainMenuScene s, GameObject debug)
+		{
+			GameObject display = Scenes.Node("Touch Display", debug);
+			WidgetTouchDisplay markers = display.AddComponent<WidgetTouchDisplay>();
+			markers.debugDisplay = false;
+			markers.touchWidgets = new UIWidget[2];
+			for (int i = 0; i < markers.touchWidgets.Length; i++)
+			{
+				markers.touchWidgets[i] = Scenes.Node("Touch Marker" + i, display).AddComponent<UISprite>();
+				markers.touchWidgets[i].gameObject.SetActive(false);
+			}
+			Later(() => markers.displayCamera = s.MainMenuUI.transform.Find("UI Camera").GetComponent<UICamera>());
 		}
 
 		// The test tools of a debug build: a small performance spike, copies of a block laid out in
