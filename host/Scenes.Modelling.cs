@@ -177,8 +177,33 @@ public static partial class Scenes
 		files.ItemPositionOffset = new Vector3(content.GetComponent<UIWrapContent>().itemSize, 0f, 0f);
 		VoxelMeshLoader_Component loader = list.AddComponent<VoxelMeshLoader_Component>();
 		loader.RequestEventListener = list;
+		ModelingSnapshots(s);
 		s.Host.TraceEvents(s.ModelingUI);
 		s.Host.TraceEvents(list);
+	}
+
+	// The modelling snapshot: its button (shown where the snapshot manager can share) opens a
+	// square mask over the screen, hides the modelling interface, grid and direction marker, and
+	// has the snapshot manager shoot and share the model; tapping the mask closes it.
+	static void ModelingSnapshots(MainMenuScene s)
+	{
+		GameObject owner = Node("Modeling Snapshots", s.ModelingUI);
+		ModelingSnapshots_Component snapshots = owner.AddComponent<ModelingSnapshots_Component>();
+		snapshots.ModelingRoot = s.ModelingUI;
+		snapshots.ModelingGrid = s.Grid;
+		snapshots.ModelingDirection = Node("Modeling Direction", s.ModelingRoot);
+		snapshots.ModelingDirection.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Transparent"));
+		// The spawn point's own intro and outro (groups 1 and 2).
+		snapshots.ModelingSpawnPoint = Node("Modeling Spawn Point", s.ModelingRoot);
+		for (int group = 1; group <= 2; group++) Tween(snapshots.ModelingSpawnPoint, group, false);
+		snapshots.SnapshotButton = ModellingParts.Button("Snapshot", s.ModelingUI, owner, "TakeSnapshot");
+		// The mask: opened by tween group 3, closed by group 4.
+		GameObject mask = ModellingParts.Button("Snapshot Mask", owner, owner, "DismissMask");
+		for (int group = 3; group <= 4; group++) Tween(mask, group, false);
+		mask.SetActive(false);
+		snapshots.TweenRoot = mask;
+		Later(() => snapshots.SnapshotManager = s.GameplayRoot.transform.Find("SnapshotManager").gameObject);
+		s.Host.TraceEvents(owner);
 	}
 
 	// The modelling part's small scene-making helpers.
