@@ -359,6 +359,7 @@ private void Relay_In_178()
 
 private void Relay_uScriptEnable_182()
 {
+	Relay_In_43();
 	return;
 }
 
