@@ -113,6 +113,8 @@ public static partial class Scenes
 		shadow.HoverCraft = craft;
 		shadow.ProjectorMaterial = new Material(Shader.Find("Projector/Multiply"));
 
+		BeautyRoll(s);
+
 		// The track: segments laid end to end ahead of the craft and moved ahead again behind it.
 		GameObject[] segments = new GameObject[SegmentCount];
 		for (int i = 0; i < SegmentCount; i++) segments[i] = Segment("Segment" + i, s.TrackManager);
@@ -147,6 +149,43 @@ public static partial class Scenes
 		TrafficManager_Component manager = legacy.AddComponent<TrafficManager_Component>();
 		manager.Hovercraft = craft;
 		manager.TrackEventListener = s.TrackManager;
+	}
+
+	// The beauty roll: while the main menu waits, the gameplay camera rolls along spline paths
+	// about the craft (some looking at it), cross-fading through the camera transition's buffers;
+	// as the load completes it gives the craft its start origin. The paths answer its path signals
+	// through a path graph that the first commit lacks, so the camera stays where it is.
+	static void BeautyRoll(MainMenuScene s)
+	{
+		GameObject roll = Node("Beauty Roll", s.GameplayRoot);
+		GameObject[] paths = new GameObject[3];
+		for (int i = 0; i < paths.Length; i++)
+		{
+			paths[i] = Node("Beauty Path" + i, roll);
+			Spline spline = paths[i].AddComponent<Spline>();
+			for (int n = 0; n < 2; n++)
+			{
+				GameObject node = Node("Node" + n, paths[i]);
+				node.transform.localPosition = new Vector3((n * 2 - 1) * 10f, 3f, i * 10f);
+				spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+				node.AddComponent<SplineNodeHelper>().ownerSpline = spline;
+			}
+		}
+		GameObject fade = Node("Beauty Fade Plane", s.GameplayCamera);
+		fade.AddComponent<MeshFilter>();
+		fade.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Transparent"));
+		fade.SetActive(false);
+		BeautyRollCameraControl_Component control = roll.AddComponent<BeautyRollCameraControl_Component>();
+		control.Camera = s.GameplayCamera;
+		control.Hovercraft = s.Hovercraft;
+		// The craft's start: where it stands in the scene.
+		control.StartPositionCenter = Node("Start Position Center", s.GameplayRoot);
+		control.CameraTransitionRig = s.CameraTransition;
+		control.FadePlane = fade;
+		control.GameplayEventRoot = s.GameplayRoot;
+		control.SplinePaths = new[] { paths[0], paths[1] };
+		control.SplinePathsLookAtHovercraft = new[] { paths[2] };
+		control.SplineLoadPaths = new[] { paths[0] };
 	}
 
 	static AnimationCurve Curve(float t0, float v0, float t1, float v1)
