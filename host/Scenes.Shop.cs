@@ -43,8 +43,10 @@ public static partial class Scenes
 	{
 		BuildBank(s);
 		BuildGarage(s);
+		BuildGarageVariants(s);
 		BuildLoadout(s);
 		BuildPrizes(s);
+		BuildPrizesOwned(s);
 		BuildSocial(s);
 		BuildBadges(s);
 	}
@@ -146,6 +148,56 @@ public static partial class Scenes
 		p.SetActive(false);
 	}
 
+	// The upgrade menu's header (the picked model's name and preview mesh, set on each opening)
+	// and the variants menu the garage's buy-variant button opens: a button per variant of the
+	// picked model (the base model's own, the only one the data holds), whose pick is shown on the
+	// garage's name and loaded for play when the menu closes.
+	static void BuildGarageVariants(MainMenuScene s)
+	{
+		GarageMenu_Component garage = s.GarageMenu.GetComponent<GarageMenu_Component>();
+		GameObject upgrades = s.GarageUI.transform.Find("Upgrade Menu").gameObject;
+		GameObject group = upgrades.transform.Find("UpgradeGroup").gameObject;
+		GarageUpgrade_Component header = upgrades.AddComponent<GarageUpgrade_Component>();
+		header.Name = Menus.Label("Upgrade Name", group).gameObject;
+		header.Preview = PreviewMesh("Upgrade Preview", group);
+
+		GameObject variants = Node("Variant Menu", s.GarageUI);
+		GameObject panel = Node("Variant Panel", variants);
+		panel.SetActive(false);
+		Menus.Menu(variants, panel);
+		SignalButton("Variants Close", panel, "MenuClose", variants);
+		garage.BuyVariantButton.GetComponent<ButtonSignal_Component>().SignalParam = variants;
+		GameObject preview = PreviewMesh("Variant Main Preview", panel);
+		string[] names = { "" };
+		for (int i = 0; i < names.Length; i++)
+		{
+			GameObject go = Node("Variant Button" + i, panel);
+			go.AddComponent<UISprite>();
+			go.AddComponent<BoxCollider>();
+			go.AddComponent<UIButton>();
+			VariantButton_Component button = go.AddComponent<VariantButton_Component>();
+			button.MyVariant = names[i];
+			button.Name = Menus.Label("Variant Button" + i + " Name", go).gameObject;
+			button.Highlight = Node("Variant Button" + i + " Highlight", go);
+			button.Notif = Node("Variant Button" + i + " Notif", go);
+			button.Preview = PreviewMesh("Variant Button" + i + " Preview", go);
+			button.MainName = garage.Name;
+			button.MainPreview = preview;
+			button.LoadFileManager = garage.LoadFileManager;
+		}
+		s.Host.TraceEvents(variants);
+	}
+
+	// A model's preview mesh, built from the model file it is told ("SetFileName").
+	static GameObject PreviewMesh(string name, GameObject parent)
+	{
+		GameObject go = Node(name, parent);
+		go.AddComponent<MeshFilter>();
+		go.AddComponent<MeshRenderer>();
+		go.AddComponent<ModelMeshPreviewConfig_Component>().MeshObject = go;
+		return go;
+	}
+
 	static GameObject SubMenuButton(string name, GameObject parent, GameObject garage, GameObject menu)
 	{
 		GameObject button = SignalButton(name, parent, "EnterSubMenu", garage);
@@ -164,7 +216,16 @@ public static partial class Scenes
 		bank.CurrencyHUD = s.CurrencyHUD;
 		bank.BankMenuPanel = panel;
 		bank.CurrencyHUDPanel = s.CurrencyHUD.transform.Find("Currency Panel").gameObject;
-		foreach (string id in Products) BankItem(id, "Bank " + id, panel);
+		// The items sit in a table that BankLayout lays out once shown; a one-time product's buy
+		// button gives way to an "owned" mark once its flag is set.
+		GameObject table = Node("Bank Table", panel);
+		UITable layout = table.AddComponent<UITable>();
+		layout.columns = 1;
+		layout.padding = new Vector2(0f, 40f);
+		table.AddComponent<BankLayout_Component>();
+		foreach (string id in Products) BankItem(id, "Bank " + id, table);
+		OwnedBankItem(table, "coin_doubler", "CoinDoublerPerm");
+		OwnedBankItem(table, "starter_pack", "StarterPackPurchased");
 
 		GameObject iap = Node("IAPHandler", s.MainMenuUI);
 		IAPHandler_Component handler = iap.AddComponent<IAPHandler_Component>();
@@ -174,6 +235,16 @@ public static partial class Scenes
 		panel.SetActive(false);
 		s.Host.TraceEvents(s.Bank);
 		s.Host.TraceEvents(s.CurrencyHUD);
+	}
+
+	static void OwnedBankItem(GameObject table, string productId, string key)
+	{
+		BankItem_Component item = table.transform.Find("Bank " + productId).GetComponent<BankItem_Component>();
+		Menus.Listen<PersistentDataListenerBool>(item.gameObject, key, "Default", PersistentData.DataType.Persistent);
+		OwnedButtonCheck_Component owned = item.gameObject.AddComponent<OwnedButtonCheck_Component>();
+		owned.Key = key;
+		owned.BuyButton = item.BuyButton;
+		owned.OwnedButton = Menus.Label("Bank " + productId + " Owned", item.gameObject).gameObject;
 	}
 
 	// The garage's weapon loadout: slot, weapon type and variant buttons under the loadout menu
@@ -433,6 +504,29 @@ public static partial class Scenes
 		shopPanel.SetActive(false);
 		s.Host.TraceEvents(prizeMenu);
 		s.Host.TraceEvents(shop);
+	}
+
+	// The prizes the player owns once (the models) leave the pool for a list of disabled ones, so
+	// a card never draws one again.
+	static void BuildPrizesOwned(MainMenuScene s)
+	{
+		// The pool is set up asleep, as a scene's objects wake with their settings in place.
+		GameObject pool = s.MainMenuUI.transform.Find("PrizeMenu/PrizePool").gameObject;
+		pool.SetActive(false);
+		GameObject disabled = Node("Disabled Prizes", pool.transform.parent.gameObject);
+		disabled.SetActive(false);
+		foreach (PrizeAward_Component award in pool.GetComponentsInChildren<PrizeAward_Component>(true))
+		{
+			if (!award.IsVariant) continue;
+			Menus.Listen<PersistentDataListenerBool>(award.gameObject, award.Key, award.Collection, award.DataType);
+			PrizeMoveOwned_Component move = award.gameObject.AddComponent<PrizeMoveOwned_Component>();
+			move.Key = award.Key;
+			move.Collection = award.Collection;
+			move.DataType = award.DataType;
+			move.ListenerBool = award.gameObject;
+			move.DisabledList = disabled;
+		}
+		pool.SetActive(true);
 	}
 
 	// Social rewards: the Facebook, Twitter and YouTube pages (a reward the first time each is

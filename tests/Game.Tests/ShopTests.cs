@@ -98,8 +98,12 @@ public class ShopTests
 		Assert.Equal(10, Int("Default", "Upgrades"));
 		Assert.True(Owned("Racer"));
 		Assert.Equal(1, Int("WeaponInventory", "WeaponType1"));
+		Assert.True(Shown("Bank coin_doubler Buy") && !Shown("Bank coin_doubler Owned"));
 		Buy("coin_doubler");
 		Assert.True(Data.GetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, false));
+		// The bought one-time product shows as owned; the bank lists its items one under another.
+		Assert.True(!Shown("Bank coin_doubler Buy") && Shown("Bank coin_doubler Owned"));
+		Assert.True(GameObject.Find("Bank coins_2").transform.localPosition.y < GameObject.Find("Bank coins_1").transform.localPosition.y);
 		Assert.Contains("Display Prompt: iap succeed message,iap succeed", events);
 	}
 
@@ -118,14 +122,18 @@ public class ShopTests
 		Run(host, "click Bank Close", "signal MenuClosed -> Bank");
 
 		SetInt("Default", "Blueprints", 5);
+		Assert.True(Shown("Common model"));
 		host.Run("click Garage Buy");
 		Player.Frames(3);
 		Assert.True(Owned("Racer"));
+		// An owned model leaves the prize pool.
+		Assert.False(Shown("Common model"));
 		Assert.Equal(2, Int("Default", "Blueprints"));
 		Assert.Equal(2, Int("WeaponInventory", "WeaponType0"));
 
 		// Too few Upgrades for any stat: the prompt, nothing taken, no level raised.
 		Run(host, "click Garage Upgrades", "signal MenuOpened -> Upgrade Menu");
+		Assert.Equal("Racer", GameObject.Find("Upgrade Name").GetComponent<UILabel>().text);
 		SetInt("Default", "Upgrades", 1);
 		events.Clear();
 		foreach (string stat in new[] { "Damage", "Range", "Handling", "Durability" })
