@@ -150,8 +150,8 @@ public static partial class Scenes
 
 	// The upgrade menu's header (the picked model's name and preview mesh, set on each opening)
 	// and the variants menu the garage's buy-variant button opens: a button per variant of the
-	// picked model (the base model's own, the only one the data holds), whose pick is shown on the
-	// garage's name and loaded for play when the menu closes.
+	// picked model (here the base model's own, the only variant the data holds), whose pick is
+	// shown on the garage's name and loaded for play when the menu closes.
 	static void BuildGarageVariants(MainMenuScene s)
 	{
 		GarageMenu_Component garage = s.GarageMenu.GetComponent<GarageMenu_Component>();
@@ -168,23 +168,19 @@ public static partial class Scenes
 		SignalButton("Variants Close", panel, "MenuClose", variants);
 		garage.BuyVariantButton.GetComponent<ButtonSignal_Component>().SignalParam = variants;
 		GameObject preview = PreviewMesh("Variant Main Preview", panel);
-		string[] names = { "" };
-		for (int i = 0; i < names.Length; i++)
-		{
-			GameObject go = Node("Variant Button" + i, panel);
-			go.AddComponent<UISprite>();
-			go.AddComponent<BoxCollider>();
-			go.AddComponent<UIButton>();
-			VariantButton_Component button = go.AddComponent<VariantButton_Component>();
-			button.MyVariant = names[i];
-			button.Name = Menus.Label("Variant Button" + i + " Name", go).gameObject;
-			button.Highlight = Node("Variant Button" + i + " Highlight", go);
-			button.Notif = Node("Variant Button" + i + " Notif", go);
-			button.Preview = PreviewMesh("Variant Button" + i + " Preview", go);
-			button.MainName = garage.Name;
-			button.MainPreview = preview;
-			button.LoadFileManager = garage.LoadFileManager;
-		}
+		GameObject go = Node("Variant Button", panel);
+		go.AddComponent<UISprite>();
+		go.AddComponent<BoxCollider>();
+		go.AddComponent<UIButton>();
+		VariantButton_Component button = go.AddComponent<VariantButton_Component>();
+		button.MyVariant = "";
+		button.Name = Menus.Label("Variant Button Name", go).gameObject;
+		button.Highlight = Node("Variant Button Highlight", go);
+		button.Notif = Node("Variant Button Notif", go);
+		button.Preview = PreviewMesh("Variant Button Preview", go);
+		button.MainName = garage.Name;
+		button.MainPreview = preview;
+		button.LoadFileManager = garage.LoadFileManager;
 		s.Host.TraceEvents(variants);
 	}
 
