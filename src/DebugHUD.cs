@@ -835,12 +835,6 @@ public class DebugHUD : uScriptLogic
 		// receive the event; a null manager leaves the sender unset.
 		logic_uScriptAct_SendCustomEventBool_EventSender_24 = VoxelManager;
 			logic_uScriptAct_SendCustomEventBool_uScriptAct_SendCustomEventBool_24.SendCustomEvent(logic_uScriptAct_SendCustomEventBool_EventName_24, logic_uScriptAct_SendCustomEventBool_EventValue_24, logic_uScriptAct_SendCustomEventBool_sendGroup_24, logic_uScriptAct_SendCustomEventBool_EventSender_24);
-		{
-			bool test = logic_uScriptAct_SendCustomEventBool_uScriptAct_SendCustomEventBool_24.Out;
-			//connected to Clear Persistent Data(Clear_Persistent_Data_21) with test test
-			if (test)
-			{ Relay_In_21(); }
-		}
 	}
 	
 }

@@ -377,8 +377,8 @@ public partial class PopUpDisplayManager : uScriptLogic
       // The single target is the current title key, written to slot 0.
       logic_uScriptAct_ModifyListString_Target_36[iCurrent++] = local_TitleKey_System_String;
       iCurrent = 0; var test = local_TitleQueue_System_StringArray;
-      // The working list is sized to the target count plus the queue length. With 2 queued titles
-      // it becomes 3 long, and the queue is copied starting at position 1.
+      // The working list is sized to the queue length, and the queue is copied starting at
+      // position 0.
       if (logic_uScriptAct_ModifyListString_StringList_36.Length != iCurrent + test.Length)
       {
          Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_36, iCurrent + test.Length);

@@ -257,8 +257,8 @@ public class MenusTests
 		Assert.True(Shown("Cheats") && !Shown("Cheat Buttons") && !Shown("Test Tools"));
 	}
 
-	// The debug HUD shows the craft's speed and the frame rate; the test tools lay out their
-	// copies, skew their camera's projection and send their signal when told to.
+	// The debug HUD shows the craft's speed and the frame rate and recalls the voxels; the test
+	// tools lay out their copies, skew their camera's projection and send their signal when told to.
 	[Fact]
 	public void DebugToolsRunInADebugBuild()
 	{
@@ -272,19 +272,10 @@ public class MenusTests
 		Find("Test Signal").SendMessage("SendSignal", null, SendMessageOptions.RequireReceiver);
 		Player.Frames(30);
 		Assert.True(host.Saw("signal MenuOpened -> Settings") && Shown("Settings Panel"));
-	}
-
-	// The debug HUD's Reset recalls the voxels, clears the data and loads "Init": the start runs
-	// again and the default model is owned again.
-	[Fact]
-	public void DebugResetStartsTheGameAgain()
-	{
-		Host host = Run.Start();
-		PersistentData.Instance.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 500);
-		UICamera.Click(Find("Reset Button"));
-		Assert.True(host.RunUntil("scene Init", 30));
-		Assert.True(host.RunUntil("event LoadComplete", 3000));
-		Assert.Equal(0, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
-		Assert.True(PersistentData.Instance.GetBool("Starter", "PurchasedModels", PersistentData.DataType.Persistent, false));
+		// The HUD's button recalls the voxels on release, and nothing more.
+		int before = host.Trace.Count;
+		Run.Click("Reset Button", 30);
+		Assert.Contains("event RecallAllVoxels", host.Trace.GetRange(before, host.Trace.Count - before));
+		Assert.Single(host.Trace.FindAll(line => line == "scene Init"));
 	}
 }
