@@ -1,15 +1,14 @@
-// Plain stand-in for the Parse SDK's ParseObject (namespace Parse): the game's server as an in-memory store on this machine; a saved object is found by a query of its class.
+// Plain stand-in for the Parse SDK's ParseObject (namespace Parse): the game's server as a store on this machine, a file per class in the player's data folder; a query of a class reads its file.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Threading.Tasks;
 
 namespace Parse
 {
 	public class ParseObject
 	{
-		internal static readonly Dictionary<string, List<ParseObject>> store = new Dictionary<string, List<ParseObject>>();
-
 		readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
 		public ParseObject(string className)
@@ -36,18 +35,26 @@ namespace Parse
 			return value is T ? (T)value : (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
 		}
 
+		/// <summary>
+		/// The class's file, <data folder>/<class>.txt: a first line naming the columns, then a row a
+		/// line, its fields in the same order, tab-separated; an empty field is a column the row lacks.
+		/// </summary>
+		internal static string FileOf(string className)
+		{
+			return Path.Combine(UnityEngine.Application.persistentDataPath, className + ".txt");
+		}
+
+		/// <summary> Adds this object as a row of its class's file (the file starts with its columns). </summary>
 		public Task SaveAsync()
 		{
-			List<ParseObject> saved;
-			if (!store.TryGetValue(ClassName, out saved))
+			string file = FileOf(ClassName);
+			if (!File.Exists(file))
 			{
-				saved = new List<ParseObject>();
-				store[ClassName] = saved;
+				File.WriteAllText(file, string.Join("\t", values.Keys) + "\n");
 			}
-			if (!saved.Contains(this))
-			{
-				saved.Add(this);
-			}
+			string[] columns = File.ReadAllLines(file)[0].Split('\t');
+			string[] fields = Array.ConvertAll(columns, c => values.ContainsKey(c) ? Convert.ToString(values[c], CultureInfo.InvariantCulture) : "");
+			File.AppendAllText(file, string.Join("\t", fields) + "\n");
 			return Task.CompletedTask;
 		}
 
@@ -69,15 +76,26 @@ namespace Parse
 		public Task<IEnumerable<T>> FindAsync()
 		{
 			List<T> found = new List<T>();
-			List<ParseObject> saved;
-			if (ParseObject.store.TryGetValue(className, out saved))
+			string file = ParseObject.FileOf(className);
+			string[] lines = File.Exists(file) ? File.ReadAllLines(file) : new string[0];
+			for (int i = 1; i < lines.Length; i++)
 			{
-				foreach (ParseObject obj in saved)
+				if (lines[i].Trim().Length == 0)
 				{
-					if (obj is T)
+					continue;
+				}
+				ParseObject row = new ParseObject(className);
+				string[] columns = lines[0].Split('\t'), fields = lines[i].Split('\t');
+				for (int c = 0; c < columns.Length && c < fields.Length; c++)
+				{
+					if (fields[c].Length > 0)
 					{
-						found.Add((T)obj);
+						row[columns[c]] = fields[c];
 					}
+				}
+				if (row is T)
+				{
+					found.Add((T)row);
 				}
 			}
 			return Task.FromResult<IEnumerable<T>>(found);

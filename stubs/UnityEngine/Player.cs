@@ -38,13 +38,13 @@ namespace UnityEngine
         }
         internal static void RaiseSceneLoaded(string name) => SceneLoaded?.Invoke(name);
 
-        // Forgets every object, scene, pending load, coroutine, input, time, recorded call and the Parse store (the folders stay as set).
+        // Forgets every object, scene, pending load, coroutine, input, time and recorded call (the folders, and the stores' files in them, stay).
         public static void Reset()
         {
             PlayerLoop.Reset();
             Time.Reset(); Input.Reset(); Screen.Reset(); Application.Reset(); QualitySettings.Reset(); Random.Reset();
             Resources.Reset(); Physics.Reset(); Camera.Reset(); Renderer.Reset(); Shader.Reset(); RenderSettings.Reset(); RenderTexture.active = null;
-            Analytics.Analytics.Reset(); Prime31.GoogleIABManager.Reset(); Parse.ParseObject.store.Clear();
+            Analytics.Analytics.Reset(); Prime31.GoogleIABManager.Reset();
             Platform = RuntimePlatform.Android; Language = SystemLanguage.English; DebugBuild = false;
             OpenedURLs.Clear(); QuitRequested = false; SceneLoaded = null;
         }

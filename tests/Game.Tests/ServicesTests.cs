@@ -50,36 +50,32 @@ public class ServicesTests
 		Assert.False((bool)Field(login, "loginInitiated"));
 	}
 
-	static void Constant(string cls, string key, string collection, object value, string type = "Temporary")
+	// An operator's rows for a class of the Parse store (its file in the player's data folder).
+	static void Constants(string cls, params string[] rows)
 	{
-		Parse.ParseObject row = new Parse.ParseObject(cls);
-		if (key != null) row["key"] = key;
-		if (collection != null) row["collection"] = collection;
-		row["data_type"] = type;
-		row["value"] = value;
-		row.SaveAsync();
+		System.IO.File.WriteAllText(System.IO.Path.Combine(Application.persistentDataPath, cls + ".txt"), "key\tcollection\tdata_type\tvalue\n" + string.Join("\n", rows) + "\n");
 	}
 
 	// The constants in the Parse store overwrite the in-memory values at the start (a row without a
-	// collection is skipped; a persistent Ads priority overrides the constant one); a resume queries again only once the refresh period (30 s in a debug
+	// collection is skipped; an unknown data_type is Temporary; a persistent Ads priority overrides
+	// the constant one); a resume queries again only once the refresh period (30 s in a debug
 	// build) has passed. An empty store changes nothing.
 	[Fact]
 	public void RemoteConstantsOverwriteTheInMemoryValuesAtStartAndOnALaterResume()
 	{
 		Host host = new Host(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-tests", System.Guid.NewGuid().ToString("N")), true) { Out = System.IO.TextWriter.Null };
-		Constant("ConstantData_String", "AdStaticP1", "Ads", "Chartboost");
-		Constant("ConstantData_String", "AdStaticP2", "Ads", "Applovin", "persistent");
-		Constant("ConstantData_Int", "SocialReward", "Default", 250);
-		Constant("ConstantData_Int", "SocialBonus", null, 5);
+		Constants("ConstantData_String", "AdStaticP1\tAds\tTemporary\tChartboost", "AdStaticP2\tAds\tpersistent\tApplovin");
+		Constants("ConstantData_Int", "SocialReward\tDefault\tPersistant\t250", "SocialBonus\t\tTemporary\t5");
 		Run.Start(host);
 		PersistentData data = PersistentData.Instance;
 		Assert.Equal("Chartboost", data.GetString("AdStaticP1", "Ads", Temporary, ""));
 		// A persistent priority is an override: it is copied where the pickers read it.
 		Assert.Equal("Applovin", data.GetString("AdStaticP2", "Ads", Temporary, ""));
 		Assert.Equal(250, data.GetInt("SocialReward", "Default", Temporary, 0));
+		Assert.Equal(0, data.GetInt("SocialReward", "Default", Persistent, 0));
 		Assert.Equal(0, data.GetInt("SocialBonus", "", Temporary, 0));
 
-		Constant("ConstantData_Int", "SocialReward", "Default", 300);
+		Constants("ConstantData_Int", "SocialReward\tDefault\tTemporary\t300");
 		host.Run("pause off");
 		Player.Frames(3);
 		Assert.Equal(250, data.GetInt("SocialReward", "Default", Temporary, 0));
