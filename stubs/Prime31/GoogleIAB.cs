@@ -1,5 +1,7 @@
-// Plain stand-in for Prime31's Google In-App Billing plug-in (namespace Prime31): billing is there but nothing is paid; products can be queried, a purchase fails, and only what a test completes is owned.
+// Plain stand-in for Prime31's Google In-App Billing plug-in (namespace Prime31): billing is there but nothing is paid; products can be queried (from an operator's catalogue file), a purchase fails, and only what a test completes is owned.
+using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace Prime31
 {
@@ -30,9 +32,12 @@ namespace Prime31
 		{
 			List<GooglePurchase> purchases = new List<GooglePurchase>(owned);
 			List<GoogleSkuInfo> products = new List<GoogleSkuInfo>();
+			string file = Path.Combine(UnityEngine.Application.persistentDataPath, "GoogleSkuInfo.txt");
+			string[] lines = File.Exists(file) ? File.ReadAllLines(file) : new string[0];
 			foreach (string sku in skus)
 			{
-				products.Add(new GoogleSkuInfo(sku));
+				string row = Array.Find(lines, line => line.Split('\t')[0] == sku);
+				products.Add(new GoogleSkuInfo(sku, row == null ? new string[0] : lines[0].Split('\t'), row == null ? null : row.Split('\t')));
 			}
 			PluginMessages.Send(() => GoogleIABManager.queryInventorySucceeded(purchases, products));
 		}

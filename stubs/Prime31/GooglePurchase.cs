@@ -17,7 +17,10 @@ namespace Prime31
 	}
 
 	/// <summary>
-	/// No store catalogue is on this machine, so a product's title is its id and its price is unknown.
+	/// A product's details from the store's catalogue: the operator's file GoogleSkuInfo.txt in the
+	/// player's data folder, a first line naming the columns (productId first, then any of title,
+	/// description, price, priceAmountMicros, priceCurrencyCode), then a product a line, tab-separated.
+	/// A product the catalogue lacks has its id for a title and no price.
 	/// </summary>
 	public class GoogleSkuInfo
 	{
@@ -28,13 +31,20 @@ namespace Prime31
 		public long priceAmountMicros { get; private set; }
 		public string priceCurrencyCode { get; private set; }
 
-		internal GoogleSkuInfo(string productId)
+		internal GoogleSkuInfo(string productId, string[] columns, string[] row)
 		{
 			this.productId = productId;
-			title = productId;
-			description = string.Empty;
-			price = string.Empty;
-			priceCurrencyCode = string.Empty;
+			title = Field(columns, row, "title", productId);
+			description = Field(columns, row, "description", string.Empty);
+			price = Field(columns, row, "price", string.Empty);
+			priceAmountMicros = long.Parse(Field(columns, row, "priceAmountMicros", "0"));
+			priceCurrencyCode = Field(columns, row, "priceCurrencyCode", string.Empty);
+		}
+
+		static string Field(string[] columns, string[] row, string column, string otherwise)
+		{
+			int index = System.Array.IndexOf(columns, column);
+			return index >= 0 && index < row.Length && row[index].Length > 0 ? row[index] : otherwise;
 		}
 	}
 }

@@ -65,23 +65,28 @@ public class ShopTests
 		host.Run("eventdata SelectGameModel " + model);
 	}
 
+	// A paid purchase; its receipt is "{}" in Base64, as the analytics transaction node reads it.
 	static void Buy(string productId)
 	{
-		GoogleIABManager.CompletePurchaseForTest(new GooglePurchase { productId = productId, purchaseState = GooglePurchase.GooglePurchaseState.Purchased, originalJson = "{}" });
+		GoogleIABManager.CompletePurchaseForTest(new GooglePurchase { productId = productId, purchaseState = GooglePurchase.GooglePurchaseState.Purchased, originalJson = "e30=" });
 		Player.Frames(3);
 	}
 
-	// The bank (from the currency HUD over the prize shop) lists the products; buying goes to
-	// billing, which answers unpaid: the failure prompt, no coins. Only the test's own completed
-	// purchase grants, by product id, and is saved.
+	// The bank (from the currency HUD over the prize shop) lists the products with the catalogue's
+	// titles and prices; buying goes to billing, which answers unpaid: the failure prompt, no coins.
+	// Only the test's own completed purchase grants, by product id, is saved and goes to analytics.
 	[Fact]
 	public void BankBuyingFailsUnpaidAndACompletedPurchaseGrantsByProductAndSaves()
 	{
-		Host host = global::Run.Start();
+		Host host = new Host(Path.Combine(Path.GetTempPath(), "game-tests", System.Guid.NewGuid().ToString("N")), true) { Out = TextWriter.Null };
+		File.WriteAllText(Path.Combine(Application.persistentDataPath, "GoogleSkuInfo.txt"), "productId\ttitle\tprice\tpriceAmountMicros\tpriceCurrencyCode\ncoins_2\t5,000 Coins (Hover)\t$3.99\t3990000\tUSD\n");
+		global::Run.Start(host);
 		List<string> events = Events();
 		Run(host, "click Prize Shop Button", "signal MenuOpened -> CurrencyHUD");
 		Run(host, "click Bank Button", "signal MenuOpened -> Bank");
-		Assert.Equal("coins_2", GameObject.Find("Bank coins_2 Name").GetComponent<UILabel>().text);
+		Assert.Equal("5,000 Coins", GameObject.Find("Bank coins_2 Name").GetComponent<UILabel>().text);
+		Assert.Equal("$3.99", GameObject.Find("Bank coins_2 Price").GetComponent<UILabel>().text);
+		Assert.Equal("coins_1", GameObject.Find("Bank coins_1 Name").GetComponent<UILabel>().text);
 
 		host.Run("click Bank coins_1 Buy");
 		Player.Frames(3);
@@ -92,6 +97,7 @@ public class ShopTests
 		Buy("coins_2");
 		Assert.Equal(5000, Int("Default", "Coins"));
 		Assert.True(File.Exists(file));
+		Assert.Contains("Transaction coins_2 3.99 USD", UnityEngine.Analytics.Analytics.Recorded);
 		Buy("starter_pack");
 		Assert.Equal(7500, Int("Default", "Coins"));
 		Assert.Equal(5, Int("Default", "Blueprints"));
