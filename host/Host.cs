@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
 using UnityEngine;
 
 public class Host
@@ -51,25 +52,38 @@ public class Host
 		Application.LoadLevel("Init");
 	}
 
-	// Runs frames until line is noted (again), at most maxFrames; true when it was.
-	public bool RunUntil(string line, int maxFrames)
+	// Runs frames until a line that begins with text is noted (again), at most maxFrames; true when it was.
+	public bool RunUntil(string text, int maxFrames)
 	{
 		int start = Trace.Count;
-		for (int i = 0; i < maxFrames && Trace.IndexOf(line, start) < 0; i++) Player.Frame();
-		return Trace.IndexOf(line, start) >= 0;
+		for (int i = 0; i < maxFrames && Trace.FindIndex(start, l => l.StartsWith(text, StringComparison.Ordinal)) < 0; i++) Player.Frame();
+		return Trace.FindIndex(start, l => l.StartsWith(text, StringComparison.Ordinal)) >= 0;
 	}
 
-	// One scripted command; false ends the script.
+	// One scripted command; false ends the script. An object's name with spaces is quoted where more
+	// words follow it ("Modeling Voxel Manager").
 	public bool Run(string command)
 	{
-		string[] a = command.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+		List<string> words = new List<string>();
+		foreach (Match word in Regex.Matches(command, "\"([^\"]*)\"|\\S+")) words.Add(word.Groups[1].Success ? word.Groups[1].Value : word.Value);
+		string[] a = words.ToArray();
 		if (a.Length == 0 || a[0].StartsWith("#")) return true;
 		string rest = command.Trim().Substring(a[0].Length).Trim();
+		try { return Run(a, rest); }
+		catch (NoObject e) { Out.WriteLine(e.Message); }
+		return true;
+	}
+
+	bool Run(string[] a, string rest)
+	{
 		switch (a[0])
 		{
 			case "frames": Player.Frames(int.Parse(a[1])); break;
 			case "until":
-				if (!RunUntil(a[1] + " " + a[2], a.Length > 3 ? int.Parse(a[3]) : 3000)) Out.WriteLine("not seen: " + a[1] + " " + a[2]);
+				int last = rest.LastIndexOf(' '), frames;
+				string text = rest;
+				if (last > 0 && int.TryParse(rest.Substring(last + 1), out frames)) text = rest.Substring(0, last); else frames = 3000;
+				if (!RunUntil(text, frames)) Out.WriteLine("not seen: " + text);
 				break;
 			case "click": UICamera.Click(Require(rest)); Player.Frame(); break;
 			case "event": uScriptCustomEvent.BroadcastCustomEvent(rest, null, null); Player.Frame(); break;
@@ -104,24 +118,39 @@ public class Host
 				foreach (string[] share in WELTAREXNativeSocialSharingInterface.shares) Out.WriteLine("share " + string.Join(" | ", share));
 				foreach (string call in Prime31.FlurryAnalytics.calls) Out.WriteLine("flurry " + call);
 				foreach (string call in UnityEngine.Analytics.Analytics.Recorded) Out.WriteLine("analytics " + call);
+				foreach (string url in Player.OpenedURLs) Out.WriteLine("opened " + url);
 				break;
+			case "selected": Out.WriteLine("selected " + (UICamera.selectedObject != null ? UICamera.selectedObject.name : "nothing")); break;
 			case "where": Out.WriteLine(rest + " at " + Require(rest).transform.position); break;
 			case "eventdata": uScriptCustomEvent.BroadcastCustomEvent(a[1], rest.Substring(a[1].Length).Trim(), null); Player.Frame(); break;
 			case "text": Out.WriteLine(rest + ": " + Require(rest).GetComponent<UILabel>().text); break;
 			case "message": Require(rest.Substring(0, rest.LastIndexOf(' '))).SendMessage(a[a.Length - 1], null, SendMessageOptions.RequireReceiver); Player.Frame(); break;
-			case "show": Out.WriteLine(rest + (GameObject.Find(rest) != null ? " shown" : " hidden")); break;
+			case "show": Out.WriteLine(rest + (GameObject.Find(rest.Trim('"')) != null ? " shown" : " hidden")); break;
+			case "export": // the editor's export tool: the named exporters are put on the object, then each one on it prepares its mesh
+				GameObject target = Require(a[1]);
+				if (a.Length == 2 && target.GetComponent<MeshExportBehavior>() == null) Out.WriteLine("no exporters on " + target.name);
+				for (int i = 2; i < a.Length; i++) if (target.GetComponent(a[i]) == null) target.AddComponent(typeof(MeshExportBehavior).Assembly.GetType(a[i], true));
+				foreach (MeshExportBehavior exporter in target.GetComponents<MeshExportBehavior>())
+				{
+					Mesh mesh = exporter.OnPrepareForExport();
+					Out.WriteLine(exporter.GetType().Name + (mesh == null ? ": no mesh" : ": " + mesh.vertexCount + " vertices, " + mesh.triangles.Length / 3 + " triangles"));
+				}
+				break;
 			case "quit": return false;
-			default: Out.WriteLine("unknown command: " + command); break;
+			default: Out.WriteLine("unknown command: " + a[0]); break;
 		}
 		return true;
 	}
 
 	static float Number(string text) { return float.Parse(text, CultureInfo.InvariantCulture); }
 
+	sealed class NoObject : Exception { public NoObject(string message) : base(message) { } }
+
+	// The named object, shown; else the command ends with "no object NAME" and the script goes on.
 	GameObject Require(string path)
 	{
-		GameObject go = GameObject.Find(path);
-		if (go == null) throw new ArgumentException("no object " + path);
+		GameObject go = GameObject.Find(path.Trim('"'));
+		if (go == null) throw new NoObject("no object " + path.Trim('"'));
 		return go;
 	}
 

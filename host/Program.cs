@@ -1,10 +1,11 @@
 // The start: sets the engine stand-in going, loads "Init" and runs the game to LoadComplete, then
 // runs the commands of a script (a file, or "-" for stdin), one a line:
-//   frames N | until event|signal|scene NAME [maxFrames] | click OBJECT | select OBJECT |
+//   frames N | until TEXT [maxFrames] | click OBJECT | select OBJECT |
 //   drag OBJECT DX DY | press OBJECT on|off | type TEXT | event NAME | eventdata NAME DATA |
 //   signal OBJECT NAME [STRINGDATA] | key KEYCODE | button NAME | touch X Y | axis NAME VALUE |
 //   joystick NAME[,NAME] | screen W H | focus on|off | pause on|off | print COLLECTION[/KEY] |
-//   text OBJECT | where OBJECT | show OBJECT | message OBJECT METHOD | recorded | quit
+//   text OBJECT | where OBJECT | show OBJECT | message OBJECT METHOD | recorded | selected |
+//   export OBJECT [EXPORTER ...] | quit   ("a quoted name" with spaces where more words follow)
 // Options: --data FOLDER (the player's data folder), --script FILE. A Debug build of the host is a
 // debug build of the game (Debug.isDebugBuild); `-c Release` runs a release build.
 using System;
@@ -40,7 +41,13 @@ public static class Program
 		{
 			TextReader reader = script == "-" ? Console.In : new StreamReader(script);
 			string line;
-			while ((line = reader.ReadLine()) != null && host.Run(line)) { }
+			bool more = true;
+			while (more && (line = reader.ReadLine()) != null)
+			{
+				// The player logs what a command's handlers throw (the engine stand-in prints its log) and goes on.
+				try { more = host.Run(line); }
+				catch (Exception e) { Debug.LogException(e); }
+			}
 		}
 		// The player closes the game: OnApplicationQuit reaches every behaviour (PersistentData saves).
 		Player.Quit();
