@@ -14,6 +14,7 @@ public class Host
 	public readonly List<string> Exceptions = new List<string>();
 	public TextWriter Out = Console.Out;
 	int lastFrame = -1;
+	int commandStart; // the first line the last command noted: `until` sees that command's lines too
 	readonly HashSet<string> seenThisFrame = new HashSet<string>();
 
 	public Host(string dataFolder, bool debugBuild)
@@ -52,10 +53,11 @@ public class Host
 		Application.LoadLevel("Init");
 	}
 
-	// Runs frames until a line that begins with text is noted (again), at most maxFrames; true when it was.
-	public bool RunUntil(string text, int maxFrames)
+	// Runs frames until a line that begins with text is noted (again, or since line from), at most
+	// maxFrames; true when it was.
+	public bool RunUntil(string text, int maxFrames, int from = -1)
 	{
-		int start = Trace.Count;
+		int start = from < 0 ? Trace.Count : from;
 		for (int i = 0; i < maxFrames && Trace.FindIndex(start, l => l.StartsWith(text, StringComparison.Ordinal)) < 0; i++) Player.Frame();
 		return Trace.FindIndex(start, l => l.StartsWith(text, StringComparison.Ordinal)) >= 0;
 	}
@@ -69,12 +71,14 @@ public class Host
 		string[] a = words.ToArray();
 		if (a.Length == 0 || a[0].StartsWith("#")) return true;
 		string rest = command.Trim().Substring(a[0].Length).Trim();
-		try { return Run(a, rest); }
+		int from = commandStart;
+		commandStart = Trace.Count;
+		try { return Run(a, rest, from); }
 		catch (NoObject e) { Out.WriteLine(e.Message); }
 		return true;
 	}
 
-	bool Run(string[] a, string rest)
+	bool Run(string[] a, string rest, int from)
 	{
 		switch (a[0])
 		{
@@ -83,7 +87,8 @@ public class Host
 				int last = rest.LastIndexOf(' '), frames;
 				string text = rest;
 				if (last > 0 && int.TryParse(rest.Substring(last + 1), out frames)) text = rest.Substring(0, last); else frames = 3000;
-				if (!RunUntil(text, frames)) Out.WriteLine("not seen: " + text);
+				if (!RunUntil(text, frames, from)) Out.WriteLine("not seen: " + text);
+				commandStart = Trace.Count;
 				break;
 			case "click": UICamera.Click(Require(rest)); Player.Frame(); break;
 			case "event": uScriptCustomEvent.BroadcastCustomEvent(rest, null, null); Player.Frame(); break;
