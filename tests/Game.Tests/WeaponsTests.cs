@@ -105,6 +105,9 @@ public class WeaponsTests
 	{
 		Host host = Run.Start();
 		Launch(host);
+		// The HUD shows as many thruster icons as the craft has thrusters.
+		int thrusters = Data.GetInt("InGameThrusters", "Default", PersistentData.DataType.Temporary, 0);
+		Assert.True(GameObject.Find("InGameThrusters" + thrusters + "/Visuals") != null && GameObject.Find("InGameThrusters" + (thrusters + 1) + "/Visuals") == null, "thrusters " + thrusters);
 		GameObject craft = GameObject.Find("Hovercraft"), camera = GameObject.Find("Gameplay Camera");
 		Transform debris = GameObject.Find("VoxelDebris").transform;
 		int rams = 0;
