@@ -632,8 +632,8 @@ public partial class VoxelManagementIO : uScriptLogic
    }
 
    /// <summary>
-   /// Dispatches on the received signal text. Load and Reload share one path, Save goes to
-   /// Relay_In_23, and a signal matching none of them does nothing.
+   /// Dispatches on the received signal text. Load and Reload share one path, Save resets the
+   /// model stream and goes to Relay_In_23, and a signal matching none of them does nothing.
    /// </summary>
    private void Relay_In_165()
    {
@@ -663,6 +663,7 @@ public partial class VoxelManagementIO : uScriptLogic
       {
          if (testC == true)
          {
+            Relay_ResetWrite_19();
             Relay_In_23();
          }
       }

@@ -136,15 +136,25 @@ public class ModellingTests
 		Player.Frames(10);
 	}
 
-	// A model's saved voxels, each its colour and position (ModelData) with its faces (ModelMeshFaceData).
-	static List<string> Voxels(string model, PersistentData.DataType type)
+	// A model's saved voxel positions, read from its records (colour, then position) from offset 0,
+	// one a face record (ModelMeshFaceData).
+	static List<string> Positions(string model, PersistentData.DataType type)
 	{
 		byte[] data = System.Convert.FromBase64String(Text(model, "ModelData", type));
-		byte[] faces = System.Convert.FromBase64String(Text(model, "ModelMeshFaceData", type));
-		List<string> voxels = new List<string>();
-		for (int i = 0; i < faces.Length; i++) voxels.Add(System.Convert.ToBase64String(data, i * 28, 28) + faces[i]);
-		voxels.Sort();
-		return voxels;
+		Assert.Equal(data.Length, System.Convert.FromBase64String(Text(model, "ModelMeshFaceData", type)).Length * 28);
+		List<string> cells = new List<string>();
+		for (int i = 0; i < data.Length; i += 28)
+			cells.Add(new Vector3(System.BitConverter.ToSingle(data, i + 16), System.BitConverter.ToSingle(data, i + 20), System.BitConverter.ToSingle(data, i + 24)).ToString());
+		cells.Sort();
+		return cells;
+	}
+
+	// A side of the model's voxel at cell with no neighbour.
+	static Vector3 Open(Vector3 cell)
+	{
+		foreach (Vector3 dir in new[] { Vector3.up, -Vector3.forward, Vector3.left, Vector3.right, Vector3.forward, Vector3.down })
+			if (!Occupied(cell + dir)) return dir;
+		return Vector3.zero;
 	}
 
 	static List<string> Cells()
@@ -170,13 +180,25 @@ public class ModellingTests
 		host.Run("click Modeling UI/Toolbar/Reload");
 		host.Run("frames 10");
 		Assert.Equal(14, Count("VoxelsCurrent"));
-		List<string> starter = Cells();
+		Assert.Equal(Cells(), Positions("Starter", Temporary));
+
+		// A weapon taken off and a voxel added before the first save: the save holds one record a voxel.
+		host.Run("click Modeling UI/Toolbar/Remove");
+		Vector3 weapon = Vector3.zero;
+		foreach (Transform voxel in Scenes.Modelling.Model.transform)
+			if (voxel.gameObject.activeSelf && Mathf.RoundToInt(voxel.GetComponent<VoxelNode>().voxelComp.MeshColor.a * 255) == 1) weapon = voxel.localPosition;
+		Touch(host, weapon, Open(weapon));
+		Assert.Equal(1, Count("VoxelSpecialType_1"));
+		host.Run("click Modeling UI/Toolbar/Add");
+		Add(host, weapon, "Color1");
+		Assert.Equal(14, Count("VoxelsCurrent"));
+		List<string> edited = Cells();
 
 		host.Run("click Modeling UI/Toolbar/Save");
 		host.Run("frames 10");
 		Assert.True(host.Saw("event SavedModelAs"));
 		Assert.NotEqual(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
-		Assert.Equal(Voxels("Starter", Temporary), Voxels("Hovercraft 1", Persistent));
+		Assert.Equal(edited, Positions("Hovercraft 1", Persistent));
 		Assert.Equal(2, PersistentData.Instance.GetInt("SavedFileCount", "Default", Persistent, 0));
 		Assert.Contains("logEvent(custom_hovercraft_created, {custom_hovercraft_count=1}, False)", Prime31.FlurryAnalytics.calls);
 		Assert.True(File.Exists(Path.Combine(Player.DataFolder, "Default", "Hovercraft 1_String.data")));
@@ -212,7 +234,7 @@ public class ModellingTests
 		Assert.Equal(1, Count("VoxelsCurrent"));
 		Signal("SetUserModelName", "Hovercraft 1");
 		Signal("LoadModel");
-		Assert.Equal(starter, Cells());
+		Assert.Equal(edited, Cells());
 		Assert.Equal(1, Count("VoxelSpecialType_4"));
 
 		Signal("DeleteUserModel", "Hovercraft 1");
