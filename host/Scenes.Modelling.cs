@@ -160,7 +160,8 @@ public static partial class Scenes
 		models.AddComponent<ModelCounter_Component>().Label = models;
 
 		// The model file list, in the garage: an item per model (its name, date and a preview mesh the
-		// loader builds from the model's data), the search, and the pick.
+		// loader builds from the model's data), the search, and the pick. The list's graph sits on the
+		// garage, which its menu tells when it opens (MenuOpened); an item's pick goes up to it.
 		GameObject list = Node("FileList", s.GarageMenu);
 		GameObject scroll = Node("FileScroll", list);
 		scroll.AddComponent<UIPanel>().baseClipRegion = new Vector4(0f, 0f, 300f, 100f);
@@ -168,7 +169,7 @@ public static partial class Scenes
 		GameObject content = Node("Content", scroll);
 		content.AddComponent<UIWrapContent>();
 		content.AddComponent<UICenterOnChild>();
-		FileDialogListWrapping_Component files = list.AddComponent<FileDialogListWrapping_Component>();
+		FileDialogListWrapping_Component files = s.GarageMenu.AddComponent<FileDialogListWrapping_Component>();
 		files.ScrollView = scroll;
 		files.ContentRoot = content;
 		files.FileItemPrefab = ModellingParts.FileItem();

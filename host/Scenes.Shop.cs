@@ -87,10 +87,9 @@ public static partial class Scenes
 		garage.CurrencyHUD = s.CurrencyHUD;
 		garage.PromptSignalHandler = Node("Garage Delete Prompt", g);
 		garage.DeleteFilePromptText = new[] { "delete file message", "delete file" };
-		// The model files: the list the modelling area builds under the garage, and the voxel
+		// The model files: the list the modelling area lays out on the garage, and the voxel
 		// managers that load and edit a model (they answer "Set...ModelName" and "LoadModel").
-		Transform list = g.transform.Find("FileList");
-		garage.FileList = list != null ? list.gameObject : Node("FileList", g);
+		garage.FileList = g;
 		garage.EditFileManager = s.ModelingVoxels;
 		garage.LoadFileManager = s.GameplayVoxels;
 		garage.LoadSignalHandler = s.GameplayVoxels;

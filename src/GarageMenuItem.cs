@@ -91,17 +91,18 @@ public class GarageMenuItem : uScriptLogic
       private bool logic_uScriptAct_SetBool_Target_47 = (bool)false;
       private bool logic_uScriptAct_SetBool_Target_49 = (bool)false;
       /// <summary>
-      /// Every custom event goes to the Self group with no explicit sender object.
+      /// Every custom event goes up to the item's parents (the list and the garage that hold it),
+      /// with no explicit sender object.
       /// </summary>
-      private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_53 = new uScriptCustomEvent.SendGroup(uScriptCustomEvent.SendGroup.Group.Self, 0, null);
+      private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_53 = uScriptCustomEvent.SendGroup.Parents;
       private GameObject logic_uScriptAct_SendCustomEventString_EventSender_53 = default(GameObject);
-      private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_54 = new uScriptCustomEvent.SendGroup(uScriptCustomEvent.SendGroup.Group.Self, 0, null);
+      private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_54 = uScriptCustomEvent.SendGroup.Parents;
       private GameObject logic_uScriptAct_SendCustomEventString_EventSender_54 = default(GameObject);
       private bool logic_uScriptAct_SetBool_Target_64 = (bool)false;
       private bool logic_uScriptCon_CompareBool_Bool_67 = (bool)false;
-      private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_68 = new uScriptCustomEvent.SendGroup(uScriptCustomEvent.SendGroup.Group.Self, 0, null);
+      private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_68 = uScriptCustomEvent.SendGroup.Parents;
       private GameObject logic_uScriptAct_SendCustomEventString_EventSender_68 = default(GameObject);
-      private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_72 = new uScriptCustomEvent.SendGroup(uScriptCustomEvent.SendGroup.Group.Self, 0, null);
+      private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_72 = uScriptCustomEvent.SendGroup.Parents;
       private GameObject logic_uScriptAct_SendCustomEventString_EventSender_72 = default(GameObject);
       private bool logic_uScriptCon_CompareBool_Bool_74 = (bool)false;
       private bool logic_uScriptCon_CompareBool_Bool_75 = (bool)false;

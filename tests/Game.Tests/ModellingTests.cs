@@ -259,7 +259,6 @@ public class ModellingTests
 		host.Run("frames 120");
 		host.Run("click Main Menu Panel/Garage Button");
 		host.Run("frames 120");
-		host.Run("signal FileList MenuOpened");
 		Assert.Equal(new[] { "Hovercraft 1 200", "Starter 200" }, Items());
 
 		host.Run("signal FileScroll FilterFileList hover");
@@ -269,6 +268,10 @@ public class ModellingTests
 		host.Run("click FileScroll/Content/File Item 1");
 		host.Run("frames 60");
 		Assert.Contains("Log SELECT GAME MODEL: Starter", log);
+		Assert.Equal("Starter", Text("Default", "GarageModel", Temporary));
+		host.Run("click FileScroll/Content/File Item 0");
+		host.Run("frames 60");
+		Assert.Equal("Hovercraft 1", Text("Default", "GarageModel", Temporary));
 		Assert.DoesNotContain(log, line => line.StartsWith("Exception"));
 	}
 
