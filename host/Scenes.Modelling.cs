@@ -85,6 +85,8 @@ public static partial class Scenes
 		main.ExposedVariables.InsufficientVoxelPromptText1 = new[] { "modeling needs core", "modeling save" };
 		main.ExposedVariables.InsufficientVoxelPromptText2 = new[] { "modeling needs thruster", "modeling save" };
 		main.ExposedVariables.SaveChangesPromptText = new[] { "modeling save changes", "modeling save" };
+		// The toolbar's reload loads the last model again, whether or not it is the one shown.
+		main.ExposedVariables.ForceModelReload = true;
 		Menus.Listen<PersistentDataListenerBool>(s.ModelingUI, "ModelLoadInProgress", counts, PersistentData.DataType.Temporary, "ModelSaveInProgress");
 
 		// The toolbar: add and remove modes, save, save as, reload and clear (asks first).

@@ -228,18 +228,20 @@ public class ModellingTests
 		Assert.True(host.Saw("event ModelSaveFailed"));
 		Assert.Equal(2, PersistentData.Instance.GetInt("SavedFileCount", "Default", Persistent, 0));
 
-		Signal("SetUserModelName", "Nope");
-		Signal("LoadModel");
-		Assert.Contains("Log Failed To Load Model Data for File: Nope", log);
-		Assert.Equal(1, Count("VoxelsCurrent"));
-		Signal("SetUserModelName", "Hovercraft 1");
-		Signal("LoadModel");
+		// The toolbar's reload brings the last model back; once that model is deleted, it finds no
+		// data and clears the model.
+		host.Run("click Modeling UI/Toolbar/Reload");
+		host.Run("frames 10");
 		Assert.Equal(edited, Cells());
 		Assert.Equal(1, Count("VoxelSpecialType_4"));
 
 		Signal("DeleteUserModel", "Hovercraft 1");
 		Assert.Empty(PersistentData.Instance.GetStringKeys("Hovercraft 1", Persistent));
 		Assert.Equal(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
+		host.Run("click Modeling UI/Toolbar/Reload");
+		host.Run("frames 10");
+		Assert.Contains("Log Failed To Load Model Data for File: Hovercraft 1", log);
+		Assert.Equal(1, Count("VoxelsCurrent"));
 	}
 
 	// The garage's list of models: an item per model, user's and game's, each named, with a preview
