@@ -16,7 +16,10 @@ public static partial class Scenes
 		Modelling = s;
 		const string counts = "VoxelCounts";
 
-		// Both voxel managers save and load models; the modelling one is the one the player edits.
+		// Both voxel managers save and load models; the modelling one is the one the player edits. It
+		// stands beside the modelling root, not in it, so it keeps the model files (the garage's edit
+		// and delete) while the modelling mode is off.
+		s.ModelingVoxels.transform.SetParent(null, true);
 		VoxelManagementIO_Component io = s.ModelingVoxels.AddComponent<VoxelManagementIO_Component>();
 		io.VoxelManager = s.ModelingVoxels;
 		io.RecallListener = s.ModelingVoxels;

@@ -87,9 +87,10 @@ public static partial class Scenes
 		garage.CurrencyHUD = s.CurrencyHUD;
 		garage.PromptSignalHandler = Node("Garage Delete Prompt", g);
 		garage.DeleteFilePromptText = new[] { "delete file message", "delete file" };
-		// The model files: the list the modelling area lays out on the garage, and the voxel
-		// managers that load and edit a model (they answer "Set...ModelName" and "LoadModel").
-		garage.FileList = g;
+		// The model files: the list the modelling area lays out on the garage (its scroll view hears
+		// "ReloadFileList"), and the voxel managers that load and edit a model (they answer
+		// "Set...ModelName" and "LoadModel").
+		garage.FileList = g.GetComponent<FileDialogListWrapping_Component>().ScrollView;
 		garage.EditFileManager = s.ModelingVoxels;
 		garage.LoadFileManager = s.GameplayVoxels;
 		garage.LoadSignalHandler = s.GameplayVoxels;

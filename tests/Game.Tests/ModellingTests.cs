@@ -127,15 +127,6 @@ public class ModellingTests
 		return log;
 	}
 
-	// What the garage's load and delete send the modelling voxel manager.
-	static void Signal(string name, string data = null)
-	{
-		GameObject manager = Scenes.Modelling.ModelingVoxels;
-		if (data == null) manager.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(manager, name);
-		else manager.GetComponent<uScript_ReceiveSignalString>().OnIncomingSignal(manager, name, data);
-		Player.Frames(10);
-	}
-
 	// A model's saved voxel positions, read from its records (colour, then position) from offset 0,
 	// one a face record (ModelMeshFaceData).
 	static List<string> Positions(string model, PersistentData.DataType type)
@@ -168,10 +159,9 @@ public class ModellingTests
 	// The toolbar's save writes a new model the first time (its collection, ModelCollections, the
 	// preview picture, the file count, the analytics event, the data files), then saves over it;
 	// a typed name is kept, an empty one is not taken; a model with no power core is not saved;
-	// a load by name brings the same voxels back, a load of a model that isn't there clears the
-	// model; a delete takes the model away.
+	// the toolbar's reload brings the saved voxels back.
 	[Fact]
-	public void SavesLoadsAndDeletesModels()
+	public void SavesAndReloadsModels()
 	{
 		Host host = Run.Start();
 		List<string> log = Log();
@@ -228,28 +218,20 @@ public class ModellingTests
 		Assert.True(host.Saw("event ModelSaveFailed"));
 		Assert.Equal(2, PersistentData.Instance.GetInt("SavedFileCount", "Default", Persistent, 0));
 
-		// The toolbar's reload brings the last model back; once that model is deleted, it finds no
-		// data and clears the model.
+		// The toolbar's reload brings the last model back.
 		host.Run("click Modeling UI/Toolbar/Reload");
 		host.Run("frames 10");
 		Assert.Equal(edited, Cells());
 		Assert.Equal(1, Count("VoxelSpecialType_4"));
-
-		Signal("DeleteUserModel", "Hovercraft 1");
-		Assert.Empty(PersistentData.Instance.GetStringKeys("Hovercraft 1", Persistent));
-		Assert.Equal(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
-		host.Run("click Modeling UI/Toolbar/Reload");
-		host.Run("frames 10");
-		Assert.Contains("Log Failed To Load Model Data for File: Hovercraft 1", log);
-		Assert.Equal(1, Count("VoxelsCurrent"));
 	}
 
 	// The garage's list of models: an item per model, user's and game's, each named, with a preview
 	// mesh the loader builds from the saved voxels and faces (fifty faces shown, four corners each);
 	// the search keeps the matching ones; a picked item is selected for the garage (by its file
-	// name); the list's graphs run without an error.
+	// name); Delete (confirmed) takes the picked model's data and entry away, Edit opens the
+	// picked model in modelling; the list's graphs run without an error.
 	[Fact]
-	public void FileListShowsFiltersAndPicksModels()
+	public void FileListPicksEditsAndDeletesModels()
 	{
 		Host host = Run.Start();
 		List<string> log = Log();
@@ -274,6 +256,22 @@ public class ModellingTests
 		host.Run("click FileScroll/Content/File Item 0");
 		host.Run("frames 60");
 		Assert.Equal("Hovercraft 1", Text("Default", "GarageModel", Temporary));
+
+		host.Run("click Garage Delete");
+		host.Run("frames 30");
+		host.Run("click PopUps/Confirm PopUp/PopUp Yes");
+		host.Run("frames 30");
+		Assert.Equal(new[] { "Starter 200" }, Items());
+		Assert.Equal(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
+		Assert.Empty(PersistentData.Instance.GetStringKeys("Hovercraft 1", Persistent));
+
+		host.Run("click FileScroll/Content/File Item 0");
+		host.Run("frames 60");
+		host.Run("click Garage Edit");
+		host.Run("frames 120");
+		Assert.Equal("Modeling", Text("Default", "UserMode", Temporary));
+		Assert.Equal("Starter", Text("VoxelCounts", "LastLoadedModel", Persistent));
+		Assert.Equal(14, Count("VoxelsCurrent"));
 		Assert.DoesNotContain(log, line => line.StartsWith("Exception"));
 	}
 
