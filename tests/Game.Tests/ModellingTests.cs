@@ -158,8 +158,8 @@ public class ModellingTests
 
 	// The toolbar's save writes a new model the first time (its collection, ModelCollections, the
 	// preview picture, the file count, the analytics event, the data files), then saves over it;
-	// a typed name is kept, an empty one is not taken; a model with no power core is not saved;
-	// the toolbar's reload brings the saved voxels back.
+	// a game model's name is locked, the player's model takes a typed name, an empty one is not;
+	// a model with no power core is not saved; the toolbar's reload brings the saved voxels back.
 	[Fact]
 	public void SavesAndReloadsModels()
 	{
@@ -171,6 +171,9 @@ public class ModellingTests
 		host.Run("frames 10");
 		Assert.Equal(14, Count("VoxelsCurrent"));
 		Assert.Equal(Cells(), Positions("Starter", Temporary));
+		// A game model's name is locked: the name field takes no touch until the model is the player's.
+		host.Run("click Modeling UI/ModelName");
+		Assert.Null(UICamera.selectedObject);
 
 		// A weapon taken off and a voxel added before the first save: the save holds one record a voxel.
 		host.Run("click Modeling UI/Toolbar/Remove");
@@ -197,7 +200,7 @@ public class ModellingTests
 
 		foreach (string name in new[] { "Dart", "" })
 		{
-			host.Run("select Modeling UI/ModelName");
+			host.Run("click Modeling UI/ModelName");
 			host.Run("type " + name);
 			host.Run("key Return");
 			host.Run("click Modeling UI/Toolbar/Save");
