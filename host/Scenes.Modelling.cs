@@ -16,7 +16,10 @@ public static partial class Scenes
 		Modelling = s;
 		const string counts = "VoxelCounts";
 
-		// Both voxel managers save and load models; the modelling one is the one the player edits.
+		// Both voxel managers save and load models; the modelling one is the one the player edits. It
+		// stands beside the modelling root, not in it, so it keeps the model files (the garage's edit
+		// and delete) while the modelling mode is off.
+		s.ModelingVoxels.transform.SetParent(null, true);
 		VoxelManagementIO_Component io = s.ModelingVoxels.AddComponent<VoxelManagementIO_Component>();
 		io.VoxelManager = s.ModelingVoxels;
 		io.RecallListener = s.ModelingVoxels;
@@ -85,6 +88,8 @@ public static partial class Scenes
 		main.ExposedVariables.InsufficientVoxelPromptText1 = new[] { "modeling needs core", "modeling save" };
 		main.ExposedVariables.InsufficientVoxelPromptText2 = new[] { "modeling needs thruster", "modeling save" };
 		main.ExposedVariables.SaveChangesPromptText = new[] { "modeling save changes", "modeling save" };
+		// The toolbar's reload loads the last model again, whether or not it is the one shown.
+		main.ExposedVariables.ForceModelReload = true;
 		Menus.Listen<PersistentDataListenerBool>(s.ModelingUI, "ModelLoadInProgress", counts, PersistentData.DataType.Temporary, "ModelSaveInProgress");
 
 		// The toolbar: add and remove modes, save, save as, reload and clear (asks first).
@@ -160,7 +165,8 @@ public static partial class Scenes
 		models.AddComponent<ModelCounter_Component>().Label = models;
 
 		// The model file list, in the garage: an item per model (its name, date and a preview mesh the
-		// loader builds from the model's data), the search, and the pick.
+		// loader builds from the model's data), the search, and the pick. The list's graph sits on the
+		// garage, which its menu tells when it opens (MenuOpened); an item's pick goes up to it.
 		GameObject list = Node("FileList", s.GarageMenu);
 		GameObject scroll = Node("FileScroll", list);
 		scroll.AddComponent<UIPanel>().baseClipRegion = new Vector4(0f, 0f, 300f, 100f);
@@ -168,7 +174,7 @@ public static partial class Scenes
 		GameObject content = Node("Content", scroll);
 		content.AddComponent<UIWrapContent>();
 		content.AddComponent<UICenterOnChild>();
-		FileDialogListWrapping_Component files = list.AddComponent<FileDialogListWrapping_Component>();
+		FileDialogListWrapping_Component files = s.GarageMenu.AddComponent<FileDialogListWrapping_Component>();
 		files.ScrollView = scroll;
 		files.ContentRoot = content;
 		files.FileItemPrefab = ModellingParts.FileItem();
