@@ -155,13 +155,14 @@ public static partial class Scenes
 		Menus.Listen<PersistentDataListenerInt>(counter, "VoxelsCurrent", counts, PersistentData.DataType.Temporary);
 		GameObject name = ModellingParts.Widget<UILabel>("ModelName", s.ModelingUI);
 		name.AddComponent<BoxCollider>();
-		name.AddComponent<UIInput>();
+		name.AddComponent<UIInput>().label = name.GetComponent<UILabel>();
 		ModelNameDisplay_Component nameDisplay = name.AddComponent<ModelNameDisplay_Component>();
 		nameDisplay.TextInput = name;
 		nameDisplay.SelectionFocusTarget = name;
 
 		// The count of models in the main menu.
 		GameObject models = ModellingParts.Widget<UILabel>("ModelCount", s.MainMenuUI);
+		Menus.Listen<PersistentDataListenerInt>(models, "ModelsPurchased", "Default", PersistentData.DataType.Persistent);
 		models.AddComponent<ModelCounter_Component>().Label = models;
 
 		// The model file list, in the garage: an item per model (its name, date and a preview mesh the

@@ -14,6 +14,11 @@ public class UIInput : MonoBehaviour
 	/// </summary>
 	public string defaultText = "";
 
+	/// <summary>
+	/// The label that shows the text.
+	/// </summary>
+	public UILabel label;
+
 	public List<EventDelegate> onSubmit = new List<EventDelegate>();
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 	public List<EventDelegate> onTouchKeyboardOpen = new List<EventDelegate>();
@@ -29,6 +34,7 @@ public class UIInput : MonoBehaviour
 			if (value == null) value = "";
 			if (mValue == value) return;
 			mValue = value;
+			if (label != null) label.text = value;
 			EventDelegate.Execute(onChange);
 		}
 	}
