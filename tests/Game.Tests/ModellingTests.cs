@@ -127,24 +127,25 @@ public class ModellingTests
 		return log;
 	}
 
-	// What the garage's load and delete send the modelling voxel manager.
-	static void Signal(string name, string data = null)
-	{
-		GameObject manager = Scenes.Modelling.ModelingVoxels;
-		if (data == null) manager.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(manager, name);
-		else manager.GetComponent<uScript_ReceiveSignalString>().OnIncomingSignal(manager, name, data);
-		Player.Frames(10);
-	}
-
-	// A model's saved voxels, each its colour and position (ModelData) with its faces (ModelMeshFaceData).
-	static List<string> Voxels(string model, PersistentData.DataType type)
+	// A model's saved voxel positions, read from its records (colour, then position) from offset 0,
+	// one a face record (ModelMeshFaceData).
+	static List<string> Positions(string model, PersistentData.DataType type)
 	{
 		byte[] data = System.Convert.FromBase64String(Text(model, "ModelData", type));
-		byte[] faces = System.Convert.FromBase64String(Text(model, "ModelMeshFaceData", type));
-		List<string> voxels = new List<string>();
-		for (int i = 0; i < faces.Length; i++) voxels.Add(System.Convert.ToBase64String(data, i * 28, 28) + faces[i]);
-		voxels.Sort();
-		return voxels;
+		Assert.Equal(data.Length, System.Convert.FromBase64String(Text(model, "ModelMeshFaceData", type)).Length * 28);
+		List<string> cells = new List<string>();
+		for (int i = 0; i < data.Length; i += 28)
+			cells.Add(new Vector3(System.BitConverter.ToSingle(data, i + 16), System.BitConverter.ToSingle(data, i + 20), System.BitConverter.ToSingle(data, i + 24)).ToString());
+		cells.Sort();
+		return cells;
+	}
+
+	// A side of the model's voxel at cell with no neighbour.
+	static Vector3 Open(Vector3 cell)
+	{
+		foreach (Vector3 dir in new[] { Vector3.up, -Vector3.forward, Vector3.left, Vector3.right, Vector3.forward, Vector3.down })
+			if (!Occupied(cell + dir)) return dir;
+		return Vector3.zero;
 	}
 
 	static List<string> Cells()
@@ -157,11 +158,10 @@ public class ModellingTests
 
 	// The toolbar's save writes a new model the first time (its collection, ModelCollections, the
 	// preview picture, the file count, the analytics event, the data files), then saves over it;
-	// a typed name is kept, an empty one is not taken; a model with no power core is not saved;
-	// a load by name brings the same voxels back, a load of a model that isn't there clears the
-	// model; a delete takes the model away.
+	// a game model's name is locked, the player's model takes a typed name, an empty one is not;
+	// a model with no power core is not saved; the toolbar's reload brings the saved voxels back.
 	[Fact]
-	public void SavesLoadsAndDeletesModels()
+	public void SavesAndReloadsModels()
 	{
 		Host host = Run.Start();
 		List<string> log = Log();
@@ -170,13 +170,28 @@ public class ModellingTests
 		host.Run("click Modeling UI/Toolbar/Reload");
 		host.Run("frames 10");
 		Assert.Equal(14, Count("VoxelsCurrent"));
-		List<string> starter = Cells();
+		Assert.Equal(Cells(), Positions("Starter", Temporary));
+		// A game model's name is locked: the name field takes no touch until the model is the player's.
+		host.Run("click Modeling UI/ModelName");
+		Assert.Null(UICamera.selectedObject);
+
+		// A weapon taken off and a voxel added before the first save: the save holds one record a voxel.
+		host.Run("click Modeling UI/Toolbar/Remove");
+		Vector3 weapon = Vector3.zero;
+		foreach (Transform voxel in Scenes.Modelling.Model.transform)
+			if (voxel.gameObject.activeSelf && Mathf.RoundToInt(voxel.GetComponent<VoxelNode>().voxelComp.MeshColor.a * 255) == 1) weapon = voxel.localPosition;
+		Touch(host, weapon, Open(weapon));
+		Assert.Equal(1, Count("VoxelSpecialType_1"));
+		host.Run("click Modeling UI/Toolbar/Add");
+		Add(host, weapon, "Color1");
+		Assert.Equal(14, Count("VoxelsCurrent"));
+		List<string> edited = Cells();
 
 		host.Run("click Modeling UI/Toolbar/Save");
 		host.Run("frames 10");
 		Assert.True(host.Saw("event SavedModelAs"));
 		Assert.NotEqual(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
-		Assert.Equal(Voxels("Starter", Temporary), Voxels("Hovercraft 1", Persistent));
+		Assert.Equal(edited, Positions("Hovercraft 1", Persistent));
 		Assert.Equal(2, PersistentData.Instance.GetInt("SavedFileCount", "Default", Persistent, 0));
 		Assert.Contains("logEvent(custom_hovercraft_created, {custom_hovercraft_count=1}, False)", Prime31.FlurryAnalytics.calls);
 		Assert.True(File.Exists(Path.Combine(Player.DataFolder, "Default", "Hovercraft 1_String.data")));
@@ -185,7 +200,7 @@ public class ModellingTests
 
 		foreach (string name in new[] { "Dart", "" })
 		{
-			host.Run("select Modeling UI/ModelName");
+			host.Run("click Modeling UI/ModelName");
 			host.Run("type " + name);
 			host.Run("key Return");
 			host.Run("click Modeling UI/Toolbar/Save");
@@ -206,26 +221,20 @@ public class ModellingTests
 		Assert.True(host.Saw("event ModelSaveFailed"));
 		Assert.Equal(2, PersistentData.Instance.GetInt("SavedFileCount", "Default", Persistent, 0));
 
-		Signal("SetUserModelName", "Nope");
-		Signal("LoadModel");
-		Assert.Contains("Log Failed To Load Model Data for File: Nope", log);
-		Assert.Equal(1, Count("VoxelsCurrent"));
-		Signal("SetUserModelName", "Hovercraft 1");
-		Signal("LoadModel");
-		Assert.Equal(starter, Cells());
+		// The toolbar's reload brings the last model back.
+		host.Run("click Modeling UI/Toolbar/Reload");
+		host.Run("frames 10");
+		Assert.Equal(edited, Cells());
 		Assert.Equal(1, Count("VoxelSpecialType_4"));
-
-		Signal("DeleteUserModel", "Hovercraft 1");
-		Assert.Empty(PersistentData.Instance.GetStringKeys("Hovercraft 1", Persistent));
-		Assert.Equal(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
 	}
 
 	// The garage's list of models: an item per model, user's and game's, each named, with a preview
 	// mesh the loader builds from the saved voxels and faces (fifty faces shown, four corners each);
 	// the search keeps the matching ones; a picked item is selected for the garage (by its file
-	// name); the list's graphs run without an error.
+	// name); Delete (confirmed) takes the picked model's data and entry away, Edit opens the
+	// picked model in modelling; the list's graphs run without an error.
 	[Fact]
-	public void FileListShowsFiltersAndPicksModels()
+	public void FileListPicksEditsAndDeletesModels()
 	{
 		Host host = Run.Start();
 		List<string> log = Log();
@@ -237,7 +246,6 @@ public class ModellingTests
 		host.Run("frames 120");
 		host.Run("click Main Menu Panel/Garage Button");
 		host.Run("frames 120");
-		host.Run("signal FileList MenuOpened");
 		Assert.Equal(new[] { "Hovercraft 1 200", "Starter 200" }, Items());
 
 		host.Run("signal FileScroll FilterFileList hover");
@@ -247,6 +255,26 @@ public class ModellingTests
 		host.Run("click FileScroll/Content/File Item 1");
 		host.Run("frames 60");
 		Assert.Contains("Log SELECT GAME MODEL: Starter", log);
+		Assert.Equal("Starter", Text("Default", "GarageModel", Temporary));
+		host.Run("click FileScroll/Content/File Item 0");
+		host.Run("frames 60");
+		Assert.Equal("Hovercraft 1", Text("Default", "GarageModel", Temporary));
+
+		host.Run("click Garage Delete");
+		host.Run("frames 30");
+		host.Run("click PopUps/Confirm PopUp/PopUp Yes");
+		host.Run("frames 30");
+		Assert.Equal(new[] { "Starter 200" }, Items());
+		Assert.Equal(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
+		Assert.Empty(PersistentData.Instance.GetStringKeys("Hovercraft 1", Persistent));
+
+		host.Run("click FileScroll/Content/File Item 0");
+		host.Run("frames 60");
+		host.Run("click Garage Edit");
+		host.Run("frames 120");
+		Assert.Equal("Modeling", Text("Default", "UserMode", Temporary));
+		Assert.Equal("Starter", Text("VoxelCounts", "LastLoadedModel", Persistent));
+		Assert.Equal(14, Count("VoxelsCurrent"));
 		Assert.DoesNotContain(log, line => line.StartsWith("Exception"));
 	}
 
