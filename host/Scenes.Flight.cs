@@ -163,6 +163,7 @@ public static partial class Scenes
 	static void BeautyRoll(MainMenuScene s)
 	{
 		GameObject roll = Node("Beauty Roll", s.GameplayRoot);
+		roll.transform.localPosition = Start;
 		GameObject[] paths = new GameObject[3];
 		for (int i = 0; i < paths.Length; i++)
 		{
@@ -185,6 +186,7 @@ public static partial class Scenes
 		control.Hovercraft = s.Hovercraft;
 		// The craft's start: where it stands in the scene.
 		control.StartPositionCenter = Node("Start Position Center", s.GameplayRoot);
+		control.StartPositionCenter.transform.localPosition = Start;
 		control.CameraTransitionRig = s.CameraTransition;
 		control.FadePlane = fade;
 		control.GameplayEventRoot = s.GameplayRoot;
