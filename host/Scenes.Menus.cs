@@ -35,10 +35,11 @@ public static partial class Scenes
 		core.ModelingInterface = s.ModelingUI;
 		core.ModelingInterfaceRoot = s.ModelingUI;
 		core.GarageInterface = s.GarageMenu;
-		// Leaving gameplay puts the track away; the craft stays on: disabled, it would reset and wait
-		// for a model load that the return with an unchanged model doesn't make (VoxelManagementIO's
-		// WouldReloadModel answers false).
-		core.GameplayOnDisableGroup = s.TrackManager;
+		// Leaving gameplay puts the environment settings away; the craft and its track stay on:
+		// disabled, the craft would reset and wait for a model load that a return with an unchanged
+		// model doesn't make (VoxelManagementIO's WouldReloadModel answers false), and off its track
+		// it would sink.
+		core.GameplayOnDisableGroup = s.EnvironmentSettings;
 		core.ModelingOnDisableGroup = s.ModelingRoot;
 		core.CameraTransition = s.CameraTransition;
 		core.CameraRollover = rollover;

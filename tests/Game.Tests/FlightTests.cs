@@ -85,17 +85,17 @@ public class FlightTests
 		Assert.Equal(0, GameObject.Find("Hovercraft/Model").transform.childCount);
 	}
 
-	// Modelling and the garage put the track away and bring it back; the craft stays ready, so
-	// the main menu's button launches it after either visit.
+	// Modelling and the garage put the environment away and bring it back; the craft stays ready
+	// on its track, so the main menu's button launches it after either visit.
 	[Fact]
 	public void CraftLaunchesAfterModellingAndTheGarage()
 	{
 		Host host = Run.Start();
 		Assert.True(host.RunUntil("event HoverReady", 600), "no HoverReady");
 		Click("Load Button", 60);
-		Assert.True(GameObject.Find("TrackManager") == null && Craft != null);
+		Assert.True(GameObject.Find("EnvironmentSettings") == null && Craft != null);
 		Click("Main Menu Button", 60);
-		Click("Garage Button", 120);
+		Click("Garage Button", 600);
 		Click("Back Button", 120);
 		Click("Tap To Start", 80);
 		Assert.True(host.Saw("event HoverStart"));

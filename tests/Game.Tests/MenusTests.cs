@@ -42,10 +42,10 @@ public class MenusTests
 		Click("Load Button", 120);
 		Assert.Equal("Modeling", UserMode());
 		Assert.True(Shown("Modeling Camera") && Shown("Modeling UI") && Shown("Modeling Root"));
-		Assert.False(Shown("Gameplay Camera") || Shown("Main Menu Panel") || Shown("TrackManager"));
+		Assert.False(Shown("Gameplay Camera") || Shown("Main Menu Panel") || Shown("EnvironmentSettings"));
 		Click("Main Menu Button", 120);
 		Assert.Equal("Gameplay", UserMode());
-		Assert.True(Shown("Gameplay Camera") && Shown("Tap To Start") && Shown("TrackManager") && Shown("Buttons Left"));
+		Assert.True(Shown("Gameplay Camera") && Shown("Tap To Start") && Shown("EnvironmentSettings") && Shown("Buttons Left"));
 		Assert.False(Shown("Modeling Camera") || Shown("Modeling UI") || Shown("Modeling Root"));
 		Click("Garage Button", 120);
 		Assert.Equal("Garage", UserMode());
