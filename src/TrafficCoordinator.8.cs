@@ -318,12 +318,14 @@ void Relay_True_98 ()
         logic_uScriptAct_SetBool_uScriptAct_SetBool_98.True( out logic_uScriptAct_SetBool_Target_98 );
         local_UpdateSpawning_System_Boolean = logic_uScriptAct_SetBool_Target_98;
          // SetTrue and SetFalse are read after the set, so the same wiring serves Relay_True_98
-         // and Relay_False_98. Setting true starts 57 and 330. Setting false runs 19 and stops 57.
+         // and Relay_False_98. Setting true starts 57, takes the start time (236, the replay's too)
+         // and runs 330. Setting false runs 19 and stops 57.
          bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_98.SetTrue;
          bool test_1 =  logic_uScriptAct_SetBool_uScriptAct_SetBool_98.SetFalse;
          if ( test_0 == true )
          {
             Relay_In_57();
+            Relay_In_236();
             Relay_In_330();
          }
         if ( test_1 == true )
@@ -342,6 +344,7 @@ void Relay_False_98 ()
          if ( test_0 == true )
          {
             Relay_In_57();
+            Relay_In_236();
             Relay_In_330();
          }
         if ( test_1 == true )

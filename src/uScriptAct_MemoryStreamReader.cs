@@ -3,7 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// Reads values back from a byte stream written by uScriptAct_MemoryStreamWriter, in the order
-/// they were written. Each output keeps the last value of its type that was read.
+/// they were written. Each output keeps the last value of its type that was read; Can Read fires
+/// when a read took a value and more is left, End Of Stream once nothing is left.
 /// </summary>
 [NodeCopyright("Copyright 2014 by OblaDor LLC")]
 [NodeToolTipAttribute("Reads values from a byte stream. End Of Stream fires once the last value has been read.")]
@@ -15,6 +16,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 	private MemoryStream stream;
 	private BinaryReader reader;
 	private bool endOfStream;
+	private bool valueRead;
 
 	private int lastByte;
 	private int lastInt;
@@ -25,7 +27,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 	public bool Out { get { return true; } }
 
 	[FriendlyName("Can Read")]
-	public bool CanRead { get { return !endOfStream; } }
+	public bool CanRead { get { return valueRead && !endOfStream; } }
 
 	[FriendlyName("End Of Stream")]
 	public bool EndOfStream { get { return endOfStream; } }
@@ -39,7 +41,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 		[FriendlyName("Vector3", "The last Vector3 value read.")] out Vector3 vectorData,
 		[FriendlyName("Color", "The last Color value read.")] out Color colorData)
 	{
-		if (Open(streamData, 1))
+		if (valueRead = Open(streamData, 1))
 		{
 			lastByte = reader.ReadByte();
 		}
@@ -55,7 +57,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 		[FriendlyName("Vector3", "The last Vector3 value read.")] out Vector3 vectorData,
 		[FriendlyName("Color", "The last Color value read.")] out Color colorData)
 	{
-		if (Open(streamData, 4))
+		if (valueRead = Open(streamData, 4))
 		{
 			lastInt = reader.ReadInt32();
 		}
@@ -71,7 +73,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 		[FriendlyName("Vector3", "The last Vector3 value read.")] out Vector3 vectorData,
 		[FriendlyName("Color", "The last Color value read.")] out Color colorData)
 	{
-		if (Open(streamData, 4))
+		if (valueRead = Open(streamData, 4))
 		{
 			lastFloat = reader.ReadSingle();
 		}
@@ -87,7 +89,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 		[FriendlyName("Vector3", "The last Vector3 value read.")] out Vector3 vectorData,
 		[FriendlyName("Color", "The last Color value read.")] out Color colorData)
 	{
-		if (Open(streamData, 12))
+		if (valueRead = Open(streamData, 12))
 		{
 			lastVector = new Vector3(reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle());
 		}
@@ -103,7 +105,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 		[FriendlyName("Vector3", "The last Vector3 value read.")] out Vector3 vectorData,
 		[FriendlyName("Color", "The last Color value read.")] out Color colorData)
 	{
-		if (Open(streamData, 16))
+		if (valueRead = Open(streamData, 16))
 		{
 			lastColor = new Color(reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle());
 		}
@@ -111,7 +113,8 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 	}
 
 	/// <summary>
-	/// Starts reading the data again from its beginning.
+	/// Starts reading the data again from its beginning: nothing is read yet, so the outputs are
+	/// cleared and only End Of Stream (empty data) can fire.
 	/// </summary>
 	[FriendlyName("Reset")]
 	public void ResetRead(
@@ -124,6 +127,11 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 	{
 		Open(streamData, 0);
 		stream.Position = 0;
+		valueRead = false;
+		lastByte = lastInt = 0;
+		lastFloat = 0f;
+		lastVector = Vector3.zero;
+		lastColor = default(Color);
 		Result(out byteData, out intData, out floatData, out vectorData, out colorData);
 	}
 
