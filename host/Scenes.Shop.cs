@@ -195,15 +195,9 @@ public static partial class Scenes
 		// The garage's preview of the picked model's slots: each item shows its slot's weapon and,
 		// when the model is bought or picked ("AddWeapons"), sees that the player holds its weapon.
 		GarageMenu_Component garageMenu = s.GarageMenu.GetComponent<GarageMenu_Component>();
-		// It has its own loadout manager: a manager loading a second time adds a stale byte to one
-		// of its lists (the reader's reset passes its last value on), so each loads once a pick.
-		GameObject previewManager = Node("Garage Preview WeaponLoadout", s.GarageUI);
-		WeaponLoadout_Component previewLoadout = previewManager.AddComponent<WeaponLoadout_Component>();
-		previewLoadout.ManipulationSignalRoot = previewManager;
-		previewLoadout.ModelDataCollection = "GameplayCounts";
-		garageMenu.WeaponLoadoutManager = previewManager;
+		garageMenu.WeaponLoadoutManager = manager;
 		GameObject preview = Node("Loadout Preview", garageMenu.WeaponGroup);
-		preview.AddComponent<LoadoutPreview_Component>().WeaponLoadoutManager = previewManager;
+		preview.AddComponent<LoadoutPreview_Component>().WeaponLoadoutManager = manager;
 		Menus.Listen<PersistentDataListenerString>(preview, "GarageModel", "Default", PersistentData.DataType.Temporary);
 		for (int i = 0; i < 2; i++)
 		{
@@ -214,7 +208,7 @@ public static partial class Scenes
 			item.Icon = Node("Preview Slot" + i + " Icon", slot);
 			item.Icon.AddComponent<UISprite>();
 			item.GarageMenu = s.GarageMenu;
-			item.WeaponLoadoutManager = previewManager;
+			item.WeaponLoadoutManager = manager;
 			item.WeaponSpriteNames = new[] { "weapon0", "weapon1", "weapon2", "weapon3" };
 			item.DefaultWepSprite = "weapon0";
 			item.OnColor = Color.white;
@@ -374,7 +368,8 @@ public static partial class Scenes
 			variant.IsWeaponVariant = true;
 			variant.VariantBaseWeapon = "WeaponType" + n;
 			Prize(models, rarities[r] + " model", "Racer", "PurchasedModels", 1).IsVariant = true;
-			Prize(powerups, rarities[r] + " shield", "Shield", "PowerupInventory", n).IsPowerup = true;
+			// The powerup of this rarity, under the key the powerup menu selects.
+			Prize(powerups, rarities[r] + " " + WeaponsPart.PowerupCategories[r].ToLowerInvariant(), WeaponsPart.PowerupKeys[r], "PowerupInventory", n).IsPowerup = true;
 			categories.Cat1 = coins; categories.Cat1Percent = 30;
 			categories.Cat2 = blueprints; categories.Cat2Percent = 15;
 			categories.Cat3 = upgrades; categories.Cat3Percent = 20;
@@ -500,7 +495,7 @@ public static partial class Scenes
 		bank.TimeKey = "FreeGiftTime";
 		bank.TimeKeyFull = "FreeGiftTimeFull";
 
-		GameObject manager = s.GarageUI.transform.Find("Garage Preview WeaponLoadout").gameObject;
+		GameObject manager = s.GarageUI.transform.Find("Garage WeaponLoadout").gameObject;
 		Transform garageButton = menu.transform.Find("Garage Button");
 		if (garageButton != null)
 		{
