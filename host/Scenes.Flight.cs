@@ -6,6 +6,8 @@ public static partial class Scenes
 {
 	// The layer of the track's surfaces (the platform the hover nodes cast onto).
 	public const int TrackLayer = 8;
+	// The coins' layer.
+	public const int CoinLayer = 14;
 	const float SegmentLength = 100f, TrackWidth = 20f;
 	const int SegmentCount = 8;
 
@@ -139,6 +141,29 @@ public static partial class Scenes
 		spawner.SpawnIntervalMin = 1f;
 		spawner.SpawnIntervalMax = 3f;
 
+		// Coins: pickups the coordinator spawns along the track from their own pool, the way it
+		// spawns the cars. A coin sends its event to its parents, and the score system hears it on its own object:
+		// the pool stands under it.
+		GameObject coins = Node("Coin Spawner", s.ScoreSystem);
+		coins.transform.position = s.TrafficSpawner.transform.position;
+		TrafficObjectSpawner_Component coinSpawner = coins.AddComponent<TrafficObjectSpawner_Component>();
+		coinSpawner.ObjectPrefab = CoinPrefab(craft);
+		coinSpawner.TrafficCoordinator = s.Traffic;
+		coinSpawner.ObjectPoolRoot = coins;
+		coinSpawner.Owner = s.Traffic;
+		coinSpawner.SpawnEventListener = s.GameplayRoot;
+		coinSpawner.TrackManager = s.TrackManager;
+		coinSpawner.LaneOffset = spawner.LaneOffset;
+		coinSpawner.SpawnOffsetMin = 100f;
+		coinSpawner.SpawnOffsetMax = 200f;
+		coinSpawner.ObjectPoolSize = 8;
+		coinSpawner.SpawnIntervalInitial = 1f;
+		coinSpawner.SpawnIntervalMin = 0.5f;
+		coinSpawner.SpawnIntervalMax = 1.5f;
+		traffic.Pools = new[] { s.TrafficSpawner, coins };
+		// Coins meet only the craft's collision groups: the cars, shots and debris pass through them.
+		foreach (int layer in new[] { 0, 10, 12, 13 }) Physics.IgnoreLayerCollision(CoinLayer, layer);
+
 		// TrafficManager is the older all-in-one traffic graph that the coordinator and its spawner
 		// pools replaced (it lost its declarations; the scene's load answers through the coordinator).
 		// Only one may answer "LoadTraffic", which is sent to the gameplay root's children, so it
@@ -147,6 +172,37 @@ public static partial class Scenes
 		TrafficManager_Component manager = legacy.AddComponent<TrafficManager_Component>();
 		manager.Hovercraft = craft;
 		manager.TrackEventListener = s.TrackManager;
+	}
+
+	// A coin: placed on its lane and left standing there (a mover with no speed); its trigger raises
+	// "CoinCollected" to its parents, and while the coin magnet is on (Default/PUCoinMagnetAttract)
+	// it flies to the attractor, the craft, which its config hands it as it first starts.
+	static GameObject CoinPrefab(GameObject craft)
+	{
+		return Player.Prefab("Coin", go =>
+		{
+			go.layer = CoinLayer;
+			TrafficCarMover mover = go.AddComponent<TrafficCarMover>();
+			mover.SpeedMin = mover.SpeedMax = 0f;
+			GameObject trigger = Node("Trigger", go), visuals = Node("Visuals", go);
+			trigger.layer = CoinLayer;
+			BoxCollider box = trigger.AddComponent<BoxCollider>();
+			box.isTrigger = true;
+			box.center = new Vector3(0f, 1f, 0f);
+			box.size = new Vector3(2f, 2f, 2f);
+			visuals.AddComponent<MeshRenderer>();
+			Menus.Listen<PersistentDataListenerBool>(go, "PUCoinMagnetAttract", "Default", PersistentData.DataType.Temporary);
+			GameplayObject_Component coin = go.AddComponent<GameplayObject_Component>();
+			coin.Trigger = trigger;
+			coin.Visuals = visuals;
+			coin.SendEvent = "CoinCollected";
+			coin.AttractKey = "PUCoinMagnetAttract";
+			coin.AttractActiveListener = go;
+			coin.AttractObject = go;
+			coin.AttractPosInterp = Curve(0f, 0f, 1f, 1f);
+			coin.AttractPosInterpDuration = 0.5f;
+			go.AddComponent<GameplayObjectAttractorConfig_Component>().AttractorObject = craft;
+		});
 	}
 
 	static AnimationCurve Curve(float t0, float v0, float t1, float v1)

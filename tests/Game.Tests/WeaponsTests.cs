@@ -157,10 +157,45 @@ public class WeaponsTests
 		Assert.Single(host.Trace.FindAll(l => l == "signal PowerupOn -> Gameplay HUD"));
 	}
 
-	// Takedowns and their multiplier, coins and distance add up in the run; at its end the last score,
-	// the high score (the larger of the old and the new), sessions and coins are written,
-	// the summary opens and continuing to the main menu saves them. A game over with no run started
-	// counts nothing.
+	// While the coin magnet (its powerup spent at the start) is on, coins spawned off the craft's
+	// lane fly to it and are collected; once it is off they stay in their lanes.
+	[Fact]
+	public void TheCoinMagnetPullsTheCoinsInWhileItIsOn()
+	{
+		Host host = Run.Start();
+		Data.SetInt("CoinMagnetLegendary", "PowerupInventory", PersistentData.DataType.Persistent, 1);
+		host.Run("signal PowerupMenu MenuOpen");
+		host.Run("signal PowerupCoinMagnetLegendary Select");
+		host.Run("signal PowerupMenu MenuClose");
+		Launch(host);
+		Transform craft = GameObject.Find("Hovercraft").transform;
+		GameplayObject_Component[] coins = GameObject.Find("Coin Spawner").GetComponentsInChildren<GameplayObject_Component>(true);
+		// Each active coin's lateral place as it appeared; for each off-lane coin collected, whether
+		// the magnet was on.
+		var spawnedAt = new Dictionary<GameObject, float>();
+		var offLane = new List<bool>();
+		GameObject.Find("ScoreSystem").GetComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) =>
+		{
+			if (e.EventName == "CoinCollected" && Mathf.Abs(spawnedAt[e.Sender] - craft.position.x) > 2f)
+				offLane.Add(Data.GetBool("PUCoinMagnetAttract", "Default", PersistentData.DataType.Temporary, false));
+		};
+		for (int i = 0; i < 900; i++)
+		{
+			Player.Frame();
+			foreach (GameplayObject_Component coin in coins)
+				if (!coin.gameObject.activeInHierarchy) spawnedAt.Remove(coin.gameObject);
+				else if (!spawnedAt.ContainsKey(coin.gameObject)) spawnedAt[coin.gameObject] = coin.transform.position.x;
+		}
+		Assert.True(host.Saw("signal PowerupOff -> Gameplay HUD"));
+		Assert.Contains(true, offLane);
+		Assert.DoesNotContain(false, offLane);
+	}
+
+	// Takedowns and their multiplier, coins and distance add up in the run: the coins spawned along
+	// the track are collected by flying through them, each counted twice with the coin doubler. At
+	// its end the last score, the high score (the larger of the old and the new), sessions and coins
+	// are written, the summary opens and continuing to the main menu saves them. A game over with no
+	// run started counts nothing.
 	[Fact]
 	public void RunIsScoredAtGameOverAndSavedOnContinue()
 	{
@@ -168,11 +203,25 @@ public class WeaponsTests
 		host.Run("event GameOver");
 		Assert.Equal(0, Int("Default", "Sessions"));
 		Data.SetFloat("HighScore", "Default", PersistentData.DataType.Persistent, 100000f);
+		Data.SetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, true);
+		int coins = 0;
+		GameObject.Find("ScoreSystem").GetComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => { if (e.EventName == "CoinCollected") coins++; };
 		Launch(host);
 		host.Run("event TrafficObjectHit");
 		host.Run("event MultiUp");
 		host.Run("event TrafficObjectHit");
-		host.Run("event CoinCollected");
+		// The player steers into the lane of the next coin ahead until one is collected.
+		Transform craft = GameObject.Find("Hovercraft").transform;
+		GameplayObject_Component[] pool = GameObject.Find("Coin Spawner").GetComponentsInChildren<GameplayObject_Component>(true);
+		for (int i = 0; i < 900 && coins == 0; i++)
+		{
+			GameplayObject_Component next = null;
+			foreach (GameplayObject_Component coin in pool)
+				if (coin.gameObject.activeInHierarchy && coin.transform.position.z > craft.position.z && (next == null || coin.transform.position.z < next.transform.position.z)) next = coin;
+			Player.SetAxis("Horizontal", next == null ? 0f : Mathf.Clamp(next.transform.position.x - craft.position.x, -1f, 1f));
+			Player.Frame();
+		}
+		Assert.True(coins > 0);
 		SteerOff(host);
 		Assert.True(host.Saw("signal MenuOpened -> GameSummary"));
 		float score = Float("LastScore");
@@ -180,7 +229,7 @@ public class WeaponsTests
 		Assert.Equal(100000f, Float("HighScore"));
 		Assert.Equal(score, Data.GetFloat("TotalScore", "Default", PersistentData.DataType.Temporary, 0f));
 		Assert.Equal(1, Int("Default", "Sessions"));
-		Assert.True(Int("Default", "Coins") >= 1, "coins " + Int("Default", "Coins"));
+		Assert.Equal(2 * coins, Int("Default", "Coins"));
 		Continue(host);
 		Assert.Contains("LastScore=" + score, Saved("Default_Float.data"));
 	}
