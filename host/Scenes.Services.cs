@@ -47,8 +47,8 @@ public static partial class Scenes
 		}
 
 		// The ads manager graph on the shared AdsManager (with the input blocker it raises while an
-		// ad shows), the signal graph that runs the static pickers when the hovercraft is ready,
-		// and the overrides of the Ads priorities.
+		// ad shows), the signal graphs that run the static pickers when the hovercraft is ready and
+		// when the summary closes, and the overrides of the Ads priorities.
 		public static void Ads(MainMenuScene s)
 		{
 			GameObject blocker = Node("InputBlocker", s.MainMenuUI);
@@ -58,6 +58,8 @@ public static partial class Scenes
 			MainMenuAdSignal_Component signal = Node("MainMenuAdSignal", s.AdsManager).AddComponent<MainMenuAdSignal_Component>();
 			signal.AdsManager = s.AdsManager;
 			signal.GameplayEventRoot = s.GameplayRoot;
+			// The summary's interstitial is asked for as the summary menu closes.
+			s.GameSummary.AddComponent<GameSummaryAdSignal_Component>().AdsManager = s.AdsManager;
 			// The AdMob and Audience Network managers are found by name (the others make themselves).
 			Node("GoogleMobileAdsManager", null).AddComponent<GoogleMobileAdsManager>();
 			Node("AudienceNetworkAdsManager", null).AddComponent<AudienceNetworkAdsManager>();
