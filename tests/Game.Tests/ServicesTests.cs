@@ -95,6 +95,7 @@ public class ServicesTests
 	// The first HoverReady asks for the LoadComplete interstitial, later ones for the MainMenu one:
 	// the static picker tries P1..P4 and the fallback in order, none fills, and the ads manager is
 	// told "<none>" and goes on with no ad shown. With fewer sessions than GiftIndexStill no ad is asked.
+	// The summary's closing asks for the GameSummary one.
 	[Fact]
 	public void AdPickersTryEveryNetworkInPriorityOrderAndTheGameGoesOnWithNoAd()
 	{
@@ -120,6 +121,15 @@ public class ServicesTests
 		PersistentData.Instance.SetInt("GiftIndexStill", "Default", Temporary, 3);
 		host.Run("event HoverReady");
 		Assert.DoesNotContain("Static Ad Priority None Available For: MainMenu", log);
+
+		// The summary's closing asks the picker for the GameSummary interstitial, none fills, and
+		// the ads manager is told "<none>"; the game goes back to the main menu.
+		host.Run("signal GameSummary MenuOpen");
+		int ready = host.Trace.FindAll(l => l == "event HoverReady").Count;
+		Click("Summary Continue", 120);
+		Assert.Contains("Static Ad Priority None Available For: GameSummary", log);
+		Assert.Contains("Ads Manager Static - Game Summary Done: <none>", log);
+		Assert.True(host.Trace.FindAll(l => l == "event HoverReady").Count > ready);
 	}
 	// In a run an impact over the threshold takes the crash shot (a weaker one is ignored); at game
 	// over the shot is saved as a PNG; the summary shows it and its share button hands the share
@@ -229,44 +239,68 @@ public class ServicesTests
 		Assert.Empty(Prime31.EtceteraAndroid.scheduledNotifications);
 	}
 
-	// A run (steered right off the track) leaves its input, physics, node and traffic recordings in
-	// LastSessionRecording (the input one: key 2 pressed, at its run time); Everyplay is unsupported,
-	// so ReplayRecording is off. Handed back with "SetGhostDataCollection", the next run replays
-	// them: the traffic spawns as recorded and the craft is pushed right at the recorded time.
+	// The spawns of a run, seen from the pools: (pool index, run time, lane place) as each car or
+	// coin appears; with the craft's lateral place each frame.
+	static System.Collections.Generic.List<float[]> Fly(Host host, int straightFrames, System.Collections.Generic.List<float> craftX)
+	{
+		Transform[] pools = { GameObject.Find("Traffic Spawner").transform, GameObject.Find("Coin Spawner").transform };
+		var spawns = new System.Collections.Generic.List<float[]>();
+		var active = new System.Collections.Generic.HashSet<Transform>();
+		Transform craft = GameObject.Find("Hovercraft").transform;
+		if (host.Trace.LastIndexOf("event HoverReady") <= host.Trace.LastIndexOf("event HoverStart")) Assert.True(host.RunUntil("event HoverReady", 900));
+		Click("Tap To Start", 1);
+		float start = Time.time;
+		foreach (Transform pool in pools) foreach (Transform o in pool) if (o.gameObject.activeSelf) active.Add(o);
+		for (int i = 0; i < 2400 && !host.Trace.GetRange(host.Trace.LastIndexOf("event HoverStart"), host.Trace.Count - host.Trace.LastIndexOf("event HoverStart")).Contains("event GameOver"); i++)
+		{
+			if (i == straightFrames) Player.SetAxis("Horizontal", 1f);
+			Player.Frame();
+			craftX.Add(craft.position.x);
+			for (int p = 0; p < pools.Length; p++)
+				foreach (Transform o in pools[p])
+					if (!o.gameObject.activeSelf) active.Remove(o);
+					else if (active.Add(o)) spawns.Add(new[] { p, Time.time - start, o.position.x });
+		}
+		Player.SetAxis("Horizontal", 0f);
+		Player.Frames(120);
+		return spawns;
+	}
+
+	// A run leaves its input, physics, node and traffic recordings in LastSessionRecording (the
+	// input one: key 2 pressed at its run time); Everyplay is unsupported, so ReplayRecording is off.
+	// Handed back with "SetGhostDataCollection", the next run of the same start replays them: the
+	// cars and coins appear at their recorded times and places, and the craft is pushed right at
+	// the recorded time.
 	[Fact]
 	public void ARunsRecordingsArePlayedBackAsTheGhost()
 	{
 		Host host = Run.Start();
 		PersistentData data = PersistentData.Instance;
 		Assert.False(data.GetBool("ReplayRecording", "Default", Persistent, true));
-		Assert.True(host.RunUntil("event HoverReady", 600));
-		Click("Tap To Start", 80);
-		Click("Tutorial Close", 10);
-		Player.SetAxis("Horizontal", 1f);
-		Assert.True(host.RunUntil("event GameOver", 1500));
-		Player.SetAxis("Horizontal", 0f);
+		data.SetBool("TutorialShown", "Default", Persistent, true);
+		var craftX = new System.Collections.Generic.List<float>();
+		var live = Fly(host, 300, craftX);
 		string[] keys = { "InputRecording", "PhysicsRecording", "NodeRecording", "TrafficRecording" };
-		string[] recorded = System.Array.ConvertAll(keys, key => data.GetString(key, "LastSessionRecording", Temporary, ""));
-		byte[] input = System.Convert.FromBase64String(recorded[0]);
+		foreach (string key in keys) Assert.NotEqual("", data.GetString(key, "LastSessionRecording", Temporary, ""));
+		byte[] input = System.Convert.FromBase64String(data.GetString("InputRecording", "LastSessionRecording", Temporary, ""));
 		Assert.Equal(new byte[] { 2, 1 }, new[] { input[0], input[1] });
-		Assert.InRange(System.BitConverter.ToSingle(input, 2), 2f, 4f);
-		Assert.DoesNotContain("", recorded);
+		float steer = System.BitConverter.ToSingle(input, 2);
+		byte[] traffic = System.Convert.FromBase64String(data.GetString("TrafficRecording", "LastSessionRecording", Temporary, ""));
+		Assert.Equal(live.Count * 5, traffic.Length);
 
-		host = Run.Start();
-		System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
-		Application.logMessageReceived += (text, stack, type) => log.Add(text);
-		Assert.True(host.RunUntil("event HoverReady", 600));
-		for (int i = 0; i < keys.Length; i++) PersistentData.Instance.SetString(keys[i], "LastSessionRecording", Temporary, recorded[i]);
+		Click("Summary Continue", 120);
 		host.Run("signal Hovercraft SetGhostDataCollection LastSessionRecording");
 		host.Run("signal Traffic SetGhostDataCollection LastSessionRecording");
-		Click("Tap To Start", 80);
-		Click("Tutorial Close", 10);
-		GameObject craft = GameObject.Find("Hovercraft");
-		Assert.Equal(0f, craft.transform.position.x, 2);
-		Player.Frames(60);
-		Assert.True(craft.transform.position.x > 0.1f);
-		string end = "Traffic Manager - End of Traffic recording. Switching to standard spawning.";
-		for (int i = 0; i < 600 && !log.Contains(end); i++) Player.Frame();
-		Assert.Contains(end, log);
+		var ghostX = new System.Collections.Generic.List<float>();
+		var ghost = Fly(host, 2400, ghostX);
+		// Each recorded car (pool 0) appears again at its recorded run time.
+		for (int i = 0; i < traffic.Length; i += 5)
+		{
+			float at = System.BitConverter.ToSingle(traffic, i + 1);
+			if (traffic[i] == 0) Assert.Contains(ghost, sp => sp[0] == 0 && Mathf.Abs(sp[1] - at) < 0.05f);
+		}
+		// The recorded press pushes the craft right at its time, and nothing moves it before.
+		int pushed = ghostX.FindIndex(x => x > 0.1f);
+		Assert.InRange((pushed + 1) * Time.deltaTime, steer - 0.05f, steer + 0.1f);
 	}
 }
