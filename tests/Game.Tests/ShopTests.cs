@@ -174,7 +174,8 @@ public class ShopTests
 
 	// Pick a slot, a weapon type and a variant the player owns (one they lack cannot be picked),
 	// confirm: the model's slot -> weapon map is saved, and after a restart the slots give back
-	// the same weapons.
+	// the same weapons (the garage's one loadout manager loads the map for the pick and again for
+	// the loadout menu).
 	[Fact]
 	public void LoadoutSavesTheSlotWeaponMapAndTheNextStartLoadsIt()
 	{
@@ -262,6 +263,32 @@ public class ShopTests
 		Assert.Equal(4, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
 		Assert.Equal(coins, Int("Default", "Coins"));
 		Assert.True(Data.GetLong("FreeGiftTimeFull", "Default", PersistentData.DataType.Persistent, 0) != 0);
+	}
+
+	// A powerup won from the packs is one the powerup menu can select.
+	[Fact]
+	public void PrizePacksAwardPowerupsThePowerupMenuSelects()
+	{
+		Host host = global::Run.Start();
+		Run(host, "click Prize Shop Button", "signal MenuOpened -> Prize Shop");
+		string won = null;
+		for (int pack = 0; pack < 30 && won == null; pack++)
+		{
+			SetInt("Default", "Coins", 1000);
+			Run(host, "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
+			Player.Frames(30);
+			foreach (string card in new[] { "Prize2Closed", "Prize3Closed" })
+			{
+				host.Run("click " + card);
+				Player.Frames(30);
+			}
+			foreach (string k in Data.GetIntKeys("PowerupInventory", PersistentData.DataType.Persistent)) won = k;
+			Run(host, "click Prize OK", "signal MenuOpened -> Prize Shop");
+		}
+		Assert.NotNull(won);
+		host.Run("signal PowerupMenu MenuOpen");
+		host.Run("signal Powerup" + won + " Select");
+		Assert.Equal(won, Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
 	}
 
 	// Each page opens (the app's address, then the web page) and rewards once; pressing again gives
