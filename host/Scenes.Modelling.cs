@@ -16,7 +16,10 @@ public static partial class Scenes
 		Modelling = s;
 		const string counts = "VoxelCounts";
 
-		// Both voxel managers save and load models; the modelling one is the one the player edits.
+		// Both voxel managers save and load models; the modelling one is the one the player edits. It
+		// stands beside the modelling root, not in it, so it keeps the model files (the garage's edit
+		// and delete) while the modelling mode is off.
+		s.ModelingVoxels.transform.SetParent(null, true);
 		VoxelManagementIO_Component io = s.ModelingVoxels.AddComponent<VoxelManagementIO_Component>();
 		io.VoxelManager = s.ModelingVoxels;
 		io.RecallListener = s.ModelingVoxels;
@@ -85,6 +88,8 @@ public static partial class Scenes
 		main.ExposedVariables.InsufficientVoxelPromptText1 = new[] { "modeling needs core", "modeling save" };
 		main.ExposedVariables.InsufficientVoxelPromptText2 = new[] { "modeling needs thruster", "modeling save" };
 		main.ExposedVariables.SaveChangesPromptText = new[] { "modeling save changes", "modeling save" };
+		// The toolbar's reload loads the last model again, whether or not it is the one shown.
+		main.ExposedVariables.ForceModelReload = true;
 		Menus.Listen<PersistentDataListenerBool>(s.ModelingUI, "ModelLoadInProgress", counts, PersistentData.DataType.Temporary, "ModelSaveInProgress");
 
 		// The toolbar: add and remove modes, save, save as, reload and clear (asks first).
@@ -150,17 +155,19 @@ public static partial class Scenes
 		Menus.Listen<PersistentDataListenerInt>(counter, "VoxelsCurrent", counts, PersistentData.DataType.Temporary);
 		GameObject name = ModellingParts.Widget<UILabel>("ModelName", s.ModelingUI);
 		name.AddComponent<BoxCollider>();
-		name.AddComponent<UIInput>();
+		name.AddComponent<UIInput>().label = name.GetComponent<UILabel>();
 		ModelNameDisplay_Component nameDisplay = name.AddComponent<ModelNameDisplay_Component>();
 		nameDisplay.TextInput = name;
 		nameDisplay.SelectionFocusTarget = name;
 
 		// The count of models in the main menu.
 		GameObject models = ModellingParts.Widget<UILabel>("ModelCount", s.MainMenuUI);
+		Menus.Listen<PersistentDataListenerInt>(models, "ModelsPurchased", "Default", PersistentData.DataType.Persistent);
 		models.AddComponent<ModelCounter_Component>().Label = models;
 
 		// The model file list, in the garage: an item per model (its name, date and a preview mesh the
-		// loader builds from the model's data), the search, and the pick.
+		// loader builds from the model's data), the search, and the pick. The list's graph sits on the
+		// garage, which its menu tells when it opens (MenuOpened); an item's pick goes up to it.
 		GameObject list = Node("FileList", s.GarageMenu);
 		GameObject scroll = Node("FileScroll", list);
 		scroll.AddComponent<UIPanel>().baseClipRegion = new Vector4(0f, 0f, 300f, 100f);
@@ -168,7 +175,7 @@ public static partial class Scenes
 		GameObject content = Node("Content", scroll);
 		content.AddComponent<UIWrapContent>();
 		content.AddComponent<UICenterOnChild>();
-		FileDialogListWrapping_Component files = list.AddComponent<FileDialogListWrapping_Component>();
+		FileDialogListWrapping_Component files = s.GarageMenu.AddComponent<FileDialogListWrapping_Component>();
 		files.ScrollView = scroll;
 		files.ContentRoot = content;
 		files.FileItemPrefab = ModellingParts.FileItem();
@@ -177,8 +184,33 @@ public static partial class Scenes
 		files.ItemPositionOffset = new Vector3(content.GetComponent<UIWrapContent>().itemSize, 0f, 0f);
 		VoxelMeshLoader_Component loader = list.AddComponent<VoxelMeshLoader_Component>();
 		loader.RequestEventListener = list;
+		ModelingSnapshots(s);
 		s.Host.TraceEvents(s.ModelingUI);
 		s.Host.TraceEvents(list);
+	}
+
+	// The modelling snapshot: its button (shown where the snapshot manager can share) opens a
+	// square mask over the screen, hides the modelling interface, grid and direction marker, and
+	// has the snapshot manager shoot and share the model; tapping the mask closes it.
+	static void ModelingSnapshots(MainMenuScene s)
+	{
+		GameObject owner = Node("Modeling Snapshots", s.ModelingUI);
+		ModelingSnapshots_Component snapshots = owner.AddComponent<ModelingSnapshots_Component>();
+		snapshots.ModelingRoot = s.ModelingUI;
+		snapshots.ModelingGrid = s.Grid;
+		snapshots.ModelingDirection = Node("Modeling Direction", s.ModelingRoot);
+		snapshots.ModelingDirection.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Transparent"));
+		// The spawn point's own intro and outro (groups 1 and 2).
+		snapshots.ModelingSpawnPoint = Node("Modeling Spawn Point", s.ModelingRoot);
+		for (int group = 1; group <= 2; group++) Tween(snapshots.ModelingSpawnPoint, group, false);
+		snapshots.SnapshotButton = ModellingParts.Button("Snapshot", s.ModelingUI, owner, "TakeSnapshot");
+		// The mask: opened by tween group 3, closed by group 4.
+		GameObject mask = ModellingParts.Button("Snapshot Mask", owner, owner, "DismissMask");
+		for (int group = 3; group <= 4; group++) Tween(mask, group, false);
+		mask.SetActive(false);
+		snapshots.TweenRoot = mask;
+		Later(() => snapshots.SnapshotManager = s.GameplayRoot.transform.Find("SnapshotManager").gameObject);
+		s.Host.TraceEvents(owner);
 	}
 
 	// The modelling part's small scene-making helpers.

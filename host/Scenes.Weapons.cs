@@ -29,6 +29,55 @@ public static partial class Scenes
 			Weapons(s);
 			Powerups(s);
 			Score(s);
+			LoadoutView(s);
+		}
+
+		// The garage loadout's view of the model: a camera that draws the model's preview mesh into
+		// the loadout panel's frame, a marker on each hard point (the picked slot's grows and
+		// pulses) and an arrow over the picked one. It sits in the loadout panel, whose slot buttons'
+		// events reach its children, and asks the garage's loadout manager for the points.
+		static void LoadoutView(MainMenuScene s)
+		{
+			Later(() =>
+			{
+				GameObject panel = s.GarageUI.transform.Find("Loadout Menu/Loadout Panel").gameObject;
+				GameObject view = Node("Loadout View", panel);
+				// The stage the camera looks at, away from the other worlds.
+				GameObject stage = Node("Loadout Stage", null);
+				stage.transform.position = new Vector3(0f, -2000f, 0f);
+				GameObject camera = Node("Loadout Camera", stage);
+				camera.AddComponent<Camera>();
+				GameObject model = Node("Loadout Model", stage);
+				model.transform.localPosition = new Vector3(0f, 0f, 8f);
+				model.AddComponent<MeshFilter>();
+				model.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Transparent/Diffuse"));
+				GameObject[] points = new GameObject[3];
+				for (int i = 0; i < points.Length; i++)
+				{
+					points[i] = Node("Loadout Hard Point" + i, model);
+					points[i].AddComponent<MeshFilter>();
+					points[i].AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Color"));
+					points[i].SetActive(false);
+				}
+				// The camera draws into the frame's corners as the UI camera sees them.
+				GameObject uiCamera = s.MainMenuUI.transform.Find("UI Camera").gameObject;
+				GameObject frame = Node("Loadout Frame", panel);
+				UIViewport viewport = camera.AddComponent<UIViewport>();
+				viewport.sourceCamera = uiCamera.GetComponent<Camera>();
+				viewport.topLeft = Node("Top Left", frame).transform;
+				viewport.topLeft.localPosition = new Vector3(-200f, 150f, 0f);
+				viewport.bottomRight = Node("Bottom Right", frame).transform;
+				viewport.bottomRight.localPosition = new Vector3(200f, -150f, 0f);
+				LoadoutCameraControl_Component control = view.AddComponent<LoadoutCameraControl_Component>();
+				control.MenuRoot = panel;
+				control.WeaponLoadoutManager = s.GarageUI.transform.Find("Garage WeaponLoadout").gameObject;
+				control.ModelMeshPreview = model;
+				control.HardPoints = points;
+				control.UICamera3D = camera;
+				control.UICamera2D = uiCamera;
+				control.SelectionArrow = Node("Loadout Arrow", panel);
+				control.SelectionArrow.AddComponent<UISprite>();
+			});
 		}
 
 		static void Weapons(MainMenuScene s)
@@ -188,7 +237,32 @@ public static partial class Scenes
 			}
 			system.WeaponStatusObjects = weapons;
 			system.WeaponStatusSprites = WeaponTypes;
+			StatusItems(s.GameplayHUD.transform.Find("Gameplay HUD Panel").gameObject);
 			s.Host.TraceEvents(status);
+		}
+
+		// The HUD's power core and thruster icons: as the HUD shows, the n-th shows if the craft has
+		// at least n of them (the status system's Default/InGamePowerCore and InGameThrusters); it
+		// blinks as one is lost. One core and four thrusters, the modelling limits.
+		static void StatusItems(GameObject hud)
+		{
+			GameObject status = Node("Status Items", hud);
+			string[] keys = { "InGamePowerCore", "InGameThrusters" };
+			int[] counts = { 1, 4 };
+			for (int k = 0; k < keys.Length; k++)
+				for (int i = 0; i < counts[k]; i++)
+				{
+					GameObject go = Node(keys[k] + (i + 1), status);
+					Menus.Listen<PersistentDataListenerInt>(go, keys[k], "Default", PersistentData.DataType.Temporary);
+					StatusItem_Component item = go.AddComponent<StatusItem_Component>();
+					item.StatusKey = keys[k];
+					item.MyNum = i + 1;
+					item.Visuals = Node("Visuals", go);
+					item.Icon = Node("Icon", item.Visuals);
+					item.Icon.AddComponent<UISprite>();
+					item.IconBackground = Node("Background", item.Visuals);
+					item.IconBackground.AddComponent<UISprite>();
+				}
 		}
 
 		// A projectile: flies forward (homing when homingRate > 0) and deals its damage on impact.
@@ -207,11 +281,25 @@ public static partial class Scenes
 				projectile.Lifetime = 3f;
 				projectile.HomingRate = homingRate;
 				projectile.MaxHomingRange = 200f;
+				ProjectileVisuals(go);
 				ImpactDamage_Component impact = go.AddComponent<ImpactDamage_Component>();
 				impact.DamageLayers = 1 << EnemyLayer;
 				impact.ImpactParticleEffects = new[] { impactEffect };
 				impact.ImpactParticlePoolSize = 4;
 			});
+		}
+
+		// A projectile's mesh, its material's colour and size looping while it flies (set going each
+		// time the pool hands it out).
+		static void ProjectileVisuals(GameObject projectile)
+		{
+			GameObject mesh = Node("Mesh", projectile);
+			mesh.AddComponent<MeshFilter>();
+			mesh.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Particles/Additive"));
+			ProjectileEffect_Component effect = projectile.AddComponent<ProjectileEffect_Component>();
+			effect.Mesh = mesh;
+			effect.LoopColorCurve = Curve(0f, 0f, 1f, 1f);
+			effect.LoopSizeCurve = Curve(0f, 0f, 1f, 1f);
 		}
 
 		static GameObject Effect(string name)
@@ -245,11 +333,15 @@ public static partial class Scenes
 			{
 				GameObject end = Node("BeamEnd", go);
 				GameObject beam = Node("Beam", go);
-				beam.AddComponent<LineRenderer>();
-				LaserEffect_Component effect = beam.AddComponent<LaserEffect_Component>();
-				effect.LineRenderer = beam;
-				effect.LocationStart = go;
-				effect.LocationEnd = end;
+				if (name == "pulselaser") PulseBolts(go, beam, end);
+				else
+				{
+					beam.AddComponent<LineRenderer>();
+					LaserEffect_Component effect = beam.AddComponent<LaserEffect_Component>();
+					effect.LineRenderer = beam;
+					effect.LocationStart = go;
+					effect.LocationEnd = end;
+				}
 				AttackDamageOverTime_Component attack = go.AddComponent<AttackDamageOverTime_Component>();
 				attack.WeaponCollection = "WeaponType" + type;
 				attack.DelayWarmUp = 0.5f;
@@ -262,6 +354,22 @@ public static partial class Scenes
 				attack.LineOfSightMask = 1 << EnemyLayer;
 				go.AddComponent<LookAtTarget_Component>().TargetingNode = go;
 			});
+		}
+
+		// The pulse laser fires bolts, not a beam: each shot sweeps a short bolt from the node to its
+		// target; the variant the node is given picks the bolt's material. The graph shows and hides
+		// its line, so the line is a child of the object that hears the node's signals.
+		static void PulseBolts(GameObject node, GameObject beam, GameObject end)
+		{
+			beam.AddComponent<AudioSource>();
+			LaserBoltEffect_Component bolts = beam.AddComponent<LaserBoltEffect_Component>();
+			bolts.LineRenderer = Node("Bolt", beam);
+			bolts.LineRenderer.AddComponent<LineRenderer>();
+			bolts.LocationStart = node;
+			bolts.LocationEnd = end;
+			bolts.WidthInterpCurve = Curve(0f, 0f, 1f, 1f);
+			bolts.Materials = new[] { new Material(Shader.Find("Particles/Additive")), new Material(Shader.Find("Particles/Additive")), new Material(Shader.Find("Particles/Additive")) };
+			bolts.SoundEffectAttack = new AudioClip { name = "PulseLaser" };
 		}
 
 		// A weapon system: pools its attack nodes and puts one on each hard point the loadout gives it.
