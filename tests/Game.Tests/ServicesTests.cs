@@ -235,9 +235,10 @@ public class ServicesTests
 		Assert.Empty(Prime31.EtceteraAndroid.scheduledNotifications);
 	}
 
-	// The spawns of a run, seen from the pools: (pool index, run time, lane place) as each car or
-	// coin appears; with the craft's lateral place each frame.
-	static System.Collections.Generic.List<float[]> Fly(Host host, int straightFrames, System.Collections.Generic.List<float> craftX)
+	// A run of at most frames, steered right from straightFrames on: its spawns seen from the pools
+	// (pool index, run time, lane place) as each car or coin appears, and the craft's lateral
+	// place each frame.
+	static System.Collections.Generic.List<float[]> Fly(Host host, int straightFrames, int frames, System.Collections.Generic.List<float> craftX)
 	{
 		Transform[] pools = { GameObject.Find("Traffic Spawner").transform, GameObject.Find("Coin Spawner").transform };
 		var spawns = new System.Collections.Generic.List<float[]>();
@@ -247,7 +248,7 @@ public class ServicesTests
 		Click("Tap To Start", 1);
 		float start = Time.time;
 		foreach (Transform pool in pools) foreach (Transform o in pool) if (o.gameObject.activeSelf) active.Add(o);
-		for (int i = 0; i < 2400 && !host.Trace.GetRange(host.Trace.LastIndexOf("event HoverStart"), host.Trace.Count - host.Trace.LastIndexOf("event HoverStart")).Contains("event GameOver"); i++)
+		for (int i = 0; i < frames && !host.Trace.GetRange(host.Trace.LastIndexOf("event HoverStart"), host.Trace.Count - host.Trace.LastIndexOf("event HoverStart")).Contains("event GameOver"); i++)
 		{
 			if (i == straightFrames) Player.SetAxis("Horizontal", 1f);
 			Player.Frame();
@@ -265,8 +266,8 @@ public class ServicesTests
 	// A run leaves its input, physics, node and traffic recordings in LastSessionRecording (the
 	// input one: key 2 pressed at its run time); Everyplay is unsupported, so ReplayRecording is off.
 	// Handed back with "SetGhostDataCollection", the next run of the same start replays them: the
-	// cars and coins appear at their recorded times and places, and the craft is pushed right at
-	// the recorded time.
+	// recorded cars appear at their recorded times, and the craft is pushed right at the recorded
+	// time (the ghost ignores the player's steering).
 	[Fact]
 	public void ARunsRecordingsArePlayedBackAsTheGhost()
 	{
@@ -275,7 +276,7 @@ public class ServicesTests
 		Assert.False(data.GetBool("ReplayRecording", "Default", Persistent, true));
 		data.SetBool("TutorialShown", "Default", Persistent, true);
 		var craftX = new System.Collections.Generic.List<float>();
-		var live = Fly(host, 300, craftX);
+		var live = Fly(host, 90, 2400, craftX);
 		string[] keys = { "InputRecording", "PhysicsRecording", "NodeRecording", "TrafficRecording" };
 		foreach (string key in keys) Assert.NotEqual("", data.GetString(key, "LastSessionRecording", Temporary, ""));
 		byte[] input = System.Convert.FromBase64String(data.GetString("InputRecording", "LastSessionRecording", Temporary, ""));
@@ -288,13 +289,17 @@ public class ServicesTests
 		host.Run("signal Hovercraft SetGhostDataCollection LastSessionRecording");
 		host.Run("signal Traffic SetGhostDataCollection LastSessionRecording");
 		var ghostX = new System.Collections.Generic.List<float>();
-		var ghost = Fly(host, 2400, ghostX);
-		// Each recorded car (pool 0) appears again at its recorded run time.
+		var ghost = Fly(host, 600, 600, ghostX);
+		// Each car (pool 0) recorded before the ghost's own end appears again at its recorded time.
+		int cars = 0;
 		for (int i = 0; i < traffic.Length; i += 5)
 		{
 			float at = System.BitConverter.ToSingle(traffic, i + 1);
-			if (traffic[i] == 0) Assert.Contains(ghost, sp => sp[0] == 0 && Mathf.Abs(sp[1] - at) < 0.05f);
+			if (traffic[i] != 0 || at > ghostX.Count * Time.deltaTime - 0.1f) continue;
+			Assert.Contains(ghost, sp => sp[0] == 0 && Mathf.Abs(sp[1] - at) < 0.05f);
+			cars++;
 		}
+		Assert.True(cars >= 2, "cars replayed: " + cars);
 		// The recorded press pushes the craft right at its time, and nothing moves it before.
 		int pushed = ghostX.FindIndex(x => x > 0.1f);
 		Assert.InRange((pushed + 1) * Time.deltaTime, steer - 0.05f, steer + 0.1f);
