@@ -71,15 +71,6 @@ public static partial class Scenes
 		Node("LocalizationLanguageSelector", null).AddComponent<LocalizationLanguageSelector>();
 	}
 
-	// Wires a reference to an object that a later part of the scene makes, once the whole scene is
-	// built and before its first frame (the scene held the reference).
-	static void Later(System.Action wire)
-	{
-		System.Action<string> once = null;
-		once = name => { Player.SceneLoaded -= once; wire(); };
-		Player.SceneLoaded += once;
-	}
-
 	static class Menus
 	{
 		// A widget with a collider (a touch target).
@@ -506,7 +497,6 @@ public static partial class Scenes
 				markers.touchWidgets[i] = Scenes.Node("Touch Marker" + i, display).AddComponent<UISprite>();
 				markers.touchWidgets[i].gameObject.SetActive(false);
 			}
-			Later(() => markers.displayCamera = s.MainMenuUI.transform.Find("UI Camera").GetComponent<UICamera>());
 		}
 
 		// The test tools of a debug build: a small performance spike, copies of a block laid out in

@@ -209,7 +209,6 @@ public static partial class Scenes
 		for (int group = 3; group <= 4; group++) Tween(mask, group, false);
 		mask.SetActive(false);
 		snapshots.TweenRoot = mask;
-		Later(() => snapshots.SnapshotManager = s.GameplayRoot.transform.Find("SnapshotManager").gameObject);
 		s.Host.TraceEvents(owner);
 	}
 

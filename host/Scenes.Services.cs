@@ -92,10 +92,12 @@ public static partial class Scenes
 		}
 
 		// The snapshot manager: on a hard impact in a run it has the camera transition capture the
-		// gameplay camera into a buffer and save it (the crash shot); it shares the shots.
+		// gameplay camera into a buffer and save it (the crash shot); it shares the shots, the
+		// modelling snapshot's too.
 		public static GameObject Snapshots(MainMenuScene s)
 		{
 			GameObject go = Node("SnapshotManager", s.GameplayRoot);
+			s.ModelingUI.transform.Find("Modeling Snapshots").GetComponent<ModelingSnapshots_Component>().SnapshotManager = go;
 			SnapshotCaptureManager_Component snapshots = go.AddComponent<SnapshotCaptureManager_Component>();
 			snapshots.CameraTransition = s.CameraTransition;
 			// Its own camera rig, moved to the shot's pose and active only while it is captured.
@@ -177,7 +179,7 @@ public static partial class Scenes
 			camera.nearClipPlane = -10;
 			camera.farClipPlane = 10;
 			camera.cullingMask = 1 << UILayer;
-			uiCamera.AddComponent<UICamera>();
+			Within(s.MainMenuUI, "Touch Display").GetComponent<WidgetTouchDisplay>().displayCamera = uiCamera.AddComponent<UICamera>();
 
 			GameObject root = Node("Gamepad Cursor", s.MainMenuUI);
 			root.AddComponent<UICameraAxisInputCursor>();

@@ -45,6 +45,7 @@ public static partial class Scenes
 		BuildGarage(s);
 		BuildGarageVariants(s);
 		BuildLoadout(s);
+		WeaponsPart.LoadoutView(s);
 		BuildPrizes(s);
 		BuildPrizesOwned(s);
 		BuildSocial(s);

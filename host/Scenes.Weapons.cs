@@ -29,55 +29,52 @@ public static partial class Scenes
 			Weapons(s);
 			Powerups(s);
 			Score(s);
-			LoadoutView(s);
 		}
 
 		// The garage loadout's view of the model: a camera that draws the model's preview mesh into
 		// the loadout panel's frame, a marker on each hard point (the picked slot's grows and
 		// pulses) and an arrow over the picked one. It sits in the loadout panel, whose slot buttons'
-		// events reach its children, and asks the garage's loadout manager for the points.
-		static void LoadoutView(MainMenuScene s)
+		// events reach its children, and asks the garage's loadout manager for the points (the shop
+		// part places it once the loadout menu stands).
+		public static void LoadoutView(MainMenuScene s)
 		{
-			Later(() =>
+			GameObject panel = s.GarageUI.transform.Find("Loadout Menu/Loadout Panel").gameObject;
+			GameObject view = Node("Loadout View", panel);
+			// The stage the camera looks at, away from the other worlds.
+			GameObject stage = Node("Loadout Stage", null);
+			stage.transform.position = new Vector3(0f, -2000f, 0f);
+			GameObject camera = Node("Loadout Camera", stage);
+			camera.AddComponent<Camera>();
+			GameObject model = Node("Loadout Model", stage);
+			model.transform.localPosition = new Vector3(0f, 0f, 8f);
+			model.AddComponent<MeshFilter>();
+			model.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Transparent/Diffuse"));
+			GameObject[] points = new GameObject[3];
+			for (int i = 0; i < points.Length; i++)
 			{
-				GameObject panel = s.GarageUI.transform.Find("Loadout Menu/Loadout Panel").gameObject;
-				GameObject view = Node("Loadout View", panel);
-				// The stage the camera looks at, away from the other worlds.
-				GameObject stage = Node("Loadout Stage", null);
-				stage.transform.position = new Vector3(0f, -2000f, 0f);
-				GameObject camera = Node("Loadout Camera", stage);
-				camera.AddComponent<Camera>();
-				GameObject model = Node("Loadout Model", stage);
-				model.transform.localPosition = new Vector3(0f, 0f, 8f);
-				model.AddComponent<MeshFilter>();
-				model.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Transparent/Diffuse"));
-				GameObject[] points = new GameObject[3];
-				for (int i = 0; i < points.Length; i++)
-				{
-					points[i] = Node("Loadout Hard Point" + i, model);
-					points[i].AddComponent<MeshFilter>();
-					points[i].AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Color"));
-					points[i].SetActive(false);
-				}
-				// The camera draws into the frame's corners as the UI camera sees them.
-				GameObject uiCamera = s.MainMenuUI.transform.Find("UI Camera").gameObject;
-				GameObject frame = Node("Loadout Frame", panel);
-				UIViewport viewport = camera.AddComponent<UIViewport>();
-				viewport.sourceCamera = uiCamera.GetComponent<Camera>();
-				viewport.topLeft = Node("Top Left", frame).transform;
-				viewport.topLeft.localPosition = new Vector3(-200f, 150f, 0f);
-				viewport.bottomRight = Node("Bottom Right", frame).transform;
-				viewport.bottomRight.localPosition = new Vector3(200f, -150f, 0f);
-				LoadoutCameraControl_Component control = view.AddComponent<LoadoutCameraControl_Component>();
-				control.MenuRoot = panel;
-				control.WeaponLoadoutManager = s.GarageUI.transform.Find("Garage WeaponLoadout").gameObject;
-				control.ModelMeshPreview = model;
-				control.HardPoints = points;
-				control.UICamera3D = camera;
-				control.UICamera2D = uiCamera;
-				control.SelectionArrow = Node("Loadout Arrow", panel);
-				control.SelectionArrow.AddComponent<UISprite>();
-			});
+				points[i] = Node("Loadout Hard Point" + i, model);
+				points[i].AddComponent<MeshFilter>();
+				points[i].AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Unlit/Color"));
+				points[i].SetActive(false);
+			}
+			// The camera draws into the frame's corners as the UI camera sees them.
+			GameObject uiCamera = s.MainMenuUI.transform.Find("UI Camera").gameObject;
+			GameObject frame = Node("Loadout Frame", panel);
+			UIViewport viewport = camera.AddComponent<UIViewport>();
+			viewport.sourceCamera = uiCamera.GetComponent<Camera>();
+			viewport.topLeft = Node("Top Left", frame).transform;
+			viewport.topLeft.localPosition = new Vector3(-200f, 150f, 0f);
+			viewport.bottomRight = Node("Bottom Right", frame).transform;
+			viewport.bottomRight.localPosition = new Vector3(200f, -150f, 0f);
+			LoadoutCameraControl_Component control = view.AddComponent<LoadoutCameraControl_Component>();
+			control.MenuRoot = panel;
+			control.WeaponLoadoutManager = s.GarageUI.transform.Find("Garage WeaponLoadout").gameObject;
+			control.ModelMeshPreview = model;
+			control.HardPoints = points;
+			control.UICamera3D = camera;
+			control.UICamera2D = uiCamera;
+			control.SelectionArrow = Node("Loadout Arrow", panel);
+			control.SelectionArrow.AddComponent<UISprite>();
 		}
 
 		static void Weapons(MainMenuScene s)
