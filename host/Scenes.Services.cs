@@ -47,8 +47,8 @@ public static partial class Scenes
 		}
 
 		// The ads manager graph on the shared AdsManager (with the input blocker it raises while an
-		// ad shows), the signal graph that runs the static pickers when the hovercraft is ready,
-		// and the overrides of the Ads priorities.
+		// ad shows), the signal graphs that run the static pickers when the hovercraft is ready and
+		// when the summary closes, and the overrides of the Ads priorities.
 		public static void Ads(MainMenuScene s)
 		{
 			GameObject blocker = Node("InputBlocker", s.MainMenuUI);
@@ -58,6 +58,8 @@ public static partial class Scenes
 			MainMenuAdSignal_Component signal = Node("MainMenuAdSignal", s.AdsManager).AddComponent<MainMenuAdSignal_Component>();
 			signal.AdsManager = s.AdsManager;
 			signal.GameplayEventRoot = s.GameplayRoot;
+			// The summary's interstitial is asked for as the summary menu closes.
+			s.GameSummary.AddComponent<GameSummaryAdSignal_Component>().AdsManager = s.AdsManager;
 			// The AdMob and Audience Network managers are found by name (the others make themselves).
 			Node("GoogleMobileAdsManager", null).AddComponent<GoogleMobileAdsManager>();
 			Node("AudienceNetworkAdsManager", null).AddComponent<AudienceNetworkAdsManager>();
@@ -90,10 +92,12 @@ public static partial class Scenes
 		}
 
 		// The snapshot manager: on a hard impact in a run it has the camera transition capture the
-		// gameplay camera into a buffer and save it (the crash shot); it shares the shots.
+		// gameplay camera into a buffer and save it (the crash shot); it shares the shots, the
+		// modelling snapshot's too.
 		public static GameObject Snapshots(MainMenuScene s)
 		{
 			GameObject go = Node("SnapshotManager", s.GameplayRoot);
+			s.ModelingUI.transform.Find("Modeling Snapshots").GetComponent<ModelingSnapshots_Component>().SnapshotManager = go;
 			SnapshotCaptureManager_Component snapshots = go.AddComponent<SnapshotCaptureManager_Component>();
 			snapshots.CameraTransition = s.CameraTransition;
 			// Its own camera rig, moved to the shot's pose and active only while it is captured.
@@ -175,7 +179,7 @@ public static partial class Scenes
 			camera.nearClipPlane = -10;
 			camera.farClipPlane = 10;
 			camera.cullingMask = 1 << UILayer;
-			uiCamera.AddComponent<UICamera>();
+			Within(s.MainMenuUI, "Touch Display").GetComponent<WidgetTouchDisplay>().displayCamera = uiCamera.AddComponent<UICamera>();
 
 			GameObject root = Node("Gamepad Cursor", s.MainMenuUI);
 			root.AddComponent<UICameraAxisInputCursor>();
