@@ -93,6 +93,8 @@ public static partial class Scenes
 		garage.OwnGroup = Node("Garage Own Group", p);
 		garage.EditButton = SignalButton("Garage Edit", garage.OwnGroup, "EditFile", g);
 		garage.DeleteButton = SignalButton("Garage Delete", garage.OwnGroup, "DeleteFile", g);
+		// An owned model's pick goes to the craft (the gameplay voxel manager loads it on the way back).
+		SignalButton("Garage Load", garage.OwnGroup, "LoadFile", g);
 		garage.WeaponGroup = Node("Garage Weapon Group", p);
 		garage.WeaponsLabel = Menus.Label("Garage Weapons", garage.WeaponGroup).gameObject;
 		garage.ModelSelectTweeners = Node("Garage Model Select", p);

@@ -86,7 +86,8 @@ public class FlightTests
 	}
 
 	// Modelling and the garage put the environment away and bring it back; the craft stays ready
-	// on its track, so the main menu's button launches it after either visit.
+	// on its track, so the main menu's button launches it after either visit, with the model
+	// saved in modelling and loaded from the garage.
 	[Fact]
 	public void CraftLaunchesAfterModellingAndTheGarage()
 	{
@@ -94,12 +95,18 @@ public class FlightTests
 		Assert.True(host.RunUntil("event HoverReady", 600), "no HoverReady");
 		Click("Load Button", 60);
 		Assert.True(GameObject.Find("EnvironmentSettings") == null && Craft != null);
+		Click("Modeling UI/Toolbar/Reload", 10);
+		Click("Modeling UI/Toolbar/Save", 10);
 		Click("Main Menu Button", 60);
 		Click("Garage Button", 600);
-		Click("Back Button", 120);
+		Click("File Item 0", 60);
+		Click("Garage Load", 5);
+		Click("Back Button", 1);
+		Assert.True(host.RunUntil("signal MenuOpened -> Main Menu UI", 600));
 		Click("Tap To Start", 80);
 		Assert.True(host.Saw("event HoverStart"));
 		Assert.True(PersistentData.Instance.GetBool("in_gameplay", "Default", PersistentData.DataType.Persistent, false));
+		Assert.Equal("Hovercraft 1", PersistentData.Instance.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, ""));
 	}
 
 	// The pool is filled at the load and waits inactive; after the launch cars drive ahead of
