@@ -118,12 +118,11 @@ public class ServicesTests
 		host.Run("event HoverReady");
 		Assert.DoesNotContain("Static Ad Priority None Available For: MainMenu", log);
 
-		// The summary's closing asks the picker for the GameSummary interstitial, none fills, and
-		// the ads manager is told "<none>"; the game goes back to the main menu (the summary shows
-		// over the run's HUD, whose pause menu ends the session).
-		GameObject hud = GameObject.Find("Gameplay HUD");
-		hud.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(hud, "MenuOpen");
-		host.Run("signal GameSummary MenuOpen");
+		// A run that leaves the track ends at the summary; its closing asks the picker for the
+		// GameSummary interstitial, none fills, and the ads manager is told "<none>"; the game goes
+		// back to the main menu.
+		PersistentData.Instance.SetBool("TutorialShown", "Default", Persistent, true);
+		Fly(host, 0, 1500, new System.Collections.Generic.List<float>());
 		int ready = host.Trace.FindAll(l => l == "event HoverReady").Count;
 		Click("Summary Continue", 120);
 		Assert.Contains("Static Ad Priority None Available For: GameSummary", log);
