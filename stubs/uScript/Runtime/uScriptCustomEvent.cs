@@ -20,11 +20,11 @@ public static class uScriptCustomEvent
 	}
 
 	// Where a sender node sends: a group (Parents is the default), how many levels up or down
-	// (0 = all) and, for Self/Receiver, the object that receives (null = the sender itself).
+	// (0 = all) and, for Receiver, the object that receives (null = the sender itself).
 	// A group may also be given as three tests, asked at each send: to parents, to children, to all.
 	public struct SendGroup
 	{
-		public enum Group { Parents, Children, All, Scene, AllExceptMe, Receiver, Self }
+		public enum Group { Parents, Children, All, Scene, AllExceptMe, Receiver }
 
 		public static readonly SendGroup Parents = new SendGroup(Group.Parents, 0, null);
 		public static readonly SendGroup Children = new SendGroup(Group.Children, 0, null);
