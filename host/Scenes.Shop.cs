@@ -67,14 +67,7 @@ public static partial class Scenes
 			garageButton.GetComponent<ButtonSignal_Component>().SignalParam = g;
 		// It also puts the garage on the currency HUD's menu stack (as the garage puts its sub-menus),
 		// so the HUD's back button closes it, back to gameplay (the HUD's ModeChangeToGameplay).
-		if (garageButton != null)
-		{
-			ButtonSignal_Component hud = garageButton.gameObject.AddComponent<ButtonSignal_Component>();
-			hud.Button = garageButton.gameObject;
-			hud.SignalName = "Enable";
-			hud.SignalTarget = s.CurrencyHUD;
-			hud.SignalParam = g;
-		}
+		if (garageButton != null) OnCurrencyHUD(garageButton.gameObject, s, g);
 		GarageMenu_Component garage = g.AddComponent<GarageMenu_Component>();
 		garage.Name = Menus.Label("Garage Name", p).gameObject;
 		garage.ColorWidget = garage.Name;
@@ -205,6 +198,16 @@ public static partial class Scenes
 		go.AddComponent<MeshRenderer>();
 		go.AddComponent<ModelMeshPreviewConfig_Component>().MeshObject = go;
 		return go;
+	}
+
+	// A button's second signal: it puts menu on the currency HUD's menu stack ("Enable").
+	static void OnCurrencyHUD(GameObject button, MainMenuScene s, GameObject menu)
+	{
+		ButtonSignal_Component hud = button.AddComponent<ButtonSignal_Component>();
+		hud.Button = button;
+		hud.SignalName = "Enable";
+		hud.SignalTarget = s.CurrencyHUD;
+		hud.SignalParam = menu;
 	}
 
 	static GameObject SubMenuButton(string name, GameObject parent, GameObject garage, GameObject menu)
@@ -474,12 +477,7 @@ public static partial class Scenes
 		Menus.Menu(shop, shopPanel);
 		SignalButton("Prize Shop Close", shopPanel, "MenuClose", shop);
 		// Its button opens it and puts it on the currency HUD's menu stack (the HUD shows over it).
-		GameObject shopButton = SignalButton("Prize Shop Button", MainMenuPanel(s), "MenuOpen", shop);
-		ButtonSignal_Component hudSignal = shopButton.AddComponent<ButtonSignal_Component>();
-		hudSignal.Button = shopButton;
-		hudSignal.SignalName = "Enable";
-		hudSignal.SignalTarget = s.CurrencyHUD;
-		hudSignal.SignalParam = shop;
+		OnCurrencyHUD(SignalButton("Prize Shop Button", MainMenuPanel(s), "MenuOpen", shop), s, shop);
 		// The coins the packs offer when the player has too few.
 		GameObject buyCoins = BankItem(Products[0], "Prize Shop Coins", shopPanel);
 		string[] packs = { "Mini", "Full" };
