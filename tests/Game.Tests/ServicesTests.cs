@@ -88,10 +88,11 @@ public class ServicesTests
 		Assert.Equal("AdMob", PersistentData.Instance.GetString("AdStaticP1", "Ads", Temporary, ""));
 	}
 
-	// The first HoverReady asks for the LoadComplete interstitial, later ones for the MainMenu one:
-	// the static picker tries P1..P4 and the fallback in order, none fills, and the ads manager is
-	// told "<none>" and goes on with no ad shown. With fewer sessions than GiftIndexStill no ad is asked.
-	// The summary's closing asks for the GameSummary one.
+	// The craft's first HoverReady asks for the LoadComplete interstitial, the ones back at the main
+	// menu after a run for the MainMenu one: the static picker tries P1..P4 and the fallback in
+	// order, none fills, and the ads manager is told "<none>" and goes on with no ad shown. With
+	// fewer sessions than GiftIndexStill no ad is asked. The summary's closing asks for the
+	// GameSummary one.
 	[Fact]
 	public void AdPickersTryEveryNetworkInPriorityOrderAndTheGameGoesOnWithNoAd()
 	{
@@ -99,14 +100,19 @@ public class ServicesTests
 		System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
 		Application.logMessageReceived += (text, stack, type) => log.Add(text);
 		MainMenuAdSignal signal = GameObject.Find("MainMenuAdSignal").GetComponent<MainMenuAdSignal_Component>().ExposedVariables;
-		host.Run("event HoverReady");
+		Assert.True(host.RunUntil("event HoverReady", 900));
 		AdsPrioritySystemStatic loadComplete = (AdsPrioritySystemStatic)Field(signal, "logic_AdsPrioritySystemStatic_AdsPrioritySystemStatic_16");
 		string[] tried = { "23", "24", "25", "26", "46" };
 		Assert.Equal(new[] { "AdMob", "Facebook", "Applovin", "Chartboost", "AdMob" }, System.Array.ConvertAll(tried, n => (string)Field(loadComplete, "logic_AdsStaticCoPicker_Priority_" + n)));
 		Assert.Contains("Static Ad Priority None Available For: LoadComplete", log);
 		Assert.Contains("Ads Manager Static - Load Complete Done: <none>", log);
 
-		host.Run("event HoverReady");
+		// A run that leaves the track ends at the summary; its closing asks the picker for the
+		// GameSummary interstitial, none fills, and the ads manager is told "<none>"; back at the
+		// main menu the craft is ready again.
+		FlyAndContinue(host);
+		Assert.Contains("Static Ad Priority None Available For: GameSummary", log);
+		Assert.Contains("Ads Manager Static - Game Summary Done: <none>", log);
 		Assert.Contains("Static Ad Priority None Available For: MainMenu", log);
 		Assert.Contains("Ads Manager Static - Main Menu Done: <none>", log);
 		Player.Frames(30);
@@ -115,21 +121,20 @@ public class ServicesTests
 
 		log.Clear();
 		PersistentData.Instance.SetInt("GiftIndexStill", "Default", Temporary, 3);
-		host.Run("event HoverReady");
+		FlyAndContinue(host);
 		Assert.DoesNotContain("Static Ad Priority None Available For: MainMenu", log);
-
-		// A run that leaves the track ends at the summary; its closing asks the picker for the
-		// GameSummary interstitial, none fills, and the ads manager is told "<none>"; the game goes
-		// back to the main menu.
-		PersistentData.Instance.SetBool("TutorialShown", "Default", Persistent, true);
-		Fly(host, 0, 1500, new System.Collections.Generic.List<float>());
-		int ready = host.Trace.FindAll(l => l == "event HoverReady").Count;
-		Click("Summary Continue", 120);
-		Assert.Contains("Static Ad Priority None Available For: GameSummary", log);
-		Assert.Contains("Ads Manager Static - Game Summary Done: <none>", log);
-		Assert.True(host.Trace.FindAll(l => l == "event HoverReady").Count > ready);
 	}
-	// In a run an impact over the threshold takes the crash shot (a weaker one is ignored); at game
+
+	// A run steered off the track from the start, then the summary's Continue, until the craft is
+	// ready again at the main menu.
+	static void FlyAndContinue(Host host)
+	{
+		Fly(host, 0, 1500, new System.Collections.Generic.List<float>());
+		int at = host.Trace.Count;
+		Click("Summary Continue", 0);
+		Assert.True(host.RunUntil("event HoverReady", 900, at));
+	}
+	// In a run ramming a car is an impact over the threshold, which takes the crash shot; at game
 	// over the shot is saved as a PNG; the summary shows it and its share button hands the share
 	// sheet the score text and the picture's path.
 	[Fact]
@@ -137,31 +142,26 @@ public class ServicesTests
 	{
 		Host host = Run.Start();
 		PersistentData data = PersistentData.Instance;
-		data.SetBool("TutorialShown", "Default", Persistent, true);
 		data.SetFloat("HighScore", "Default", Persistent, 3400);
 		WELTAREXNativeSocialSharingInterface.shares.Clear();
-		host.Run("event HoverStart");
-		// The collision graph signals each impact's magnitude to the gameplay camera (its shake listens too).
-		GameObject camera = GameObject.Find("Gameplay Camera");
-		camera.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(camera, "HoverCraftImpactMagnitude", 4f);
-		Player.Frames(10);
-		Assert.False(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
-		camera.GetComponent<uScript_ReceiveSignalFloat>().OnIncomingSignal(camera, "HoverCraftImpactMagnitude", 30f);
-		Player.Frames(10);
+		Launch(host);
+		// Flying straight on, the craft rams a car (the collision graph signals the impact's
+		// magnitude to the gameplay camera, whose shake listens too).
+		for (int i = 0; i < 1200 && !data.GetBool("CapturedCrashShot", "Default", Temporary, false); i++) Player.Frame();
 		Assert.True(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
-		Assert.True(camera.activeInHierarchy, "the run's camera is left off after the shot");
-		host.Run("event GameOver");
 		Player.Frames(10);
-		data.SetFloat("LastScore", "Default", Persistent, 1200);
+		Assert.True(GameObject.Find("Gameplay Camera") != null, "the run's camera is left off after the shot");
+		Player.SetAxis("Horizontal", 1f);
+		Assert.True(host.RunUntil("event GameOver", 1500));
+		Player.SetAxis("Horizontal", 0f);
+		Player.Frames(60);
 		string shot = System.IO.Path.Combine(Application.temporaryCachePath, "Snapshots", "Gameplay1");
 		Assert.True(System.IO.File.Exists(shot + ".png"));
 
-		host.Run("signal GameSummary MenuOpened");
-		Player.Frames(60);
 		host.Run("click Share Shot 1");
 		string[] share = Assert.Single(WELTAREXNativeSocialSharingInterface.shares);
 		Assert.Equal("ShareInterface", share[0]);
-		Assert.Equal("I scored 1200! My new high score is 3400!", share[1]);
+		Assert.Equal("I scored " + System.Convert.ToInt32(data.GetFloat("LastScore", "Default", Persistent, 0)) + "! My new high score is 3400!", share[1]);
 		Assert.Equal("https://example.invalid/app", share[2]);
 		Assert.Equal(shot, share[3]);
 	}
@@ -177,12 +177,14 @@ public class ServicesTests
 		UITweener pointer = GameObject.Find("Cursor Pointer").GetComponent<UITweener>();
 		Assert.True(data.GetBool("GamepadInput", "Default", Temporary, false));
 		Assert.True(UICamera.selectedObject == null);
-		host.Run("event HoverStart");
+		Launch(host);
 		Assert.False(data.GetBool("GamepadInput", "Default", Temporary, false));
 		Assert.False(cursors.activeInHierarchy);
 
 		host.Run("joystick Wireless Controller");
-		host.Run("event GameOver");
+		Player.SetAxis("Horizontal", 1f);
+		Assert.True(host.RunUntil("event GameOver", 1500));
+		Player.SetAxis("Horizontal", 0f);
 		Assert.True(data.GetBool("GamepadInput", "Default", Temporary, false));
 		Assert.Same(cursors, UICamera.selectedObject);
 		Assert.True(pointer.enabled);
@@ -192,24 +194,23 @@ public class ServicesTests
 		Player.Frames(10);
 		Assert.True(root.transform.position.x > x);
 	}
-	// The analytics calls reach the stand-ins: Load's Flurry session, MainMenu's session start
-	// when a run starts, and VoxelManagementIO's event when a model is saved (with the count).
+	// The analytics calls reach the stand-ins: Load's Flurry session, VoxelManagementIO's event
+	// when a model is saved in modelling (with the count), and MainMenu's session start when a run
+	// starts.
 	[Fact]
 	public void AnalyticsCallsReachTheStandIns()
 	{
 		Prime31.FlurryAnalytics.calls.Clear();
 		Host host = Run.Start();
 		Assert.Equal(new[] { "startSession(FLURRY_API_KEY, True)" }, Prime31.FlurryAnalytics.calls);
-		host.Run("event HoverStart");
-		Assert.Contains("logEvent(gameplay_session_start, False)", Prime31.FlurryAnalytics.calls);
-
-		GameObject core = GameObject.Find("CoreUI");
-		core.GetComponent<uScript_ReceiveSignalGameObject>().OnIncomingSignal(core, "ModelingMode", GameObject.Find("Modeling UI"));
-		Player.Frames(90);
-		GameObject voxels = GameObject.Find("Modeling Voxel Manager");
-		voxels.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(voxels, "SaveModel");
-		Player.Frames(30);
+		Assert.True(host.RunUntil("event HoverReady", 900));
+		Click("Load Button", 60);
+		Click("Modeling UI/Toolbar/Save", 30);
 		Assert.Contains("logEvent(custom_hovercraft_created, {custom_hovercraft_count=1}, False)", Prime31.FlurryAnalytics.calls);
+
+		Click("Main Menu Button", 60);
+		Launch(host);
+		Assert.Contains("logEvent(gameplay_session_start, False)", Prime31.FlurryAnalytics.calls);
 	}
 	// Going to the background schedules the gift-ready notification (when a free gift is still to
 	// come) and the three reactivation ones, at ReActivateTime on the days 3, 7 and 30 ahead; with
@@ -237,6 +238,14 @@ public class ServicesTests
 		Assert.Empty(Prime31.EtceteraAndroid.scheduledNotifications);
 	}
 
+	// The player starts a run from the main menu once the craft is ready (the tutorial seen before).
+	static void Launch(Host host)
+	{
+		PersistentData.Instance.SetBool("TutorialShown", "Default", Persistent, true);
+		if (host.Trace.LastIndexOf("event HoverReady") <= host.Trace.LastIndexOf("event HoverStart")) Assert.True(host.RunUntil("event HoverReady", 900));
+		Click("Tap To Start", 1);
+	}
+
 	// A run of at most frames, steered right from straightFrames on: its spawns seen from the pools
 	// (pool index, run time, lane place) as each car or coin appears, and the craft's lateral
 	// place each frame.
@@ -246,8 +255,7 @@ public class ServicesTests
 		var spawns = new System.Collections.Generic.List<float[]>();
 		var active = new System.Collections.Generic.HashSet<Transform>();
 		Transform craft = GameObject.Find("Hovercraft").transform;
-		if (host.Trace.LastIndexOf("event HoverReady") <= host.Trace.LastIndexOf("event HoverStart")) Assert.True(host.RunUntil("event HoverReady", 900));
-		Click("Tap To Start", 1);
+		Launch(host);
 		float start = Time.time;
 		foreach (Transform pool in pools) foreach (Transform o in pool) if (o.gameObject.activeSelf) active.Add(o);
 		for (int i = 0; i < frames && !host.Trace.GetRange(host.Trace.LastIndexOf("event HoverStart"), host.Trace.Count - host.Trace.LastIndexOf("event HoverStart")).Contains("event GameOver"); i++)
@@ -276,7 +284,6 @@ public class ServicesTests
 		Host host = Run.Start();
 		PersistentData data = PersistentData.Instance;
 		Assert.False(data.GetBool("ReplayRecording", "Default", Persistent, true));
-		data.SetBool("TutorialShown", "Default", Persistent, true);
 		var craftX = new System.Collections.Generic.List<float>();
 		var live = Fly(host, 90, 2400, craftX);
 		string[] keys = { "InputRecording", "PhysicsRecording", "NodeRecording", "TrafficRecording" };

@@ -56,13 +56,16 @@ public class ShopTests
 	}
 
 	// The garage from the main menu (CoreUI's transition, then the garage opens its panel), with
-	// model picked in the file list (the list's item sends the pick).
+	// model picked in the file list by a click on its item. The constant data lists no Racer (it has
+	// no voxel data of its own), so the model gets the list entry a game model's constant data holds.
 	static void OpenGarage(Host host, string model)
 	{
+		Data.SetLong(model, "ModelCollections", PersistentData.DataType.Temporary, 635000000000000001);
 		Run(host, "click Garage Button", "signal MenuOpened -> GarageMenu");
 		// The file list's preview meshes are built over the next frames.
 		Player.Frames(60);
-		host.Run("eventdata SelectGameModel " + model);
+		for (int i = 0; GameObject.Find("File Item " + i) != null; i++)
+			if (GameObject.Find("File Item " + i + "/Name").GetComponent<UILabel>().text == model) host.Run("click File Item " + i);
 	}
 
 	// A paid purchase; its receipt is "{}" in Base64, as the analytics transaction node reads it.

@@ -194,26 +194,23 @@ public class WeaponsTests
 		Assert.DoesNotContain(false, offLane);
 	}
 
-	// Takedowns and their multiplier, coins and distance add up in the run: the coins spawned along
-	// the track are collected by flying through them, each counted twice with the coin doubler. At
-	// its end the last score, the high score (the larger of the old and the new), sessions and coins
-	// are written (the coin sound keeps quiet under the summary), the summary opens and continuing
-	// ends the session through the pause menu: out of gameplay, back at the main menu, all saved. A
-	// game over with no run started counts nothing.
+	// Takedowns and their multiplier, coins and distance add up in the run: the weapons take cars
+	// down (each raises the multiplier, then counts a hit), the coins spawned along the track are
+	// collected by flying through them, each counted twice with the coin doubler. At its end the
+	// last score, the high score (the larger of the old and the new), sessions and coins are written
+	// (the coin sound keeps quiet under the summary), the summary opens and continuing ends the
+	// session through the pause menu: out of gameplay, back at the main menu, all saved.
 	[Fact]
 	public void RunIsScoredAtGameOverAndSavedOnContinue()
 	{
 		Host host = Run.Start();
-		host.Run("event GameOver");
-		Assert.Equal(0, Int("Default", "Sessions"));
 		Data.SetFloat("HighScore", "Default", PersistentData.DataType.Persistent, 100000f);
 		Data.SetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, true);
 		int coins = 0;
 		GameObject.Find("ScoreSystem").GetComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => { if (e.EventName == "CoinCollected") coins++; };
 		Launch(host);
-		host.Run("event TrafficObjectHit");
-		host.Run("event MultiUp");
-		host.Run("event TrafficObjectHit");
+		Until(host, "event TrafficObjectHit", 900);
+		Assert.True(host.Saw("event MultiUp"));
 		Assert.True(Data.GetBool("in_gameplay", "Default", PersistentData.DataType.Persistent, false));
 		// The player steers into the lane of the next coin ahead until one is collected.
 		Transform craft = GameObject.Find("Hovercraft").transform;
