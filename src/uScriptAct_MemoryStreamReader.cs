@@ -113,8 +113,8 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 	}
 
 	/// <summary>
-	/// Starts reading the data again from its beginning: nothing is read yet, so the outputs are
-	/// cleared and only End Of Stream (empty data) can fire.
+	/// Starts reading the data again from its beginning: nothing is read yet, so Can Read does not
+	/// fire and only End Of Stream (empty data) can.
 	/// </summary>
 	[FriendlyName("Reset")]
 	public void ResetRead(
@@ -128,10 +128,6 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 		Open(streamData, 0);
 		stream.Position = 0;
 		valueRead = false;
-		lastByte = lastInt = 0;
-		lastFloat = 0f;
-		lastVector = Vector3.zero;
-		lastColor = default(Color);
 		Result(out byteData, out intData, out floatData, out vectorData, out colorData);
 	}
 
