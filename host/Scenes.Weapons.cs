@@ -156,6 +156,15 @@ public static partial class Scenes
 			loadout.ModelDataVoxelIO = s.GameplayVoxels;
 			loadout.ModelDataBoolListener = s.WeaponLoadout;
 			Menus.Listen<PersistentDataListenerBool>(s.WeaponLoadout, "ModelLoadInProgress", "GameplayCounts", PersistentData.DataType.Temporary, "ModelSaveInProgress", "LoadoutChanged");
+			// The modelling's loadout (its own collection, VoxelCounts): as the modelling voxels save
+			// a model, it takes the hard points from the voxels saved, keeps the types of the points
+			// the loaded model had, gives a new one the default type and saves the map under the
+			// saved model's name. It stands beside the modelling voxel manager, as that does.
+			GameObject editing = Node("Modeling WeaponLoadout", null);
+			WeaponLoadout_Component modelling = editing.AddComponent<WeaponLoadout_Component>();
+			modelling.ModelDataVoxelIO = s.ModelingVoxels;
+			modelling.ModelDataBoolListener = editing;
+			Menus.Listen<PersistentDataListenerBool>(editing, "ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, "ModelSaveInProgress");
 
 			// The traffic cars are the targets: they take damage and can be targeted.
 			GameObject car = s.TrafficSpawner.GetComponent<TrafficObjectSpawner_Component>().ObjectPrefab;

@@ -278,6 +278,39 @@ public class ModellingTests
 		Assert.DoesNotContain(log, line => line.StartsWith("Exception"));
 	}
 
+	// A model the player builds with two weapon voxels gets its loadout as it is saved: the map
+	// under the model's name holds a point at each weapon voxel (the default weapon type), and the
+	// garage's loadout view of the model places a marker on each from its first opening.
+	[Fact]
+	public void ASavedModelsWeaponVoxelsBecomeItsLoadoutSlots()
+	{
+		Host host = Modelling();
+		Add(host, new Vector3(0, 1, 0), "SpecialCore");
+		Add(host, new Vector3(0, 0, -1), "SpecialThruster");
+		Add(host, new Vector3(1, 0, 0), "SpecialWeapon");
+		Add(host, new Vector3(-1, 0, 0), "SpecialWeapon");
+		host.Run("click Modeling UI/Toolbar/Save");
+		host.Run("frames 10");
+		byte[] map = System.Convert.FromBase64String(Text("Hovercraft 1", "WeaponLoadout", Persistent));
+		// A point a record: its cell, then its type and variant (a byte each).
+		Assert.Equal(2 * 14, map.Length);
+		List<string> points = new List<string>();
+		for (int i = 0; i < map.Length; i += 14)
+			points.Add(new Vector3(System.BitConverter.ToSingle(map, i), System.BitConverter.ToSingle(map, i + 4), System.BitConverter.ToSingle(map, i + 8)) + " " + map[i + 12]);
+		Assert.Equal(new[] { new Vector3(1, 0, 0) + " 0", new Vector3(-1, 0, 0) + " 0" }, points);
+
+		host.Run("click Modeling UI/Main Menu Button");
+		host.Run("frames 120");
+		host.Run("click Main Menu Panel/Garage Button");
+		host.Run("frames 120");
+		host.Run("click FileScroll/Content/File Item 0");
+		host.Run("frames 60");
+		Assert.Equal("Hovercraft 1", Text("Default", "GarageModel", Temporary));
+		host.Run("click Garage Loadout");
+		host.Run("frames 60");
+		Assert.Equal(new[] { true, true, false }, System.Array.ConvertAll(new[] { 0, 1, 2 }, i => GameObject.Find("Loadout Hard Point" + i) != null));
+	}
+
 	// The items shown: their names and preview meshes' vertex counts.
 	static string[] Items()
 	{
