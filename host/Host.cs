@@ -104,9 +104,9 @@ public class Host
 			case "axis": Player.SetAxis(a[1], Number(a[2])); break;
 			case "joystick": Player.SetJoystickNames(rest.Length == 0 ? new string[0] : rest.Split(',')); break;
 			case "screen": Player.SetScreenSize(int.Parse(a[1]), int.Parse(a[2])); break;
-			case "key":
+			case "key": // NGUI's camera hears it too (UICamera.Key): it moves or clicks the UI focus
 				KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), a[1]);
-				Player.SetKey(key, true); Player.Frame(); Player.SetKey(key, false); Player.Frame();
+				Player.SetKey(key, true); Player.Frame(); UICamera.Key(key); Player.SetKey(key, false); Player.Frame();
 				break;
 			case "touch":
 				Vector2 at = new Vector2(Number(a[1]), Number(a[2]));
@@ -128,7 +128,11 @@ public class Host
 			case "selected": Out.WriteLine("selected " + (UICamera.selectedObject != null ? UICamera.selectedObject.name : "nothing")); break;
 			case "where": Out.WriteLine(rest + " at " + Require(rest).transform.position); break;
 			case "eventdata": uScriptCustomEvent.BroadcastCustomEvent(a[1], rest.Substring(a[1].Length).Trim(), null); Player.Frame(); break;
-			case "text": Out.WriteLine(rest + ": " + Require(rest).GetComponent<UILabel>().text); break;
+			case "text": // an object without a label is answered as an absent one
+				UILabel label = Require(rest).GetComponent<UILabel>();
+				if (label == null) throw new NoObject("no object " + rest.Trim('"'));
+				Out.WriteLine(rest + ": " + label.text);
+				break;
 			case "message": Require(rest.Substring(0, rest.LastIndexOf(' '))).SendMessage(a[a.Length - 1], null, SendMessageOptions.RequireReceiver); Player.Frame(); break;
 			case "show": Out.WriteLine(rest + (GameObject.Find(rest.Trim('"')) != null ? " shown" : " hidden")); break;
 			case "export": // the editor's export tool: the named exporters are put on the object, then each one on it prepares its mesh

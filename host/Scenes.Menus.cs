@@ -35,10 +35,11 @@ public static partial class Scenes
 		core.ModelingInterface = s.ModelingUI;
 		core.ModelingInterfaceRoot = s.ModelingUI;
 		core.GarageInterface = s.GarageMenu;
-		// Leaving gameplay puts the environment settings away; the craft and its track stay on:
-		// disabled, the craft would reset and wait for a model load that a return with an unchanged
-		// model doesn't make (VoxelManagementIO's WouldReloadModel answers false), and off its track
-		// it would sink.
+		// CoreUI names no object for the group leaving gameplay puts away: the environment settings
+		// are the host's choice (README, known limits). The craft and its track stay on: disabled,
+		// the craft would reset and wait for a model load that a return with an unchanged model
+		// doesn't make (VoxelManagementIO's WouldReloadModel answers false), and off its track it
+		// would sink.
 		core.GameplayOnDisableGroup = s.EnvironmentSettings;
 		core.ModelingOnDisableGroup = s.ModelingRoot;
 		core.CameraTransition = s.CameraTransition;
@@ -91,10 +92,12 @@ public static partial class Scenes
 			return Scenes.Node(name, parent).AddComponent<UILabel>();
 		}
 
-		// An NGUI button that sends signalName to target when clicked (ButtonSignal).
+		// An NGUI button that sends signalName to target when clicked (ButtonSignal); the gamepad's
+		// cursor counts it a button by its UIButton (GamepadSupport's SelectableComponentTest).
 		public static GameObject Button(string name, GameObject parent, GameObject target, string signalName, GameObject param = null)
 		{
 			GameObject button = Widget(name, parent);
+			button.AddComponent<UIButton>();
 			ButtonSignal_Component signal = button.AddComponent<ButtonSignal_Component>();
 			signal.Button = button;
 			signal.SignalTarget = target;
@@ -470,6 +473,9 @@ public static partial class Scenes
 			GameObject debug = Scenes.Node("Debug HUD", s.MainMenuUI);
 			DebugHUD_Component hud = debug.AddComponent<DebugHUD_Component>();
 			hud.ResetButton = Widget("Reset Button", debug);
+			// In the top left corner (the root is 720 units high), away from the middle of the screen,
+			// where the touches on the model land (the UI camera sees the debug HUD too).
+			hud.ResetButton.transform.localPosition = new Vector3(-600f, 320f, 0f);
 			hud.SpeedLabel = Label("Speed Label", debug).gameObject;
 			hud.Sphere = s.Hovercraft;
 			hud.VoxelManager = s.GameplayVoxels;

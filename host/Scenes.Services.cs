@@ -171,8 +171,7 @@ public static partial class Scenes
 		// navigation on (a joystick), they take the selection and their pointer tweens.
 		public static void Gamepad(MainMenuScene s)
 		{
-			// The menus' UI camera gets NGUI's input part, seeing the UI layer (5) around its root;
-			// the scene's widgets are on the default layer, so it leaves their touches as they were.
+			// The menus' UI camera gets NGUI's input part, seeing the UI layer (5) around its root.
 			GameObject uiCamera = Within(s.MainMenuUI, "UI Camera");
 			Camera camera = uiCamera.GetComponent<Camera>();
 			camera.orthographicSize = 1;
@@ -189,7 +188,8 @@ public static partial class Scenes
 			pointer.AddComponent<TweenTransform>().enabled = false;
 			GameObject modeling = Node("Cursor Modeling", cursors);
 			GameObject rotate = Node("Cursor Rotate", modeling), pan = Node("Cursor Pan", modeling), zoom = Node("Cursor Zoom", modeling);
-			foreach (Transform t in root.GetComponentsInChildren<Transform>(true)) t.gameObject.layer = UILayer;
+			// The menus and the cursor stand on the UI layer (the one the cursor reads).
+			foreach (Transform t in s.MainMenuUI.GetComponentsInChildren<Transform>(true)) t.gameObject.layer = UILayer;
 			root.SetActive(false);
 
 			GamepadSupport_Component gamepad = Node("GamepadSupport", s.MainMenuUI).AddComponent<GamepadSupport_Component>();

@@ -389,7 +389,8 @@ public static partial class Scenes
 			return go;
 		}
 
-		// Powerups: the menu's items (each "Select"s its powerup), the main menu's slot that spends
+		// Powerups: the menu and its items (each a button that "Select"s its own powerup), opened from
+		// the main menu and closed by its button, the main menu's slot that spends
 		// one at the start of a run, and the in-game manager that turns its effect on and off.
 		// Each powerup is a category (the effect) at a rarity; PowerupDuration holds the powerup's
 		// duration under its key and the category's effect under the category.
@@ -399,13 +400,22 @@ public static partial class Scenes
 		static void Powerups(MainMenuScene s)
 		{
 			// The powerup menu opens from the main menu ("MenuOpen"); its items refresh as it opens.
+			// Opened with a gamepad, it gives the focus to its first item; the items stand in a column
+			// that the arrow keys move the focus along.
+			GameObject mainMenuPanel = s.MainMenuUI.transform.Find("Gameplay Interface/Main Menu Panel").gameObject;
 			GameObject menu = Node("PowerupMenu", s.MainMenuUI);
 			GameObject panel = Node("PowerupMenuPanel", menu);
-			Menus.Menu(menu, panel);
+			MenuHandler_Component handler = Menus.Menu(menu, panel);
+			Menus.Button("Powerups Button", mainMenuPanel, menu, "MenuOpen");
+			Menus.Button("Powerup Close", panel, menu, "MenuClose");
 			Menus.Listen<PersistentDataListenerString>(menu, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
 			for (int i = 0; i < PowerupKeys.Length; i++)
 			{
-				GameObject item = Menus.Widget("Powerup" + PowerupKeys[i], panel);
+				GameObject item = Menus.Button("Powerup" + PowerupKeys[i], panel, null, "Select");
+				item.GetComponent<ButtonSignal_Component>().SignalTarget = item;
+				item.AddComponent<UIKeyNavigation>();
+				item.transform.localPosition = new Vector3(0f, -100f * i, 0f);
+				if (i == 0) handler.SelectOnOpen = item;
 				PowerupItems_Component pick = item.AddComponent<PowerupItems_Component>();
 				pick.PUKey = PowerupKeys[i];
 				pick.PUCatKey = PowerupCategories[i];
@@ -424,7 +434,6 @@ public static partial class Scenes
 
 			// The main menu's slot: shows the active powerup and clears it, once none is left, as the
 			// main menu's panel comes back after a run.
-			GameObject mainMenuPanel = s.MainMenuUI.transform.Find("Gameplay Interface/Main Menu Panel").gameObject;
 			GameObject slot = Node("Powerup Slot", s.MainMenuUI);
 			Menus.Listen<PersistentDataListenerString>(slot, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
 			PowerupSystem_Component system = slot.AddComponent<PowerupSystem_Component>();

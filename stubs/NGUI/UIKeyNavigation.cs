@@ -14,6 +14,20 @@ public class UIKeyNavigation : MonoBehaviour
 
 	void OnDisable () { mList.Remove(this); }
 
+	/// <summary>
+	/// An arrow key (sent to the selected object) moves the selection to the nearest navigation
+	/// object that way, if there is one.
+	/// </summary>
+	void OnKey (KeyCode key)
+	{
+		GameObject go = null;
+		if (key == KeyCode.LeftArrow) go = GetLeft();
+		else if (key == KeyCode.RightArrow) go = GetRight();
+		else if (key == KeyCode.UpArrow) go = GetUp();
+		else if (key == KeyCode.DownArrow) go = GetDown();
+		if (go != null) UICamera.selectedObject = go;
+	}
+
 	public GameObject GetLeft () { return Get(Vector3.left); }
 
 	public GameObject GetRight () { return Get(Vector3.right); }

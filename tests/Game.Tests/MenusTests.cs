@@ -300,4 +300,23 @@ public class MenusTests
 		Assert.Contains("event RecallAllVoxels", host.Trace.GetRange(before, host.Trace.Count - before));
 		Assert.Single(host.Trace.FindAll(line => line == "scene Init"));
 	}
+
+	// With a gamepad, the powerup menu gives the focus to its first item as it opens; the arrow keys
+	// move it along the items (past one none is owned of) and the joystick's first button picks it.
+	[Fact]
+	public void TheGamepadFocusMovesAlongThePowerupsAndItsButtonPicksOne()
+	{
+		Host host = Run.Start();
+		PersistentData.Instance.SetInt("DamageRare", "PowerupInventory", PersistentData.DataType.Persistent, 1);
+		PersistentData.Instance.SetInt("CoinMagnetLegendary", "PowerupInventory", PersistentData.DataType.Persistent, 1);
+		host.Run("joystick Wireless Controller");
+		Click("Powerups Button", 30);
+		Assert.Same(Find("PowerupShieldCommon"), UICamera.selectedObject);
+		host.Run("key DownArrow");
+		Assert.Same(Find("PowerupDamageRare"), UICamera.selectedObject);
+		host.Run("key DownArrow");
+		Assert.Same(Find("PowerupCoinMagnetLegendary"), UICamera.selectedObject);
+		host.Run("key JoystickButton0");
+		Assert.Equal("CoinMagnetLegendary", PersistentData.Instance.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
+	}
 }

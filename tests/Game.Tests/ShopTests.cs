@@ -300,8 +300,9 @@ public class ShopTests
 			Run(host, "click Prize OK", "signal MenuOpened -> Prize Shop");
 		}
 		Assert.NotNull(won);
-		host.Run("signal PowerupMenu MenuOpen");
-		host.Run("signal Powerup" + won + " Select");
+		Run(host, "click Prize Shop Close", "signal MenuClosed -> Prize Shop");
+		Run(host, "click Powerups Button", "signal MenuOpened -> PowerupMenu");
+		host.Run("click Powerup" + won);
 		Assert.Equal(won, Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
 	}
 

@@ -138,12 +138,14 @@ public class WeaponsTests
 	{
 		Host host = Run.Start();
 		Data.SetInt("DamageRare", "PowerupInventory", PersistentData.DataType.Persistent, 1);
-		host.Run("signal PowerupMenu MenuOpen");
-		host.Run("signal PowerupShieldCommon Select");
+		host.Run("click Powerups Button");
+		host.Run("click PowerupShieldCommon");
 		Assert.Equal("", Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
-		host.Run("signal PowerupDamageRare Select");
+		host.Run("click PowerupDamageRare");
 		Assert.Equal("DamageRare", Data.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
-		host.Run("signal PowerupMenu MenuClose");
+		host.Run("click Powerup Close");
+		Player.Frames(5);
+		Assert.True(host.Saw("signal MenuClosed -> PowerupMenu"));
 		Launch(host);
 		Until(host, "signal PowerupOn -> Gameplay HUD", 600);
 		Assert.Equal(0, Int("PowerupInventory", "DamageRare"));
@@ -167,9 +169,9 @@ public class WeaponsTests
 	{
 		Host host = Run.Start();
 		Data.SetInt("CoinMagnetLegendary", "PowerupInventory", PersistentData.DataType.Persistent, 1);
-		host.Run("signal PowerupMenu MenuOpen");
-		host.Run("signal PowerupCoinMagnetLegendary Select");
-		host.Run("signal PowerupMenu MenuClose");
+		host.Run("click Powerups Button");
+		host.Run("click PowerupCoinMagnetLegendary");
+		host.Run("click Powerup Close");
 		Launch(host);
 		Transform craft = GameObject.Find("Hovercraft").transform;
 		GameplayObject_Component[] coins = GameObject.Find("Coin Spawner").GetComponentsInChildren<GameplayObject_Component>(true);
