@@ -165,10 +165,11 @@ public static partial class Scenes
 		Menus.Listen<PersistentDataListenerInt>(models, "ModelsPurchased", "Default", PersistentData.DataType.Persistent);
 		models.AddComponent<ModelCounter_Component>().Label = models;
 
-		// The model file list, in the garage: an item per model (its name, date and a preview mesh the
-		// loader builds from the model's data), the search, and the pick. The list's graph sits on the
-		// garage, which its menu tells when it opens (MenuOpened); an item's pick goes up to it.
-		GameObject list = Node("FileList", s.GarageMenu);
+		// The model file list, in the garage's panel (shown and hidden with it): an item per model (its
+		// name, date and a preview mesh the loader builds from the model's data), the search, and the
+		// pick. The list's graph sits on the garage, which its menu tells when it opens (MenuOpened);
+		// an item's pick goes up to it.
+		GameObject list = Node("FileList", GaragePanel(s));
 		GameObject scroll = Node("FileScroll", list);
 		scroll.AddComponent<UIPanel>().baseClipRegion = new Vector4(0f, 0f, 300f, 100f);
 		scroll.AddComponent<UIScrollView>();

@@ -52,13 +52,20 @@ public static partial class Scenes
 		BuildBadges(s);
 	}
 
+	// The garage's panel (its menu shows and hides it), where the modelling area lays out the file list.
+	static GameObject GaragePanel(MainMenuScene s)
+	{
+		Transform panel = s.GarageMenu.transform.Find("Garage Panel");
+		return panel != null ? panel.gameObject : Node("Garage Panel", s.GarageMenu);
+	}
+
 	// The garage: the model picked in the file list (a game model or the player's own), its purchase
 	// with Blueprints, its upgrades with Upgrades and its loadout (sub-menus), and the way to edit
 	// or load it. CoreUI shows the garage interface (s.GarageMenu), whose menu opens its panel.
 	static void BuildGarage(MainMenuScene s)
 	{
 		GameObject g = s.GarageMenu;
-		GameObject p = Node("Garage Panel", g);
+		GameObject p = GaragePanel(s);
 		Menus.Menu(g, p);
 		// The main menu's garage button hands CoreUI the garage as the menu to call back when the
 		// transition ends ("TransitionComplete" -> the garage opens its panel).

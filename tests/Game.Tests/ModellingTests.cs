@@ -246,12 +246,12 @@ public class ModellingTests
 		host.Run("frames 120");
 		host.Run("click Main Menu Panel/Garage Button");
 		host.Run("frames 120");
-		Assert.Equal(new[] { "Hovercraft 1 200", "Starter 200" }, Items());
+		Assert.Equal(new[] { "Hovercraft 1 200", "Racer 200", "Starter 200" }, Items());
 
 		host.Run("signal FileScroll FilterFileList hover");
 		Assert.Equal(new[] { "Hovercraft 1 200" }, Items());
 		host.Run("signal FileScroll FilterFileList r");
-		Assert.Equal(2, Items().Length);
+		Assert.Equal(3, Items().Length);
 		host.Run("click FileScroll/Content/File Item 1");
 		host.Run("frames 60");
 		Assert.Contains("Log SELECT GAME MODEL: Starter", log);
@@ -264,7 +264,7 @@ public class ModellingTests
 		host.Run("frames 30");
 		host.Run("click PopUps/Confirm PopUp/PopUp Yes");
 		host.Run("frames 30");
-		Assert.Equal(new[] { "Starter 200" }, Items());
+		Assert.Equal(new[] { "Racer 200", "Starter 200" }, Items());
 		Assert.Equal(0L, PersistentData.Instance.GetLong("Hovercraft 1", "ModelCollections", Persistent, 0));
 		Assert.Empty(PersistentData.Instance.GetStringKeys("Hovercraft 1", Persistent));
 

@@ -56,16 +56,17 @@ public class ShopTests
 	}
 
 	// The garage from the main menu (CoreUI's transition, then the garage opens its panel), with
-	// model picked in the file list by a click on its item. The constant data lists no Racer (it has
-	// no voxel data of its own), so the model gets the list entry a game model's constant data holds.
+	// model picked in the file list by a click on its item.
 	static void OpenGarage(Host host, string model)
 	{
-		Data.SetLong(model, "ModelCollections", PersistentData.DataType.Temporary, 635000000000000001);
 		Run(host, "click Garage Button", "signal MenuOpened -> GarageMenu");
 		// The file list's preview meshes are built over the next frames.
 		Player.Frames(60);
+		int at = host.Trace.Count;
 		for (int i = 0; GameObject.Find("File Item " + i) != null; i++)
 			if (GameObject.Find("File Item " + i + "/Name").GetComponent<UILabel>().text == model) host.Run("click File Item " + i);
+		// The pick waits for the item's preview mesh.
+		Assert.True(host.RunUntil("event SelectGameModel", 60, at));
 	}
 
 	// A paid purchase; its receipt is "{}" in Base64, as the analytics transaction node reads it.
