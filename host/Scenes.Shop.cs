@@ -103,13 +103,13 @@ public static partial class Scenes
 		garage.PromptSignalHandler = Node("Garage Delete Prompt", g);
 		garage.DeleteFilePromptText = new[] { "delete file message", "delete file" };
 		// The model files: the list the modelling area lays out on the garage (its scroll view hears
-		// "ReloadFileList"), and the voxel managers that load and edit a model (they answer
-		// "Set...ModelName" and "LoadModel").
+		// "ReloadFileList"), and the voxel managers that edit and load a model (they answer
+		// "Set...ModelName"). Load only names the flown model: the main menu, when the garage
+		// closes, asks the gameplay voxels whether they would reload, recalls the gameplay objects
+		// (the craft's voxels and hard points) and reloads; no load signal handler of its own.
 		garage.FileList = g.GetComponent<FileDialogListWrapping_Component>().ScrollView;
 		garage.EditFileManager = s.ModelingVoxels;
 		garage.LoadFileManager = s.GameplayVoxels;
-		garage.LoadSignalHandler = s.GameplayVoxels;
-		garage.LoadSignal = "LoadModel";
 		garage.EditSignalHandler = s.CoreUI;
 		garage.EditSignal = "ModelingMode";
 		garage.EditSignalParam = s.ModelingUI;

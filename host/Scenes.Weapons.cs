@@ -227,6 +227,9 @@ public static partial class Scenes
 			StatusSystem_Component system = status.AddComponent<StatusSystem_Component>();
 			system.Hovercraft = craft;
 			system.HovercraftLoadout = s.WeaponLoadout;
+			// It hears a model load begin on itself, as the loadout does, and drops the weapon
+			// voxels (and the core and thruster counts) of the model flown before.
+			Menus.Listen<PersistentDataListenerBool>(status, "ModelLoadInProgress", "GameplayCounts", PersistentData.DataType.Temporary);
 			// A lost weapon is signalled to the score system (its fury bonus) and the fury tutorial.
 			system.TrafficCoord = s.ScoreSystem;
 			system.StatusLabel = Label("StatusLabel", status);

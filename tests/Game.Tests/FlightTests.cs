@@ -87,7 +87,8 @@ public class FlightTests
 
 	// Modelling and the garage put the environment away and bring it back; the craft stays ready
 	// on its track, so the main menu's button launches it after either visit, with the model
-	// saved in modelling and loaded from the garage.
+	// saved in modelling and loaded from the garage (the craft takes it as the garage closes and
+	// is ready again).
 	[Fact]
 	public void CraftLaunchesAfterModellingAndTheGarage()
 	{
@@ -101,8 +102,9 @@ public class FlightTests
 		Click("Garage Button", 600);
 		Click("File Item 0", 60);
 		Click("Garage Load", 5);
+		int back = host.Trace.Count;
 		Click("Back Button", 1);
-		Assert.True(host.RunUntil("signal MenuOpened -> Main Menu UI", 600));
+		Assert.True(host.RunUntil("signal MenuOpened -> Main Menu UI", 600) && host.RunUntil("event HoverReady", 600, back));
 		Click("Tap To Start", 80);
 		Assert.True(host.Saw("event HoverStart"));
 		Assert.True(PersistentData.Instance.GetBool("in_gameplay", "Default", PersistentData.DataType.Persistent, false));

@@ -280,7 +280,8 @@ public class ModellingTests
 
 	// A model the player builds with two weapon voxels gets its loadout as it is saved: the map
 	// under the model's name holds a point at each weapon voxel (the default weapon type), and the
-	// garage's loadout view of the model places a marker on each from its first opening.
+	// garage's loadout view of the model places a marker on each from its first opening; loaded
+	// from the garage, it flies with a weapon on each.
 	[Fact]
 	public void ASavedModelsWeaponVoxelsBecomeItsLoadoutSlots()
 	{
@@ -309,6 +310,22 @@ public class ModellingTests
 		host.Run("click Garage Loadout");
 		host.Run("frames 60");
 		Assert.Equal(new[] { true, true, false }, System.Array.ConvertAll(new[] { 0, 1, 2 }, i => GameObject.Find("Loadout Hard Point" + i) != null));
+
+		// Loaded from the garage as the craft in place of the Starter flown so far, and flown in the
+		// same session: a weapon node on each of its two hard points, none of the Starter's left.
+		List<string> log = Log();
+		host.Run("click Back Button");
+		host.Run("frames 30");
+		host.Run("click Garage Load");
+		host.Run("click Back Button");
+		Assert.True(host.RunUntil("event HoverReady", 600), "no HoverReady");
+		host.Run("click Tap To Start");
+		host.Run("frames 80");
+		Assert.Equal("Hovercraft 1", Text("GameplayCounts", "LastLoadedModel", Persistent));
+		List<string> nodes = new List<string>();
+		foreach (Transform t in GameObject.Find("Hovercraft/Model").GetComponentsInChildren<Transform>()) if (t.name.EndsWith("Node")) nodes.Add(t.name);
+		Assert.Equal(new[] { "machinegunNode", "machinegunNode" }, nodes);
+		Assert.DoesNotContain(log, line => line.Contains("Weapon Loadout") || line.Contains("Could NOT register"));
 	}
 
 	// The items shown: their names and preview meshes' vertex counts.
