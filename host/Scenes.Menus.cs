@@ -450,7 +450,8 @@ public static partial class Scenes
 			furyTutorial.TutorialFuryBackground = Widget("Tutorial Fury Background", furyPanel);
 			furyTutorial.GameplayHUD = s.GameplayHUD;
 			furyTutorial.TimeManager = s.TimeManager;
-			furyTutorial.TrafficCood = s.Traffic;
+			// It hears a lost weapon where the status system signals it (its TrafficCoord).
+			furyTutorial.TrafficCood = s.ScoreSystem;
 			Button("Tutorial Fury Close", furyPanel, fury, "TutorialClose");
 			furyPanel.SetActive(false);
 			hud.transform.Find("Pause Menu").GetComponent<PauseMenu_Component>().TutorialFury = furyPanel;

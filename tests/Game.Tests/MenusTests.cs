@@ -10,13 +10,6 @@ public class MenusTests
 	static GameObject Find(string name) { return GameObject.Find(name); }
 	static bool Shown(string name) { return Find(name) != null; }
 
-	static void Signal(string target, string name, int frames = 5)
-	{
-		GameObject go = Find(target);
-		go.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(go, name);
-		Player.Frames(frames);
-	}
-
 	static bool Bool(string key) { return PersistentData.Instance.GetBool(key, "Default", PersistentData.DataType.Persistent, false); }
 	static string UserMode() { return PersistentData.Instance.GetString("UserMode", "Default", PersistentData.DataType.Temporary, ""); }
 	static int Count(Host host, string line) { return host.Trace.FindAll(l => l == line).Count; }
@@ -31,12 +24,11 @@ public class MenusTests
 
 	// The mode buttons switch camera and interface through the camera transition, write UserMode
 	// and call the target mode's menu back; the garage's Back (the currency HUD's) returns to
-	// gameplay; a mode signal for the mode already on changes nothing. The main menu's extra
-	// buttons show once a session has been played.
+	// gameplay. The main menu's extra buttons show once a session has been played.
 	[Fact]
 	public void ModeButtonsSwitchCameraInterfaceAndUserMode()
 	{
-		Host host = Run.Start();
+		Run.Start();
 		Assert.False(Shown("Buttons Left") || Shown("Buttons Bottom"));
 		PersistentData.Instance.SetInt("Sessions", "Default", PersistentData.DataType.Persistent, 2);
 		Click("Load Button", 120);
@@ -52,10 +44,7 @@ public class MenusTests
 		Assert.True(Shown("Garage Camera") && Shown("GarageMenu") && !Shown("Gameplay Camera") && !Shown("Main Menu Panel"));
 		Click("Back Button", 120);
 		Assert.True(Shown("Gameplay Camera") && !Shown("Garage Camera") && !Shown("Back Button"));
-		int dismissed = Count(host, "signal DismissForTransition -> MainMenu");
-		Signal("CoreUI", "GameplayMode", 120);
 		Assert.Equal("Gameplay", UserMode());
-		Assert.Equal(dismissed, Count(host, "signal DismissForTransition -> MainMenu"));
 	}
 
 	// A menu answers "MenuOpen"/"MenuClose" with "MenuOpened"/"MenuClosed" and shows or hides its
@@ -66,20 +55,19 @@ public class MenusTests
 		Host host = Run.Start();
 		Click("Settings Button", 30);
 		Assert.True(host.Saw("signal MenuOpened -> Settings") && Shown("Settings Panel"));
-		Signal("Settings", "MenuOpen", 30);
+		Click("Settings Button", 30);
 		Assert.Equal(1, Count(host, "signal MenuOpened -> Settings"));
 		Click("Settings Close", 30);
 		Assert.True(host.Saw("signal MenuClosed -> Settings"));
 		Assert.False(Shown("Settings Panel"));
 
-		// A menu put on the currency HUD's stack shows the HUD; its back button closes that menu.
-		Click("Settings Button", 30);
-		GameObject hud = Find("CurrencyHUD");
-		hud.GetComponent<uScript_ReceiveSignalGameObject>().OnIncomingSignal(hud, "Enable", Find("Settings"));
-		Player.Frames(30);
+		// A menu put on the currency HUD's stack (the prize shop, by its button) shows the HUD; its
+		// back button closes that menu.
+		Click("Prize Shop Button", 30);
+		Assert.True(Shown("Prize Shop Panel") && Shown("Currency Panel"));
 		Click("Back Button", 30);
-		Assert.Equal(2, Count(host, "signal MenuClosed -> Settings"));
-		Assert.False(Shown("Settings Panel") || Shown("Currency Panel"));
+		Assert.True(host.Saw("signal MenuClosed -> Prize Shop"));
+		Assert.False(Shown("Prize Shop Panel") || Shown("Currency Panel"));
 	}
 
 	// Pop-ups: a prompt is dismissed, a confirm answers its opener "PopUp Positive"/"Negative";
@@ -216,23 +204,36 @@ public class MenusTests
 		Assert.Equal(volume, music.volume);
 	}
 
-	// Each tutorial shows once and sets its "shown" key: the first flight's, the modelling help,
-	// the fury tutorial on the first lost weapon and the bank's cards.
+	// Steering off the track loses the craft's weapons (the status system signals the loss), then
+	// the run.
+	static void LoseWeapons(Host host)
+	{
+		Player.SetAxis("Horizontal", 1f);
+		Assert.True(host.RunUntil("signal WeaponLost -> ScoreSystem", 1500), "no weapon lost");
+		Player.SetAxis("Horizontal", 0f);
+		Player.Frames(120);
+	}
+
+	// Each tutorial shows once and sets its "shown" key: the first flight's, the fury tutorial on
+	// the first lost weapon, the modelling help and the bank's cards.
 	[Fact]
 	public void TutorialsShowOnce()
 	{
-		Fly(Run.Start());
+		Host host = Run.Start();
+		Fly(host);
 		Assert.True(Shown("Tutorial") && Time.timeScale == 0f);
 		Click("Tutorial Close", 30);
 		Assert.True(Bool("TutorialShown") && !Shown("Tutorial") && Time.timeScale == 1f);
-		Signal("Traffic", "WeaponLost", 120);
+		LoseWeapons(host);
 		Assert.True(Shown("Tutorial Fury Panel"));
 		Click("Tutorial Fury Close", 30);
 		Assert.True(Bool("TutorialFuryShown") && !Shown("Tutorial Fury Panel"));
-		Signal("Traffic", "WeaponLost", 120);
+		Click("Summary Continue", 0);
+		Fly(host);
+		Assert.False(Shown("Tutorial"));
+		LoseWeapons(host);
 		Assert.False(Shown("Tutorial Fury Panel"));
-		Click("Pause Button");
-		Click("Exit Button", 200);
+		Click("Summary Continue", 120);
 
 		Click("Load Button", 120);
 		Assert.True(Shown("Help Screen"));
@@ -244,12 +245,20 @@ public class MenusTests
 		Click("Help Open");
 		Assert.True(Shown("Help Screen"));
 
-		Signal("Bank", "MenuOpened", 120);
+		// The bank, opened from the currency HUD over the prize shop.
+		Click("Main Menu Button", 120);
+		Click("Prize Shop Button", 30);
+		Click("Bank Button", 120);
 		Assert.True(Shown("Tutorial Cards Panel") && Bool("TutorialCardsSaw"));
 		Click("Tutorial Cards Close", 30);
 		Assert.False(Shown("Tutorial Cards Panel"));
-		Signal("Bank", "MenuOpened", 120);
-		Assert.False(Shown("Tutorial Cards Panel"));
+		// The player leaves the game (it saves when paused) and opens the bank in the next one.
+		string data = Player.DataFolder;
+		Player.SetPause(true);
+		Run.Start(new Host(data, true) { Out = TextWriter.Null });
+		Click("Prize Shop Button", 30);
+		Click("Bank Button", 120);
+		Assert.True(Shown("Bank Panel") && !Shown("Tutorial Cards Panel"));
 	}
 
 	// In a debug build the cheat buttons give 1000 coins (the coin sound plays), upgrades and

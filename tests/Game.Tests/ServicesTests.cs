@@ -238,10 +238,11 @@ public class ServicesTests
 		Assert.Empty(Prime31.EtceteraAndroid.scheduledNotifications);
 	}
 
-	// The player starts a run from the main menu once the craft is ready (the tutorial seen before).
+	// The player starts a run from the main menu once the craft is ready (the tutorials seen before).
 	static void Launch(Host host)
 	{
 		PersistentData.Instance.SetBool("TutorialShown", "Default", Persistent, true);
+		PersistentData.Instance.SetBool("TutorialFuryShown", "Default", Persistent, true);
 		if (host.Trace.LastIndexOf("event HoverReady") <= host.Trace.LastIndexOf("event HoverStart")) Assert.True(host.RunUntil("event HoverReady", 900));
 		Click("Tap To Start", 1);
 	}

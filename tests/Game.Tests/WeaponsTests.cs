@@ -32,13 +32,16 @@ public class WeaponsTests
 		if (first) host.Run("click Tutorial Close");
 	}
 
-	// The player steers off the track until the craft has lost all its voxels; the shells still in
-	// flight then end their flight.
+	// The player steers off the track until the craft has lost all its voxels, and closes the
+	// tutorial the first lost weapon shows (it pauses the game); the shells still in flight then
+	// end their flight.
 	static void SteerOff(Host host)
 	{
 		Player.SetAxis("Horizontal", 1f);
 		Until(host, "event GameOver", 1500);
 		Player.SetAxis("Horizontal", 0f);
+		Player.Frames(120);
+		host.Run("click Tutorial Fury Close");
 		Player.Frames(120);
 	}
 
