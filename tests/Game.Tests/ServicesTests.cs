@@ -39,12 +39,11 @@ public class ServicesTests
 		Assert.Equal((int)Objective.State.RewardsCollected, data.GetInt("TakedownRookie_State", "Default", Persistent, 0));
 		Assert.Equal((int)Objective.State.Active, data.GetInt("TakedownPro_State", "Default", Persistent, 0));
 
-		// The achievements screen: signed out, the press asks for a sign-in, which fails a frame later.
+		// The achievements screen: signed out, the button asks for a sign-in, which fails a frame later.
 		GameObject button = GameObject.Find("AchievementsButton");
 		object login = Field(button.GetComponent<AchievementButton_Component>().ExposedVariables, "logic_uScriptAct_GP_Login_uScriptAct_GP_Login_17");
-		button.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(button, "AchievementsPressed");
 		Assert.False((bool)Field(login, "loginInitiated"));
-		button.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(button, "AchievementsPress");
+		Click("AchievementsButton", 0);
 		Assert.True((bool)Field(login, "loginInitiated"));
 		Player.Frame();
 		Assert.False((bool)Field(login, "loginInitiated"));
