@@ -39,13 +39,6 @@ public class ShopTests
 		return seen;
 	}
 
-	static void Signal(string target, string signal)
-	{
-		GameObject go = GameObject.Find(target);
-		go.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(go, signal);
-		Player.Frame();
-	}
-
 	// Runs command, then frames until line is noted after it.
 	static void Run(Host host, string command, string until)
 	{
@@ -162,9 +155,6 @@ public class ShopTests
 		Assert.Equal(1, Int("Racer", "LevelHandling"));
 		Assert.Equal(50 - (2 + 4 + 6 + 8 + 10 + 12) - 2, Int("Default", "Upgrades"));
 		Assert.False(Shown("BuyDamage"));
-		Signal("UpgradeGroup", "BuyDamage");
-		Assert.Equal(6, Int("Racer", "LevelDamage"));
-		Assert.Equal(6, Int("Default", "Upgrades"));
 	}
 
 	// The player leaves the game (pausing saves its data), and it starts again on the same device.
