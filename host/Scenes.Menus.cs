@@ -92,15 +92,16 @@ public static partial class Scenes
 			return Scenes.Node(name, parent).AddComponent<UILabel>();
 		}
 
-		// An NGUI button that sends signalName to target when clicked (ButtonSignal); the gamepad's
-		// cursor counts it a button by its UIButton (GamepadSupport's SelectableComponentTest).
+		// An NGUI button that sends signalName to target (itself when none is given) when clicked
+		// (ButtonSignal); the gamepad's cursor counts it a button by its UIButton (GamepadSupport's
+		// SelectableComponentTest).
 		public static GameObject Button(string name, GameObject parent, GameObject target, string signalName, GameObject param = null)
 		{
 			GameObject button = Widget(name, parent);
 			button.AddComponent<UIButton>();
 			ButtonSignal_Component signal = button.AddComponent<ButtonSignal_Component>();
 			signal.Button = button;
-			signal.SignalTarget = target;
+			signal.SignalTarget = target ?? button;
 			signal.SignalName = signalName;
 			signal.SignalParam = param;
 			return button;

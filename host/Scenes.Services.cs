@@ -29,9 +29,7 @@ public static partial class Scenes
 			Achievement(root, "TakedownElite", GPGSIds.achievement_takedown_elite, "TotalTakedowns", 1000);
 			Achievement(root, "Tier3", GPGSIds.achievement_tier_3, "Tier3Purchase", 1);
 			// The main menu's achievements button: its graph answers the "AchievementsPress" it sends itself.
-			GameObject button = Menus.Button("AchievementsButton", MainMenuPanel(s), null, "AchievementsPress");
-			button.GetComponent<ButtonSignal_Component>().SignalTarget = button;
-			button.AddComponent<AchievementButton_Component>();
+			Menus.Button("AchievementsButton", MainMenuPanel(s), null, "AchievementsPress").AddComponent<AchievementButton_Component>();
 		}
 
 		static void Achievement(GameObject root, string name, string id, string key, int target)

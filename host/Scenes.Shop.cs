@@ -4,7 +4,8 @@ using UnityEngine;
 
 public static partial class Scenes
 {
-	// A button that sends signal to target when clicked (the scenes' ButtonSignal setting).
+	// A button that sends signal to target (itself when none is given) when clicked (the scenes'
+	// ButtonSignal setting).
 	static GameObject SignalButton(string name, GameObject parent, string signal, GameObject target)
 	{
 		GameObject go = Node(name, parent);
@@ -14,7 +15,7 @@ public static partial class Scenes
 		ButtonSignal_Component button = go.AddComponent<ButtonSignal_Component>();
 		button.Button = go;
 		button.SignalName = signal;
-		button.SignalTarget = target;
+		button.SignalTarget = target ?? go;
 		return go;
 	}
 
@@ -335,7 +336,6 @@ public static partial class Scenes
 		for (int i = 0; i < sprites.Length; i++)
 		{
 			GameObject type = SignalButton("Type" + i, controller.WeaponType, "Select", null);
-			type.GetComponent<ButtonSignal_Component>().SignalTarget = type;
 			LoadoutTypeButton_Component button = type.AddComponent<LoadoutTypeButton_Component>();
 			button.MyType = i;
 			button.Highlight = Node("Type" + i + " Highlight", type);
@@ -351,7 +351,6 @@ public static partial class Scenes
 		for (int i = 0; i < 3; i++)
 		{
 			GameObject variant = SignalButton("Variant" + i, controller.WeaponVariant, "Select", null);
-			variant.GetComponent<ButtonSignal_Component>().SignalTarget = variant;
 			LoadoutVariantButton_Component button = variant.AddComponent<LoadoutVariantButton_Component>();
 			button.MyVariant = i;
 			button.Highlight = Node("Variant" + i + " Highlight", variant);
@@ -424,7 +423,6 @@ public static partial class Scenes
 			shown.Icon.AddComponent<UISprite>();
 			item.SetActive(false);
 			GameObject card = closed[i] = SignalButton("Prize" + (i + 1) + "Closed", panel, "Open", null);
-			card.GetComponent<ButtonSignal_Component>().SignalTarget = card;
 			Tween(card, 1, true);
 			Tween(card, 3, false);
 			PrizeClosed_Component back = card.AddComponent<PrizeClosed_Component>();

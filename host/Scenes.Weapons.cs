@@ -414,7 +414,7 @@ public static partial class Scenes
 			// The powerup menu opens from the main menu ("MenuOpen"); its items refresh as it opens.
 			// Opened with a gamepad, it gives the focus to its first item; the items stand in a column
 			// that the arrow keys move the focus along.
-			GameObject mainMenuPanel = s.MainMenuUI.transform.Find("Gameplay Interface/Main Menu Panel").gameObject;
+			GameObject mainMenuPanel = MainMenuPanel(s);
 			GameObject menu = Node("PowerupMenu", s.MainMenuUI);
 			GameObject panel = Node("PowerupMenuPanel", menu);
 			MenuHandler_Component handler = Menus.Menu(menu, panel);
@@ -424,7 +424,6 @@ public static partial class Scenes
 			for (int i = 0; i < PowerupKeys.Length; i++)
 			{
 				GameObject item = Menus.Button("Powerup" + PowerupKeys[i], panel, null, "Select");
-				item.GetComponent<ButtonSignal_Component>().SignalTarget = item;
 				item.AddComponent<UIKeyNavigation>();
 				item.transform.localPosition = new Vector3(0f, -100f * i, 0f);
 				if (i == 0) handler.SelectOnOpen = item;
