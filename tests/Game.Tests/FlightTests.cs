@@ -79,9 +79,7 @@ public class FlightTests
 		Player.Frames(500);
 		Assert.True(Craft.transform.position.z > start + 300f && SegmentsEnd() > end, "track not laid ahead");
 		Assert.False(host.Saw("event GameOver"));
-		Player.SetAxis("Horizontal", 1f);
-		Assert.True(host.RunUntil("event GameOver", 1500), "no GameOver off the track");
-		Player.SetAxis("Horizontal", 0f);
+		Run.SteerOff(host);
 		Assert.Equal(0, GameObject.Find("Hovercraft/Model").transform.childCount);
 	}
 

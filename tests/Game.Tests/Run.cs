@@ -23,6 +23,22 @@ public static class Run
 		return host;
 	}
 
+	// The player taps to start once the craft is ready (its HoverReady since the last run, waited for
+	// when not seen yet), then the frames the launch takes run.
+	public static void Launch(Host host, int frames)
+	{
+		if (host.Trace.LastIndexOf("event HoverReady") <= host.Trace.LastIndexOf("event HoverStart")) Assert.True(host.RunUntil("event HoverReady", 900), "no HoverReady");
+		Click("Tap To Start", frames);
+	}
+
+	// The player steers off the track until the run is over.
+	public static void SteerOff(Host host)
+	{
+		UnityEngine.Player.SetAxis("Horizontal", 1f);
+		Assert.True(host.RunUntil("event GameOver", 1500), "no GameOver off the track");
+		UnityEngine.Player.SetAxis("Horizontal", 0f);
+	}
+
 	// Clicks a widget that must be shown, then runs the frames its answer takes.
 	public static void Click(string name, int frames = 5)
 	{

@@ -150,9 +150,7 @@ public class ServicesTests
 		Assert.True(data.GetBool("CapturedCrashShot", "Default", Temporary, false));
 		Player.Frames(10);
 		Assert.True(GameObject.Find("Gameplay Camera") != null, "the run's camera is left off after the shot");
-		Player.SetAxis("Horizontal", 1f);
-		Assert.True(host.RunUntil("event GameOver", 1500));
-		Player.SetAxis("Horizontal", 0f);
+		Run.SteerOff(host);
 		Player.Frames(60);
 		string shot = System.IO.Path.Combine(Application.temporaryCachePath, "Snapshots", "Gameplay1");
 		Assert.True(System.IO.File.Exists(shot + ".png"));
@@ -181,9 +179,7 @@ public class ServicesTests
 		Assert.False(cursors.activeInHierarchy);
 
 		host.Run("joystick Wireless Controller");
-		Player.SetAxis("Horizontal", 1f);
-		Assert.True(host.RunUntil("event GameOver", 1500));
-		Player.SetAxis("Horizontal", 0f);
+		Run.SteerOff(host);
 		Assert.True(data.GetBool("GamepadInput", "Default", Temporary, false));
 		Assert.Same(cursors, UICamera.selectedObject);
 		Assert.True(pointer.enabled);
@@ -242,8 +238,7 @@ public class ServicesTests
 	{
 		PersistentData.Instance.SetBool("TutorialShown", "Default", Persistent, true);
 		PersistentData.Instance.SetBool("TutorialFuryShown", "Default", Persistent, true);
-		if (host.Trace.LastIndexOf("event HoverReady") <= host.Trace.LastIndexOf("event HoverStart")) Assert.True(host.RunUntil("event HoverReady", 900));
-		Click("Tap To Start", 1);
+		Run.Launch(host, 1);
 	}
 
 	// A run of at most frames, steered right from straightFrames on: its spawns seen from the pools

@@ -26,9 +26,7 @@ public class WeaponsTests
 	// the first flight shows.
 	static void Launch(Host host, bool first = true)
 	{
-		if (host.Trace.LastIndexOf("event HoverReady") <= host.Trace.LastIndexOf("event HoverStart")) Until(host, "event HoverReady", 900);
-		host.Run("click Tap To Start");
-		Player.Frames(80);
+		Run.Launch(host, 80);
 		if (first) host.Run("click Tutorial Close");
 	}
 
@@ -37,9 +35,7 @@ public class WeaponsTests
 	// end their flight.
 	static void SteerOff(Host host)
 	{
-		Player.SetAxis("Horizontal", 1f);
-		Until(host, "event GameOver", 1500);
-		Player.SetAxis("Horizontal", 0f);
+		Run.SteerOff(host);
 		Player.Frames(120);
 		host.Run("click Tutorial Fury Close");
 		Player.Frames(120);
