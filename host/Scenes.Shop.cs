@@ -130,7 +130,8 @@ public static partial class Scenes
 		GameObject upgrades = Node("Upgrade Menu", s.GarageUI);
 		GameObject group = Node("UpgradeGroup", upgrades);
 		Menus.Menu(upgrades, group);
-		SignalButton("Upgrades Close", group, "MenuClose", upgrades);
+		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
+		SignalButton("Upgrades Close", group, "Close", s.CurrencyHUD);
 		UpgradePurchase_Component upgrade = group.AddComponent<UpgradePurchase_Component>();
 		upgrade.UpgradeMenu = upgrades;
 		upgrade.UpgradeGroup = group;
@@ -179,7 +180,8 @@ public static partial class Scenes
 		GameObject panel = Node("Variant Panel", variants);
 		panel.SetActive(false);
 		Menus.Menu(variants, panel);
-		SignalButton("Variants Close", panel, "MenuClose", variants);
+		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
+		SignalButton("Variants Close", panel, "Close", s.CurrencyHUD);
 		garage.BuyVariantButton.GetComponent<ButtonSignal_Component>().SignalParam = variants;
 		GameObject preview = PreviewMesh("Variant Main Preview", panel);
 		GameObject go = Node("Variant Button", panel);
@@ -231,7 +233,8 @@ public static partial class Scenes
 	{
 		GameObject panel = Node("Bank Panel", s.Bank);
 		Menus.Menu(s.Bank, panel);
-		Menus.Button("Bank Close", panel, s.Bank, "MenuClose");
+		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
+		Menus.Button("Bank Close", panel, s.CurrencyHUD, "Close");
 		BankSystem_Component bank = s.Bank.AddComponent<BankSystem_Component>();
 		bank.CurrencyHUD = s.CurrencyHUD;
 		bank.BankMenuPanel = panel;

@@ -328,4 +328,19 @@ public class MenusTests
 		host.Run("key JoystickButton0");
 		Assert.Equal("CoinMagnetLegendary", PersistentData.Instance.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
 	}
+
+	// A menu on the currency HUD's stack closed by its own button (the bank's, over the garage)
+	// leaves the stack: the bank button shows again and Back closes the garage, to the main menu.
+	[Fact]
+	public void BackClosesTheNextMenuAfterAMenusOwnCloseButton()
+	{
+		Run.Start();
+		Click("Garage Button", 120);
+		Click("Bank Button", 120);
+		Assert.True(Shown("Bank Panel") && !Shown("Bank Button") && !Shown("Garage Panel"));
+		Click("Bank Close", 60);
+		Assert.True(Shown("Garage Panel") && Shown("Bank Button") && !Shown("Bank Panel"));
+		Click("Back Button", 120);
+		Assert.True(Shown("Tap To Start") && !Shown("Garage Panel") && !Shown("Back Button"));
+	}
 }
