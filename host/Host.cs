@@ -99,7 +99,11 @@ public class Host
 				break;
 			case "drag": UICamera.Drag(Require(a[1]), new Vector2(Number(a[2]), Number(a[3]))); Player.Frame(); break;
 			case "press": UICamera.Press(Require(a[1]), a[2] == "on"); Player.Frame(); break;
-			case "type": UICamera.selectedObject.GetComponent<UIInput>().value = rest; Player.Frame(); break;
+			case "type": // with no input selected it is answered as an absent object
+				UIInput input = UICamera.selectedObject != null ? UICamera.selectedObject.GetComponent<UIInput>() : null;
+				if (input == null) throw new NoObject("no input selected");
+				input.value = rest; Player.Frame();
+				break;
 			case "select": UICamera.Select(Require(rest)); Player.Frame(); break;
 			case "axis": Player.SetAxis(a[1], Number(a[2])); break;
 			case "joystick": Player.SetJoystickNames(rest.Length == 0 ? new string[0] : rest.Split(',')); break;

@@ -84,7 +84,7 @@ public static partial class Scenes
 		garage.ColorUser = new Color(0, 1, 1, 1);
 		garage.BuyGroup = Node("Garage Buy Group", p);
 		garage.BuyButton = SignalButton("Garage Buy", garage.BuyGroup, "PurchaseModel", g);
-		garage.PurchaseLabel = Menus.Label("Garage Price", garage.BuyGroup).gameObject;
+		garage.PurchaseLabel = Menus.Label("Garage Purchase", garage.BuyButton).gameObject;
 		garage.LockedIcon = Node("Garage Locked Icon", garage.BuyGroup);
 		garage.LockedLabel = Menus.Label("Garage Locked", garage.BuyGroup).gameObject;
 		garage.DirectBuyButton = SignalButton("Garage Direct Buy", garage.BuyGroup, "ModelPurchaseDirect", g);
@@ -117,7 +117,7 @@ public static partial class Scenes
 
 		ModelPurchase_Component purchase = g.AddComponent<ModelPurchase_Component>();
 		purchase.CurrencyHUD = s.CurrencyHUD;
-		purchase.PriceLabel = garage.PurchaseLabel;
+		purchase.PriceLabel = Menus.Label("Garage Price", garage.BuyGroup).gameObject;
 		purchase.Notif = Node("Garage Buy Notif", garage.BuyGroup);
 		purchase.PromptSignalHandler = Node("ModelPurchasePrompt", g);
 		Menus.Listen<PersistentDataListenerString>(g, "GarageModel", "Default", PersistentData.DataType.Temporary);
