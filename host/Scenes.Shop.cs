@@ -311,7 +311,8 @@ public static partial class Scenes
 
 		GameObject menu = Node("Loadout Panel", root);
 		Menus.Menu(root, menu).SignalOnOpen = menu;
-		SignalButton("Loadout Close", menu, "MenuClose", root);
+		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
+		SignalButton("Loadout Close", menu, "Close", s.CurrencyHUD);
 		garageMenu.LoadoutButton = SubMenuButton("Garage Loadout", garageMenu.OwnGroup, s.GarageMenu, root);
 		LoadoutController_Component controller = menu.AddComponent<LoadoutController_Component>();
 		controller.WeaponLoadoutManager = manager;
@@ -483,7 +484,8 @@ public static partial class Scenes
 		GameObject shop = Node("Prize Shop", s.MainMenuUI);
 		GameObject shopPanel = Node("Prize Shop Panel", shop);
 		Menus.Menu(shop, shopPanel);
-		SignalButton("Prize Shop Close", shopPanel, "MenuClose", shop);
+		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
+		SignalButton("Prize Shop Close", shopPanel, "Close", s.CurrencyHUD);
 		// Its button opens it and puts it on the currency HUD's menu stack (the HUD shows over it).
 		OnCurrencyHUD(SignalButton("Prize Shop Button", MainMenuPanel(s), "MenuOpen", shop), s, shop);
 		// The coins the packs offer when the player has too few.
