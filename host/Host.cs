@@ -104,7 +104,7 @@ public class Host
 			case "axis": Player.SetAxis(a[1], Number(a[2])); break;
 			case "joystick": Player.SetJoystickNames(rest.Length == 0 ? new string[0] : rest.Split(',')); break;
 			case "screen": Player.SetScreenSize(int.Parse(a[1]), int.Parse(a[2])); break;
-			case "key": // NGUI's camera hears it too (UICamera.Key): it moves or clicks the UI focus
+			case "key": // NGUI's camera hears it too (UICamera.Key): it moves the UI focus, or clicks what the controller points at
 				KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), a[1]);
 				Player.SetKey(key, true); Player.Frame(); UICamera.Key(key); Player.SetKey(key, false); Player.Frame();
 				break;

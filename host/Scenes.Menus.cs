@@ -107,6 +107,18 @@ public static partial class Scenes
 			return button;
 		}
 
+		// Places a widget on its panel (UI units from the middle of the screen) at its size, its
+		// collider sized to it (as NGUI's are), so the UI camera's rays meet it there.
+		public static GameObject Place(GameObject widget, float x, float y, int width, int height)
+		{
+			widget.transform.localPosition = new Vector3(x, y, 0f);
+			UIWidget w = widget.GetComponent<UIWidget>();
+			w.width = width;
+			w.height = height;
+			widget.GetComponent<BoxCollider>().size = new Vector3(width, height, 1f);
+			return widget;
+		}
+
 		// A panel's intro (group 1) and outro (group 2) tweens, played by the graphs that show it.
 		public static void Tweens(GameObject panel)
 		{
@@ -202,7 +214,7 @@ public static partial class Scenes
 		public static void MainMenu(MainMenuScene s, GameObject panel)
 		{
 			Menu(s.MainMenuUI, panel);
-			GameObject tapToStart = Button("Tap To Start", panel, s.MainMenu, "TapToStart");
+			GameObject tapToStart = Place(Button("Tap To Start", panel, s.MainMenu, "TapToStart"), 0f, -200f, 400, 100);
 			// The mode buttons name the menu that the transition calls back ("TransitionStart"/
 			// "TransitionComplete"): the target mode's menu owner.
 			GameObject load = Button("Load Button", panel, s.CoreUI, "ModelingMode", s.ModelingUI);
@@ -230,7 +242,8 @@ public static partial class Scenes
 			GameObject tutorial = Scenes.Node("Tutorial", hud);
 			menu.Tutorial = tutorial;
 			menu.TutorialBackground = Widget("Tutorial Background", tutorial);
-			Button("Tutorial Close", tutorial, s.MainMenu, "TutorialClose");
+			// In flight (no cursor) the controller's submit button closes it.
+			Place(Button("Tutorial Close", tutorial, s.MainMenu, "TutorialClose"), 0f, -250f, 200, 80).GetComponent<ButtonSignal_Component>().InputAxisName = "Submit";
 			tutorial.SetActive(false);
 
 			// Buttons shown from the first finished session on.
@@ -453,7 +466,7 @@ public static partial class Scenes
 			furyTutorial.TimeManager = s.TimeManager;
 			// It hears a lost weapon where the status system signals it (its TrafficCoord).
 			furyTutorial.TrafficCood = s.ScoreSystem;
-			Button("Tutorial Fury Close", furyPanel, fury, "TutorialClose");
+			Place(Button("Tutorial Fury Close", furyPanel, fury, "TutorialClose"), 0f, -250f, 200, 80).GetComponent<ButtonSignal_Component>().InputAxisName = "Submit";
 			furyPanel.SetActive(false);
 			hud.transform.Find("Pause Menu").GetComponent<PauseMenu_Component>().TutorialFury = furyPanel;
 

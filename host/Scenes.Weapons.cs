@@ -418,8 +418,8 @@ public static partial class Scenes
 			GameObject menu = Node("PowerupMenu", s.MainMenuUI);
 			GameObject panel = Node("PowerupMenuPanel", menu);
 			MenuHandler_Component handler = Menus.Menu(menu, panel);
-			Menus.Button("Powerups Button", mainMenuPanel, menu, "MenuOpen");
-			Menus.Button("Powerup Close", panel, menu, "MenuClose");
+			Menus.Place(Menus.Button("Powerups Button", mainMenuPanel, menu, "MenuOpen"), -450f, 0f, 150, 100);
+			Menus.Place(Menus.Button("Powerup Close", panel, menu, "MenuClose"), 350f, 250f, 100, 100);
 			Menus.Listen<PersistentDataListenerString>(menu, "ActivePowerup", "Default", PersistentData.DataType.Persistent);
 			for (int i = 0; i < PowerupKeys.Length; i++)
 			{
@@ -483,7 +483,7 @@ public static partial class Scenes
 			GameObject summaryPanel = Node("Game Summary Panel", s.GameSummary);
 			Menus.Menu(s.GameSummary, summaryPanel);
 			GameObject pauseMenu = s.GameplayHUD.transform.Find("Gameplay HUD Panel/Pause Menu").gameObject;
-			ButtonSignal_Component close = Menus.Button("Summary Continue", summaryPanel, pauseMenu, "ExitSession").AddComponent<ButtonSignal_Component>();
+			ButtonSignal_Component close = Menus.Place(Menus.Button("Summary Continue", summaryPanel, pauseMenu, "ExitSession"), 0f, -250f, 300, 100).AddComponent<ButtonSignal_Component>();
 			close.Button = close.gameObject;
 			close.SignalTarget = s.GameSummary;
 			close.SignalName = "MenuClose";

@@ -35,6 +35,7 @@ public class UICamera : MonoBehaviour
 	static List<UICamera> mList = new List<UICamera>();
 	static GameObject mSelected;
 	static GameObject mHover;
+	static GameObject mController;
 
 	static public MouseOrTouch[] mouseEvents = { new MouseOrTouch(), new MouseOrTouch(), new MouseOrTouch() };
 	static public Dictionary<int, MouseOrTouch> toucheEvents = new Dictionary<int, MouseOrTouch>();
@@ -71,6 +72,7 @@ public class UICamera : MonoBehaviour
 			if (mSelected == value) return;
 			GameObject old = mSelected;
 			mSelected = value;
+			if (value != null) mController = value;
 			if (old != null) Notify(old, "OnSelect", false);
 			if (mSelected == value && value != null) Notify(value, "OnSelect", true);
 		}
@@ -86,7 +88,7 @@ public class UICamera : MonoBehaviour
 		{
 			if (mHover == value) return;
 			GameObject old = mHover;
-			mHover = value;
+			mHover = mController = value;
 			if (old != null) Notify(old, "OnHover", false);
 			if (mHover == value && value != null) Notify(value, "OnHover", true);
 		}
@@ -249,20 +251,23 @@ public class UICamera : MonoBehaviour
 
 	/// <summary>
 	/// A key or controller button: OnKey to the selected object (or fallThrough). Return and the
-	/// controller's first button also press and click the selected object.
+	/// controller's first button also press and click the object the controller points at: the
+	/// one the pointer last moved onto or the last one selected, whichever came later (nothing
+	/// when the pointer last moved onto nothing, or that object can't be touched now).
 	/// </summary>
 	static public void Key (KeyCode key)
 	{
 		GameObject target = (mSelected != null) ? mSelected : fallThrough;
 		currentScheme = ControlScheme.Controller;
-		if (key == KeyCode.Return || key == KeyCode.JoystickButton0)
+		GameObject pointed = mController;
+		if ((key == KeyCode.Return || key == KeyCode.JoystickButton0) && pointed != null && Reached(pointed) == pointed)
 		{
 			MouseOrTouch touch = new MouseOrTouch();
-			touch.pressed = touch.current = target;
+			touch.pressed = touch.current = pointed;
 			currentTouch = touch;
-			Notify(target, "OnPress", true);
-			Notify(target, "OnPress", false);
-			Notify(target, "OnClick", null);
+			Notify(pointed, "OnPress", true);
+			Notify(pointed, "OnPress", false);
+			Notify(pointed, "OnClick", null);
 			currentTouch = null;
 		}
 		Notify(target, "OnKey", key);

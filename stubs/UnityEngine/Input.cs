@@ -18,6 +18,12 @@ namespace UnityEngine
         static readonly Dictionary<string, float> s_Axes = new Dictionary<string, float>();
         static readonly List<Touch> s_Touches = new List<Touch>();
         static string[] s_Joysticks = new string[0];
+        // Unity's default Input Manager: the keys that also press a virtual button.
+        static readonly Dictionary<string, KeyCode[]> s_ButtonKeys = new Dictionary<string, KeyCode[]>
+        {
+            { "Submit", new[] { KeyCode.Return, KeyCode.KeypadEnter, KeyCode.JoystickButton0 } },
+            { "Cancel", new[] { KeyCode.Escape, KeyCode.JoystickButton1 } },
+        };
         static Vector3 s_MousePosition;
 
         static Input() => Reset();
@@ -66,9 +72,11 @@ namespace UnityEngine
         public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
         public static bool GetMouseButtonDown(int button) => GetKeyDown(KeyCode.Mouse0 + button);
         public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
-        public static bool GetButton(string buttonName) => Held("button:" + buttonName);
-        public static bool GetButtonDown(string buttonName) => s_Down.Contains("button:" + buttonName);
-        public static bool GetButtonUp(string buttonName) => s_Up.Contains("button:" + buttonName);
+        public static bool GetButton(string buttonName) => Button(buttonName, Held);
+        public static bool GetButtonDown(string buttonName) => Button(buttonName, s_Down.Contains);
+        public static bool GetButtonUp(string buttonName) => Button(buttonName, s_Up.Contains);
+        static bool Button(string name, System.Func<string, bool> test) =>
+            test("button:" + name) || s_ButtonKeys.TryGetValue(name, out KeyCode[] keys) && System.Array.Exists(keys, k => test("key:" + k));
         public static float GetAxis(string axisName) => s_Axes.TryGetValue(axisName, out float v) ? v : 0f;
         public static float GetAxisRaw(string axisName) => GetAxis(axisName);
         public static bool anyKey => s_Held.Count > 0 || s_Down.Count > 0;

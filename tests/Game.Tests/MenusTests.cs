@@ -310,22 +310,51 @@ public class MenusTests
 		Assert.Single(host.Trace.FindAll(line => line == "scene Init"));
 	}
 
-	// With a gamepad, the powerup menu gives the focus to its first item as it opens; the arrow keys
-	// move it along the items (past one none is owned of) and the joystick's first button picks it.
+	// With a joystick and no touch, the stick moves the cursor over the menus' buttons and the
+	// joystick's first button clicks the one beneath it (nothing over none); the powerup menu gives
+	// its items the focus, which the arrows move; in flight that button closes the tutorials.
 	[Fact]
-	public void TheGamepadFocusMovesAlongThePowerupsAndItsButtonPicksOne()
+	public void AControllerAloneGoesFromThePowerupsThroughAFlightBackToTheMainMenu()
 	{
 		Host host = Run.Start();
 		PersistentData.Instance.SetInt("DamageRare", "PowerupInventory", PersistentData.DataType.Persistent, 1);
-		PersistentData.Instance.SetInt("CoinMagnetLegendary", "PowerupInventory", PersistentData.DataType.Persistent, 1);
 		host.Run("joystick Wireless Controller");
-		Click("Powerups Button", 30);
+		Stick("Horizontal", -1, 19);
+		host.Run("key JoystickButton0");
 		Assert.Same(Find("PowerupShieldCommon"), UICamera.selectedObject);
 		host.Run("key DownArrow");
-		Assert.Same(Find("PowerupDamageRare"), UICamera.selectedObject);
-		host.Run("key DownArrow");
-		Assert.Same(Find("PowerupCoinMagnetLegendary"), UICamera.selectedObject);
 		host.Run("key JoystickButton0");
-		Assert.Equal("CoinMagnetLegendary", PersistentData.Instance.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
+		Assert.Equal("DamageRare", PersistentData.Instance.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
+		Stick("Vertical", 1, 10);
+		Stick("Horizontal", 1, 34);
+		host.Run("key JoystickButton0");
+		Assert.False(Shown("PowerupMenuPanel"));
+		Stick("Horizontal", -1, 15);
+		Stick("Vertical", -1, 19);
+		host.Run("key JoystickButton0");
+		Assert.True(host.Saw("event HoverStart"));
+		Player.Frames(90);
+		Assert.True(Shown("Tutorial"));
+		host.Run("key JoystickButton0");
+		Assert.False(Shown("Tutorial"));
+		Run.SteerOff(host);
+		Player.Frames(60);
+		Assert.True(Shown("Tutorial Fury Panel"));
+		host.Run("key JoystickButton0");
+		Assert.True(Shown("Game Summary Panel") && !Shown("Tutorial Fury Panel"));
+		host.Run("key JoystickButton0");
+		Assert.True(host.RunUntil("signal MenuOpened -> Main Menu UI", 300));
+		Stick("Horizontal", 1, 10);
+		int before = host.Trace.Count;
+		host.Run("key JoystickButton0");
+		Assert.Equal(before, host.Trace.Count);
+	}
+
+	// The stick held one way for some frames.
+	static void Stick(string axis, int value, int frames)
+	{
+		Player.SetAxis(axis, value);
+		Player.Frames(frames);
+		Player.SetAxis(axis, 0);
 	}
 }
