@@ -476,7 +476,8 @@ public static partial class Scenes
 			}
 		}
 
-		// The shop's packs: a mini pack (two cards) and a full pack (four cards, free now and then).
+		// The shop's packs: a mini pack (two cards) and a full pack (four cards), each free now and
+		// then (its gift timer).
 		GameObject shop = Node("Prize Shop", s.MainMenuUI);
 		GameObject shopPanel = Node("Prize Shop Panel", shop);
 		Menus.Menu(shop, shopPanel);
@@ -492,7 +493,7 @@ public static partial class Scenes
 			ShopItem_Component item = pack.AddComponent<ShopItem_Component>();
 			item.PackNumber = (i + 1).ToString();
 			item.Cards = i == 0 ? 2 : 4;
-			item.FreeEventually = i == 1;
+			item.FreeEventually = true;
 			item.TimeKey = i == 0 ? "FreeGiftTime" : "FreeGiftTimeFull";
 			item.GiftIndexKey = i == 0 ? "GiftTimeIndex" : "GiftTimeIndexFull";
 			item.BuyButton = SignalButton(packs[i] + " Pack Buy", pack, "Purchase", pack);
@@ -514,14 +515,14 @@ public static partial class Scenes
 	}
 
 	// The prizes the player owns once (the models) leave the pool for a list of disabled ones, so
-	// a card never draws one again.
+	// a card never draws one again. The list is awake: a prize is moved the moment it is won, while
+	// its own award still runs on to turn the card.
 	static void BuildPrizesOwned(MainMenuScene s)
 	{
 		// The pool is set up asleep, as a scene's objects wake with their settings in place.
 		GameObject pool = s.MainMenuUI.transform.Find("PrizeMenu/PrizePool").gameObject;
 		pool.SetActive(false);
 		GameObject disabled = Node("Disabled Prizes", pool.transform.parent.gameObject);
-		disabled.SetActive(false);
 		foreach (PrizeAward_Component award in pool.GetComponentsInChildren<PrizeAward_Component>(true))
 		{
 			if (!award.IsVariant) continue;

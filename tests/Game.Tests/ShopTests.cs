@@ -125,12 +125,12 @@ public class ShopTests
 		Run(host, "click Bank Close", "signal MenuClosed -> Bank");
 
 		SetInt("Default", "Blueprints", 5);
-		Assert.True(Shown("Common model"));
+		Assert.True(Shown("Common Models/Common model"));
 		host.Run("click Garage Buy");
 		Player.Frames(3);
 		Assert.True(Owned("Racer"));
 		// An owned model leaves the prize pool.
-		Assert.False(Shown("Common model"));
+		Assert.False(Shown("Common Models/Common model"));
 		Assert.Equal(2, Int("Default", "Blueprints"));
 		Assert.Equal(2, Int("WeaponInventory", "WeaponType0"));
 
@@ -234,8 +234,8 @@ public class ShopTests
 		return gained;
 	}
 
-	// A pack bought with coins (too few: the prompt's yes asks the store for coins) or the free one
-	// sets the cards to deal; each card turned adds one prize; the free pack then waits again.
+	// The free pack or one bought with coins (too few: the prompt's yes asks the store for coins)
+	// sets the cards to deal; each card turned adds one prize; the free pack then waits on its timer.
 	[Fact]
 	public void PrizePackCostsCoinsAndEachRevealedCardAddsOnePrize()
 	{
@@ -243,18 +243,10 @@ public class ShopTests
 		List<string> events = Events();
 		SetInt("Default", "Coins", 100);
 		Run(host, "click Prize Shop Button", "signal MenuOpened -> Prize Shop");
-		host.Run("click Mini Pack Buy");
-		Assert.Contains("Display Confirm", events);
-		Run(host, "click PopUp Yes", "event Display Blocker");
-		Player.Frames(3);
-		Assert.Contains("Display Prompt: iap failed message,iap failed", events);
+		Run(host, "click Mini Pack Free", "signal MenuOpened -> PrizeMenu");
 		Assert.Equal(100, Int("Default", "Coins"));
-
-		SetInt("Default", "Coins", 400);
-		Run(host, "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
-
-		Assert.Equal(250, Int("Default", "Coins"));
 		Assert.Equal(2, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
+		Assert.True(Data.GetLong("FreeGiftTime", "Default", PersistentData.DataType.Persistent, 0) != 0);
 		Assert.True(host.Saw("event PrizesReady") || host.RunUntil("event PrizesReady", 300));
 		foreach (string card in new[] { "Prize2Closed", "Prize3Closed" })
 		{
@@ -266,11 +258,19 @@ public class ShopTests
 		Assert.True(Shown("Prize OK"), "all cards turned: OK shows");
 		// OK closes the cards and goes back to the shop.
 		Run(host, "click Prize OK", "signal MenuOpened -> Prize Shop");
-		int coins = Int("Default", "Coins");
-		host.Run("click Full Pack Free");
-		Assert.Equal(4, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
-		Assert.Equal(coins, Int("Default", "Coins"));
-		Assert.True(Data.GetLong("FreeGiftTimeFull", "Default", PersistentData.DataType.Persistent, 0) != 0);
+
+		SetInt("Default", "Coins", 100);
+		host.Run("click Mini Pack Buy");
+		Assert.Contains("Display Confirm", events);
+		Run(host, "click PopUp Yes", "event Display Blocker");
+		Player.Frames(3);
+		Assert.Contains("Display Prompt: iap failed message,iap failed", events);
+		Assert.Equal(100, Int("Default", "Coins"));
+
+		SetInt("Default", "Coins", 400);
+		Run(host, "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
+		Assert.Equal(250, Int("Default", "Coins"));
+		Assert.Equal(2, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
 	}
 
 	// A powerup won from the packs is one the powerup menu can select.
@@ -283,7 +283,7 @@ public class ShopTests
 		for (int pack = 0; pack < 30 && won == null; pack++)
 		{
 			SetInt("Default", "Coins", 1000);
-			Run(host, "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
+			Run(host, pack == 0 ? "click Mini Pack Free" : "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
 			Player.Frames(30);
 			foreach (string card in new[] { "Prize2Closed", "Prize3Closed" })
 			{
@@ -349,5 +349,31 @@ public class ShopTests
 		Player.Frame();
 		Assert.True(Shown("Garage Loadout Notif"));
 		Assert.True(Shown("Garage Upgrades Notif"));
+	}
+
+	// A card that wins a model turns over showing it, and the model leaves the pool.
+	[Fact]
+	public void PrizeCardThatWinsAModelTurnsOverShowingIt()
+	{
+		Host host = global::Run.Start();
+		Run(host, "click Prize Shop Button", "signal MenuOpened -> Prize Shop");
+		string won = null;
+		for (int pack = 0; pack < 40 && won == null; pack++)
+		{
+			SetInt("Default", "Coins", 1000);
+			Run(host, pack == 0 ? "click Mini Pack Free" : "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
+			Player.Frames(30);
+			foreach (string card in new[] { "Prize2", "Prize3" })
+			{
+				host.Run("click " + card + "Closed");
+				Player.Frames(30);
+				if (won == null && Owned("Racer")) won = card;
+			}
+			if (won == null) Run(host, "click Prize OK", "signal MenuOpened -> Prize Shop");
+		}
+		Assert.NotNull(won);
+		Assert.True(Shown(won) && !Shown(won + "Closed"));
+		Assert.Equal("Racer", GameObject.Find(won + " Description").GetComponent<UILabel>().text);
+		Assert.False(Shown("Common Models/Common model"));
 	}
 }

@@ -1,10 +1,10 @@
 // Small working replacement of uScript's node uScriptAct_Delay (outside code that can't be had).
 using UnityEngine;
 
-// In starts the wait (Out and Immediate at once); the graph then drives it every frame, and from
-// the next frame on each frame's time counts: AfterDelay fires on the tick Duration has passed (the
-// first tick with SingleFrame), after which DrivenDelay returns false. Stop ends the wait
-// (Stopped); Remaining tells the time left.
+// In starts the wait (Out and Immediate at once); the graph then drives it every frame, Out on each
+// tick while it runs (the time left is read there), and from the next frame on each frame's time
+// counts: AfterDelay fires on the tick Duration has passed (the first tick with SingleFrame), after
+// which DrivenDelay returns false. Stop ends the wait (Stopped); Remaining tells the time left.
 public class uScriptAct_Delay : uScriptLogic
 {
 	private float m_TimeRemaining;
@@ -43,7 +43,7 @@ public class uScriptAct_Delay : uScriptLogic
 	public bool DrivenDelay(out float TimeRemaining)
 	{
 		bool driven = m_Running;
-		Outputs(false, false, false, false);
+		Outputs(driven, false, false, false);
 		if (m_Running && Time.frameCount != m_StartFrame)
 		{
 			m_TimeRemaining -= Time.deltaTime;
