@@ -607,6 +607,7 @@ public static partial class Scenes
 		bank.PackNumber = "1";
 		bank.TimeKey = "FreeGiftTime";
 		bank.TimeKeyFull = "FreeGiftTimeFull";
+		Menus.Listen<PersistentDataListenerInt>(shopButton, "Coins", "Default", PersistentData.DataType.Persistent);
 
 		GameObject manager = s.GarageUI.transform.Find("Garage WeaponLoadout").gameObject;
 		Transform garageButton = menu.transform.Find("Garage Button");
