@@ -28,6 +28,13 @@ public class UIWrapContent : MonoBehaviour
 	bool mHorizontal = true;
 	List<Transform> mChildren = new List<Transform>();
 
+	/// <summary>
+	/// The place it gave each child. An item's own graphs may move the item (the file list's
+	/// preview graph puts its mesh object, there the item itself, at its parent's origin), so each
+	/// pass puts the children back in their places first.
+	/// </summary>
+	Dictionary<Transform, Vector3> mPlaces = new Dictionary<Transform, Vector3>();
+
 	void Start ()
 	{
 		mFirstTime = true;
@@ -53,12 +60,14 @@ public class UIWrapContent : MonoBehaviour
 		if (!CacheScrollView()) return;
 		mChildren.Clear();
 		for (int i = 0; i < transform.childCount; ++i) mChildren.Add(transform.GetChild(i));
+		PutBack();
+		mPlaces.Clear();
 		if (mHorizontal) mChildren.Sort((a, b) => a.localPosition.x.CompareTo(b.localPosition.x));
 		else mChildren.Sort((a, b) => b.localPosition.y.CompareTo(a.localPosition.y));
 
 		for (int i = 0; i < mChildren.Count; ++i)
 		{
-			mChildren[i].localPosition = mHorizontal ? new Vector3(i * itemSize, 0f, 0f) : new Vector3(0f, -i * itemSize, 0f);
+			Place(mChildren[i], mHorizontal ? new Vector3(i * itemSize, 0f, 0f) : new Vector3(0f, -i * itemSize, 0f));
 			UpdateItem(mChildren[i], i);
 		}
 	}
@@ -70,6 +79,7 @@ public class UIWrapContent : MonoBehaviour
 	public void WrapContent ()
 	{
 		if (mPanel == null || mChildren.Count == 0) return;
+		PutBack();
 		float extents = itemSize * mChildren.Count * 0.5f;
 		Vector3[] corners = mPanel.worldCorners;
 		Vector3 center = transform.InverseTransformPoint((corners[0] + corners[2]) * 0.5f);
@@ -96,7 +106,7 @@ public class UIWrapContent : MonoBehaviour
 
 			if (moved)
 			{
-				t.localPosition = pos;
+				Place(t, pos);
 				UpdateItem(t, i);
 			}
 			else if (mFirstTime) UpdateItem(t, i);
@@ -117,6 +127,18 @@ public class UIWrapContent : MonoBehaviour
 		if (mScroll == null) return false;
 		mHorizontal = mScroll.movement != UIScrollView.Movement.Vertical;
 		return true;
+	}
+
+	void Place (Transform child, Vector3 pos)
+	{
+		child.localPosition = pos;
+		mPlaces[child] = pos;
+	}
+
+	void PutBack ()
+	{
+		Vector3 place;
+		foreach (Transform child in mChildren) if (mPlaces.TryGetValue(child, out place)) child.localPosition = place;
 	}
 
 	int RealIndex (Vector3 pos)

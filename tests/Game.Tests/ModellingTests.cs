@@ -328,6 +328,24 @@ public class ModellingTests
 		Assert.DoesNotContain(log, line => line.Contains("Weapon Loadout") || line.Contains("Could NOT register"));
 	}
 
+	// The garage opened again in the same start (after Back): each item still shows its own model,
+	// and a click picks the clicked one.
+	[Fact]
+	public void FileListShowsEachModelOnASecondOpening()
+	{
+		Host host = Run.Start();
+		host.Run("click Main Menu Panel/Garage Button");
+		host.Run("frames 120");
+		host.Run("click Back Button");
+		host.Run("frames 60");
+		host.Run("click Main Menu Panel/Garage Button");
+		host.Run("frames 120");
+		Assert.Equal(new[] { "Racer 200", "Starter 200" }, Items());
+		host.Run("click FileScroll/Content/File Item 1");
+		host.Run("frames 60");
+		Assert.Equal("Racer", Text("Default", "GarageModel", Temporary));
+	}
+
 	// The items shown: their names and preview meshes' vertex counts.
 	static string[] Items()
 	{
