@@ -231,8 +231,6 @@ public static partial class Scenes
 			menu.Right = Scenes.Node("Right", panel);
 			menu.Left2 = Scenes.Node("Left2", panel);
 			menu.Right2 = Scenes.Node("Right2", panel);
-			menu.GamepadCursors = Scenes.Node("Gamepad Cursors", panel);
-			menu.GamepadCursors.SetActive(false);
 			Listen<PersistentDataListenerBool>(s.MainMenu, "BlinkLoadButton", "Default", PersistentData.DataType.Persistent);
 
 			// The gameplay HUD (a menu the main menu opens on launch) with the first-flight tutorial.

@@ -72,10 +72,6 @@ public static partial class Scenes
 		modelling.CameraPanObject = cameraPan;
 		modelling.MainLight = light;
 		modelling.ModeDisplayObject = Node("ModeDisplay", s.ModelingUI);
-		// The gamepad's cursors show only while a gamepad drives the modelling; touches turn the camera.
-		GameObject cursors = Node("GamepadCursors", s.ModelingUI);
-		cursors.SetActive(false);
-		modelling.GamepadCursors = cursors;
 		modelling.IgnoreObjectsOnLayers = 32;
 		modelling.SweepRadius = 0.01f;
 

@@ -192,6 +192,10 @@ public static partial class Scenes
 			foreach (Transform t in s.MainMenuUI.GetComponentsInChildren<Transform>(true)) t.gameObject.layer = UILayer;
 			root.SetActive(false);
 
+			// The main menu (its Tap To Start pointer) and the modelling input (the sticks turn the
+			// camera) watch the cursors show and hide.
+			s.MainMenu.GetComponent<MainMenu_Component>().GamepadCursors = cursors;
+			Within(s.ModelingUI, "ModelingInput").GetComponent<ModellingInput_Component>().GamepadCursors = cursors;
 			GamepadSupport_Component gamepad = Node("GamepadSupport", s.MainMenuUI).AddComponent<GamepadSupport_Component>();
 			gamepad.CursorRoot = root;
 			gamepad.Cursors = cursors;
