@@ -63,8 +63,9 @@ public static partial class Scenes
 		// the touches' sphere casts meet the model, not the widgets.
 		s.ModelingUI.transform.position = new Vector3(0f, 1000f, 0f);
 
-		// The touch surface of the modelling mode: NGUI's input handler while modelling.
-		GameObject input = Node("ModelingInput", s.ModelingUI);
+		// The touch surface of the modelling mode: NGUI's input handler (from the start), on an object
+		// that stays active in the menus and in flight; the gamepad support stands on it too.
+		GameObject input = Node("ModelingInput", null);
 		ModellingInput_Component modelling = input.AddComponent<ModellingInput_Component>();
 		modelling.VoxelManager = s.ModelingVoxels;
 		modelling.CameraObject = s.ModelingCamera;

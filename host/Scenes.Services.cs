@@ -195,8 +195,11 @@ public static partial class Scenes
 			// The main menu (its Tap To Start pointer) and the modelling input (the sticks turn the
 			// camera) watch the cursors show and hide.
 			s.MainMenu.GetComponent<MainMenu_Component>().GamepadCursors = cursors;
-			Within(s.ModelingUI, "ModelingInput").GetComponent<ModellingInput_Component>().GamepadCursors = cursors;
-			GamepadSupport_Component gamepad = Node("GamepadSupport", s.MainMenuUI).AddComponent<GamepadSupport_Component>();
+			// The gamepad support hears NGUI's events on the modelling input, the generic event handler.
+			GameObject input = GameObject.Find("ModelingInput");
+			input.GetComponent<ModellingInput_Component>().GamepadCursors = cursors;
+			GamepadSupport_Component gamepad = input.AddComponent<GamepadSupport_Component>();
+			gamepad.ModelingInput = input;
 			gamepad.CursorRoot = root;
 			gamepad.Cursors = cursors;
 			gamepad.CursorPointer = pointer;

@@ -44,7 +44,9 @@ public class UICameraAxisInputCursor : MonoBehaviour
 		screenPos.z = cam.WorldToScreenPoint(transform.position).z;
 		transform.position = cam.ScreenToWorldPoint(screenPos);
 
-		UICamera.hoveredObject = UICamera.Raycast(screenPos) ? UICamera.lastHit.collider.gameObject : null;
+		// Over nothing it hovers what NGUI falls back to: fallThrough, else the generic event handler.
+		GameObject hovered = UICamera.Raycast(screenPos) ? UICamera.lastHit.collider.gameObject : UICamera.fallThrough;
+		UICamera.hoveredObject = (hovered != null) ? hovered : UICamera.genericEventHandler;
 
 		float scroll = Input.GetAxis("Mouse ScrollWheel") * axisSensitivityScrolling * dt;
 		if (scroll != 0f && UICamera.hoveredObject != null)

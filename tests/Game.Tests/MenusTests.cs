@@ -310,27 +310,30 @@ public class MenusTests
 		Assert.Single(host.Trace.FindAll(line => line == "scene Init"));
 	}
 
-	// With a joystick and no touch, the stick moves the cursor over the menus' buttons and the
-	// joystick's first button clicks the one beneath it (nothing over none); the powerup menu gives
-	// its items the focus, which the arrows move; in flight that button closes the tutorials.
+	// With a joystick and no touch, the stick moves the cursor over the menus' buttons (at half speed
+	// over one) and the joystick's first button clicks the one beneath it (nothing over none); the
+	// powerup menu gives its items the focus, which the arrows move; in flight that button closes
+	// the tutorials.
 	[Fact]
 	public void AControllerAloneGoesFromThePowerupsThroughAFlightBackToTheMainMenu()
 	{
 		Host host = Run.Start();
 		PersistentData.Instance.SetInt("DamageRare", "PowerupInventory", PersistentData.DataType.Persistent, 1);
 		host.Run("joystick Wireless Controller");
-		Stick("Horizontal", -1, 19);
+		UICameraAxisInputCursor cursor = Find("Gamepad Cursor").GetComponent<UICameraAxisInputCursor>();
+		Stick("Horizontal", -1, "Powerups Button");
+		Assert.Equal(0.5f, cursor.axisSensitivityMovement);
 		host.Run("key JoystickButton0");
 		Assert.Same(Find("PowerupShieldCommon"), UICamera.selectedObject);
 		host.Run("key DownArrow");
 		host.Run("key JoystickButton0");
 		Assert.Equal("DamageRare", PersistentData.Instance.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
-		Stick("Vertical", 1, 10);
-		Stick("Horizontal", 1, 34);
+		Stick("Vertical", 1, 12);
+		Stick("Horizontal", 1, "Powerup Close");
 		host.Run("key JoystickButton0");
 		Assert.False(Shown("PowerupMenuPanel"));
 		Stick("Horizontal", -1, 15);
-		Stick("Vertical", -1, 19);
+		Stick("Vertical", -1, "Tap To Start");
 		host.Run("key JoystickButton0");
 		Assert.True(host.Saw("event HoverStart"));
 		Player.Frames(90);
@@ -342,9 +345,11 @@ public class MenusTests
 		Assert.True(Shown("Tutorial Fury Panel"));
 		host.Run("key JoystickButton0");
 		Assert.True(Shown("Game Summary Panel") && !Shown("Tutorial Fury Panel"));
+		Stick("Vertical", -1, "Summary Continue");
 		host.Run("key JoystickButton0");
 		Assert.True(host.RunUntil("signal MenuOpened -> Main Menu UI", 300));
-		Stick("Horizontal", 1, 10);
+		Stick("Vertical", 1, 10);
+		Assert.Equal(1f, cursor.axisSensitivityMovement);
 		int before = host.Trace.Count;
 		host.Run("key JoystickButton0");
 		Assert.Equal(before, host.Trace.Count);
@@ -355,6 +360,14 @@ public class MenusTests
 	{
 		Player.SetAxis(axis, value);
 		Player.Frames(frames);
+		Player.SetAxis(axis, 0);
+	}
+
+	// The stick held one way until the cursor hovers the named button (a few seconds at most).
+	static void Stick(string axis, int value, string button)
+	{
+		Player.SetAxis(axis, value);
+		for (int i = 0; i < 150 && (UICamera.hoveredObject == null || UICamera.hoveredObject.name != button); i++) Player.Frames(1);
 		Player.SetAxis(axis, 0);
 	}
 

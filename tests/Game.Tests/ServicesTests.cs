@@ -164,7 +164,8 @@ public class ServicesTests
 	}
 	// The gamepad cursor shows in the menus (GamepadInput set) and hides in flight. On this touch
 	// device it takes the focus only once a joystick is present: then, shown again at game over, the
-	// cursors are selected and their pointer tweens; the axes move the cursor.
+	// cursors are selected, and over no button GamepadSupport holds their pointer still (its tween
+	// reset and off); the axes move the cursor.
 	[Fact]
 	public void TheGamepadCursorTakesTheFocusWithAJoystickAndMovesWithTheAxes()
 	{
@@ -182,7 +183,7 @@ public class ServicesTests
 		Run.SteerOff(host);
 		Assert.True(data.GetBool("GamepadInput", "Default", Temporary, false));
 		Assert.Same(cursors, UICamera.selectedObject);
-		Assert.True(pointer.enabled);
+		Assert.False(pointer.enabled);
 
 		float x = root.transform.position.x;
 		host.Run("axis Horizontal 1");
