@@ -252,8 +252,8 @@ public class UICamera : MonoBehaviour
 	/// <summary>
 	/// A key or controller button: OnKey to the selected object (or fallThrough). Return and the
 	/// controller's first button also press and click the object the controller points at: the
-	/// one the pointer last moved onto or the last one selected, whichever came later (nothing
-	/// when the pointer last moved onto nothing, or that object can't be touched now).
+	/// one the pointer last moved onto (over no widget, NGUI's fallback handler) or the last one
+	/// selected, whichever came later (nothing when that object can't be touched now).
 	/// </summary>
 	static public void Key (KeyCode key)
 	{
