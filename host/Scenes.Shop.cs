@@ -130,8 +130,7 @@ public static partial class Scenes
 		GameObject upgrades = Node("Upgrade Menu", s.GarageUI);
 		GameObject group = Node("UpgradeGroup", upgrades);
 		Menus.Menu(upgrades, group);
-		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
-		SignalButton("Upgrades Close", group, "Close", s.CurrencyHUD);
+		CurrencyHUDClose("Upgrades Close", group, s);
 		UpgradePurchase_Component upgrade = group.AddComponent<UpgradePurchase_Component>();
 		upgrade.UpgradeMenu = upgrades;
 		upgrade.UpgradeGroup = group;
@@ -180,8 +179,7 @@ public static partial class Scenes
 		GameObject panel = Node("Variant Panel", variants);
 		panel.SetActive(false);
 		Menus.Menu(variants, panel);
-		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
-		SignalButton("Variants Close", panel, "Close", s.CurrencyHUD);
+		CurrencyHUDClose("Variants Close", panel, s);
 		garage.BuyVariantButton.GetComponent<ButtonSignal_Component>().SignalParam = variants;
 		GameObject preview = PreviewMesh("Variant Main Preview", panel);
 		GameObject go = Node("Variant Button", panel);
@@ -220,6 +218,13 @@ public static partial class Scenes
 		hud.SignalParam = menu;
 	}
 
+	// A menu's own close button while the menu is on the currency HUD's stack: it closes through the
+	// HUD ("Close", as its Back), since the HUD pops a menu only under its own close.
+	static void CurrencyHUDClose(string name, GameObject parent, MainMenuScene s)
+	{
+		SignalButton(name, parent, "Close", s.CurrencyHUD);
+	}
+
 	static GameObject SubMenuButton(string name, GameObject parent, GameObject garage, GameObject menu)
 	{
 		GameObject button = SignalButton(name, parent, "EnterSubMenu", garage);
@@ -233,8 +238,7 @@ public static partial class Scenes
 	{
 		GameObject panel = Node("Bank Panel", s.Bank);
 		Menus.Menu(s.Bank, panel);
-		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
-		Menus.Button("Bank Close", panel, s.CurrencyHUD, "Close");
+		CurrencyHUDClose("Bank Close", panel, s);
 		BankSystem_Component bank = s.Bank.AddComponent<BankSystem_Component>();
 		bank.CurrencyHUD = s.CurrencyHUD;
 		bank.BankMenuPanel = panel;
@@ -311,8 +315,7 @@ public static partial class Scenes
 
 		GameObject menu = Node("Loadout Panel", root);
 		Menus.Menu(root, menu).SignalOnOpen = menu;
-		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
-		SignalButton("Loadout Close", menu, "Close", s.CurrencyHUD);
+		CurrencyHUDClose("Loadout Close", menu, s);
 		garageMenu.LoadoutButton = SubMenuButton("Garage Loadout", garageMenu.OwnGroup, s.GarageMenu, root);
 		LoadoutController_Component controller = menu.AddComponent<LoadoutController_Component>();
 		controller.WeaponLoadoutManager = manager;
@@ -485,8 +488,7 @@ public static partial class Scenes
 		GameObject shop = Node("Prize Shop", s.MainMenuUI);
 		GameObject shopPanel = Node("Prize Shop Panel", shop);
 		Menus.Menu(shop, shopPanel);
-		// Its close is the currency HUD's (as Back): the HUD pops a menu only under its own close.
-		SignalButton("Prize Shop Close", shopPanel, "Close", s.CurrencyHUD);
+		CurrencyHUDClose("Prize Shop Close", shopPanel, s);
 		// Its button opens it and puts it on the currency HUD's menu stack (the HUD shows over it).
 		OnCurrencyHUD(SignalButton("Prize Shop Button", MainMenuPanel(s), "MenuOpen", shop), s, shop);
 		// The coins the packs offer when the player has too few.

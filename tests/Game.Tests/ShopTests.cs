@@ -273,6 +273,14 @@ public class ShopTests
 		Assert.Equal(2, Data.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
 	}
 
+	// A mini pack dealt, the first free, the others bought with enough coins.
+	static void OpenMiniPack(Host host, bool free)
+	{
+		SetInt("Default", "Coins", 1000);
+		Run(host, free ? "click Mini Pack Free" : "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
+		Player.Frames(30);
+	}
+
 	// A powerup won from the packs is one the powerup menu can select.
 	[Fact]
 	public void PrizePacksAwardPowerupsThePowerupMenuSelects()
@@ -282,9 +290,7 @@ public class ShopTests
 		string won = null;
 		for (int pack = 0; pack < 30 && won == null; pack++)
 		{
-			SetInt("Default", "Coins", 1000);
-			Run(host, pack == 0 ? "click Mini Pack Free" : "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
-			Player.Frames(30);
+			OpenMiniPack(host, pack == 0);
 			foreach (string card in new[] { "Prize2Closed", "Prize3Closed" })
 			{
 				host.Run("click " + card);
@@ -360,9 +366,7 @@ public class ShopTests
 		string won = null;
 		for (int pack = 0; pack < 40 && won == null; pack++)
 		{
-			SetInt("Default", "Coins", 1000);
-			Run(host, pack == 0 ? "click Mini Pack Free" : "click Mini Pack Buy", "signal MenuOpened -> PrizeMenu");
-			Player.Frames(30);
+			OpenMiniPack(host, pack == 0);
 			foreach (string card in new[] { "Prize2", "Prize3" })
 			{
 				host.Run("click " + card + "Closed");
