@@ -280,11 +280,11 @@ public class uScriptAct_BuildVoxelMesh: uScriptLogic
 		/// </summary>
 		public void OnDisable()
 		{
-			if (!flushed)
+			if (addedVoxel)
 				VoxelMesh.ResetVoxelMeshBuilder();
 			
-			// After a reset, FlushedToMesh reports false until the next flush, even though nothing
-			// is pending in the buffer.
+			// After a reset, FlushedToMesh reports false until the next flush, so a reset never
+			// hands on a mesh; the builder is only cleared again once a voxel is added.
 			flushed = false;
 			addedVoxel = false;
 		}
@@ -757,10 +757,9 @@ public class uScriptAct_CombineChildMeshes : uScriptLogic
                 if (tempKit == meshFilter || tempKit.sharedMesh == null) { continue; }
 				tempInst.mesh = tempKit.sharedMesh;
 
-				// The matrix uses each filter's local transform, so the offsets are only right for
-				// direct children of the root. Deeper descendants lose their parents' offsets, and
-				// the root's own filter would take on the root's local transform.
-				tempInst.transform = Matrix4x4.TRS(tempKit.transform.localPosition, tempKit.transform.localRotation, tempKit.transform.localScale);
+				// The matrix places each filter relative to the root, so descendants at any depth
+				// keep their parents' offsets.
+				tempInst.transform = root.transform.worldToLocalMatrix * tempKit.transform.localToWorldMatrix;
                 meshInstances.Add(tempInst);
                 if (disableRenderers)
                 {
