@@ -1094,13 +1094,13 @@ public partial class AdsManagerStatic : uScriptLogic
 	}
 	
 	/// <summary>
-	/// Releases the summary AdMob interstitial. Only the iOS ID is assigned here. The Google ID
-	/// passed in is whatever the field already holds.
+	/// Releases the summary AdMob interstitial, with both its iOS and its Google ID.
 	/// </summary>
 	void Relay_In_503()
 	{
 		{
 			logic_uScriptAct_GMA_ReleaseInterstitial_iOSAdUnitId_503 = local_AdMobiOSSummary_System_String;
+			logic_uScriptAct_GMA_ReleaseInterstitial_googleAdUnitId_503 = local_AdMobAndSummary_System_String;
 			{
 				{
 					logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_503.In(logic_uScriptAct_GMA_ReleaseInterstitial_iOSAdUnitId_503, logic_uScriptAct_GMA_ReleaseInterstitial_googleAdUnitId_503, out logic_uScriptAct_GMA_ReleaseInterstitial_adUnitId_503);

@@ -599,6 +599,7 @@ public partial class AdsManagerStatic : uScriptLogic
       {
          {
             logic_uScriptCon_GMA_HasLoadedInterstitial_iOSAdUnitId_583 = local_AdMobiOSSummary_System_String;
+            logic_uScriptCon_GMA_HasLoadedInterstitial_googleAdUnitId_583 = local_AdMobAndSummary_System_String;
             logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_583.In(logic_uScriptCon_GMA_HasLoadedInterstitial_iOSAdUnitId_583, logic_uScriptCon_GMA_HasLoadedInterstitial_googleAdUnitId_583, out logic_uScriptCon_GMA_HasLoadedInterstitial_adUnitId_583);
             bool
             logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_583_True = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_583.True;

@@ -526,12 +526,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	}
 
 	/// <summary>
-	/// Only the iOS unit id is assigned here; the Android id keeps whatever value the field already
-	/// holds.
+	/// Shows the summary interstitial, with both its iOS and its Android unit id.
 	/// </summary>
 	private void Relay_In_101()
 	{
 		this.logic_uScriptAct_GMA_ShowInterstitial_iOSAdUnitId_101 = this.local_AdMobiOSSummary_System_String;
+		this.logic_uScriptAct_GMA_ShowInterstitial_googleAdUnitId_101 = this.local_AdMobAndSummary_System_String;
 		this.logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_101.In(this.logic_uScriptAct_GMA_ShowInterstitial_iOSAdUnitId_101, this.logic_uScriptAct_GMA_ShowInterstitial_googleAdUnitId_101, out this.logic_uScriptAct_GMA_ShowInterstitial_adUnitId_101);
 		bool @out = this.logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_101.Out;
 		if (@out)

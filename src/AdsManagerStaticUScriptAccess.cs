@@ -901,12 +901,12 @@ public partial class AdsManagerStatic : uScriptLogic {
    }
    
    /// <summary>
-   /// Only the iOS unit is assigned here. The Android argument is passed as its field currently
-   /// holds.
+   /// Loads the summary interstitial, with both its iOS and its Android unit.
    /// </summary>
    void Relay_In_193()
    {
       logic_uScriptAct_GMA_LoadInterstitial_iOSAdUnitId_193 = local_AdMobiOSSummary_System_String;
+      logic_uScriptAct_GMA_LoadInterstitial_googleAdUnitId_193 = local_AdMobAndSummary_System_String;
       
       
       
