@@ -332,6 +332,7 @@ public partial class AttackDamageOverTime : uScriptLogic {
 
 	private void Relay_Cool_Down_Begin_0()
 	{
+		Relay_In_262();
 		Relay_In_270();
 		Relay_In_149();
 	}
