@@ -665,7 +665,7 @@ public class AutoLevelToTrack : uScriptLogic
    }
    
    /// <summary>
-   /// The rotation the object had when the signal arrived is saved here, in Self space, before the
+   /// The rotation the object had when the signal arrived is saved here, in World space, before the
    /// reset below overwrites it. Relay_In_56 uses it as the starting point for a limited turn.
    /// </summary>
    void Relay_In_39()
@@ -932,7 +932,7 @@ public class AutoLevelToTrack : uScriptLogic
    uScriptAct_GetGameObjectRotation logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_39 = new uScriptAct_GetGameObjectRotation( );
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectRotation_target_39;
    UnityEngine.Quaternion logic_uScriptAct_GetGameObjectRotation_rotation_39;
-   UnityEngine.Space logic_uScriptAct_GetGameObjectRotation_coordinateSystem_39 = UnityEngine.Space.Self;
+   UnityEngine.Space logic_uScriptAct_GetGameObjectRotation_coordinateSystem_39 = UnityEngine.Space.World;
    bool logic_uScriptAct_GetGameObjectRotation_Out_39 = true;
    uScriptAct_MultiplyQuaternionVector3 logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_45 = new uScriptAct_MultiplyQuaternionVector3( );
    UnityEngine.Quaternion logic_uScriptAct_MultiplyQuaternionVector3_a_45 = default(UnityEngine.Quaternion);
