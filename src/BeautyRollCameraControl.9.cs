@@ -384,7 +384,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
       }
       {
          System.Array temp_array = (SplineLoadPaths as System.Array);
-         int temp_index = 0;
+         int temp_index = logic_uScriptAct_ModifyListGameObject_Target_297.Length;
          if ( logic_uScriptAct_ModifyListGameObject_Target_297.Length != (temp_index + temp_array.Length) ) { System.Array.Resize( ref logic_uScriptAct_ModifyListGameObject_Target_297, temp_index + temp_array.Length ); }
          System.Array.Copy( temp_array, 0, (System.Array) logic_uScriptAct_ModifyListGameObject_Target_297, temp_index, temp_array.Length );
          temp_index += temp_array.Length;
@@ -421,7 +421,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
       }
       {
          System.Array temp_array = (SplineLoadPaths as System.Array);
-         int temp_index = 0;
+         int temp_index = logic_uScriptAct_ModifyListGameObject_Target_297.Length;
          if ( logic_uScriptAct_ModifyListGameObject_Target_297.Length != (temp_index + temp_array.Length) ) { System.Array.Resize( ref logic_uScriptAct_ModifyListGameObject_Target_297, temp_index + temp_array.Length ); }
          System.Array.Copy( temp_array, 0, (System.Array) logic_uScriptAct_ModifyListGameObject_Target_297, temp_index, temp_array.Length );
          temp_index += temp_array.Length;
