@@ -287,6 +287,7 @@ public class ColorSettings : MonoBehaviour
             {
                 flashFinish = true;
                 flashOn = false;
+                flashTime = (1 - flashInterp) * flashOffTransitionInt;
             }
         }
     }
