@@ -1983,12 +1983,9 @@ logic_uScriptCon_CompareBool_uScriptCon_CompareBool_276.SetParent(g);
         logic_uScriptCon_CompareFloat_B_64 = external_151;
         logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.In(logic_uScriptCon_CompareFloat_A_64, logic_uScriptCon_CompareFloat_B_64);
         bool lessThanOrEqualTo = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.LessThanOrEqualTo;
-        bool lessThan = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.LessThan;
-        // An angle equal to the threshold goes into both branches. It counts as valid through the
-        // first branch and also takes the "less than" branch, which sets the valid flag back to
-        // false. So only an angle strictly above the threshold survives as valid, and a smaller
-        // angle is logged as invalid. This order has to stay as it is, because whichever branch
-        // runs last decides the flag.
+        bool greaterThan = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.GreaterThan;
+        // An angle at or below the threshold counts as valid. An angle strictly above the
+        // threshold is logged as invalid and sets the valid flag to false.
         if (lessThanOrEqualTo == true)
         {
             // Pass-through.
@@ -1996,7 +1993,7 @@ logic_uScriptCon_CompareBool_uScriptCon_CompareBool_276.SetParent(g);
             Relay_True_232();
         }
         
-        if (lessThan == true)
+        if (greaterThan == true)
         {
             // Pass-through.
             Relay_In_192();
