@@ -25,10 +25,10 @@ public class FX_CameraShake : MonoBehaviour {
 
         float percent = time / duration;
         if(percent < 1.0f){
-            // Offset grows with elapsed time up to intensity. For example at half the duration
-            // with intensity 0.1 it reaches 0.05. The camera is left where the last frame put it,
+            // Offset fades with elapsed time from intensity toward zero. For example at half the duration
+            // with intensity 0.1 it is 0.05. The camera is left where the last frame put it,
             // not reset.
-            Vector3 newPos = (percent * Random.onUnitSphere * intensity) + initialCamPos;
+            Vector3 newPos = ((1.0f - percent) * Random.onUnitSphere * intensity) + initialCamPos;
             Camera.main.transform.position = newPos;
         }
     }

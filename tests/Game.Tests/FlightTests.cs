@@ -57,6 +57,8 @@ public class FlightTests
 	public void CraftFliesTheTrackFromTheMainMenuUntilItLeavesIt()
 	{
 		Host host = Run.Start();
+		// The camera shake at the start fades out and leaves the camera where it began.
+		Assert.True(Vector3.Distance(GameObject.Find("Gameplay Camera").transform.position, new Vector3(0f, 0f, 4f)) < 0.01f);
 		float start = Craft.transform.position.z;
 		Assert.False(host.Saw("event HoverReady"));
 		Click("Tap To Start", 10);
