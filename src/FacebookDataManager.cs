@@ -248,7 +248,7 @@ public class FacebookDataManager : SingletonMonoBehavior<FacebookDataManager>
 			if ( !string.IsNullOrEmpty(paginationURL) )
 			{
 				string friendRequestURL = FriendRequestBaseURL + paginationURL;
-				FB.API( friendRequestURL+FriendRequestLimit, HttpMethod.GET, OnFriendDataRequestComplete );
+				FB.API( friendRequestURL, HttpMethod.GET, OnFriendDataRequestComplete );
 			}
 			else
 			{
@@ -566,7 +566,7 @@ public class FacebookDataManager : SingletonMonoBehavior<FacebookDataManager>
 			{
 				targetUser = string.Empty;
 			}
-			FB.FeedShare( targetUser, new System.Uri(link), linkName, shortDesc, longDesc, new System.Uri(picturePath), string.Empty, completion.PostCompletion );
+			FB.FeedShare( targetUser, new System.Uri(link), linkName, shortDesc, longDesc, string.IsNullOrEmpty(picturePath) ? null : new System.Uri(picturePath), string.Empty, completion.PostCompletion );
 		}
 	}
 
