@@ -178,6 +178,8 @@ public class GameCenterDataManager : SingletonMonoBehavior<GameCenterDataManager
 			return false;
 		}
 
+		lastFriendDataRequest = rightNow;
+
 		return true;
 	}
 		
