@@ -2106,7 +2106,7 @@ public class GameplayTargetable : uScriptLogic
 		logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_90.In();
 	}
 	/// <summary>
-	/// Unregister request: ignored when the carried object already is TargetableNode.
+	/// Unregister request: acts only when the carried object is the current TargetableNode.
 	/// </summary>
 	void Relay_In_91()
 	{
@@ -2155,7 +2155,7 @@ public class GameplayTargetable : uScriptLogic
 		}
 		logic_uScriptCon_CompareGameObjects_B_91 = TargetableNode;
 		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_91.In(logic_uScriptCon_CompareGameObjects_A_91, logic_uScriptCon_CompareGameObjects_B_91, logic_uScriptCon_CompareGameObjects_CompareByTag_91, logic_uScriptCon_CompareGameObjects_CompareByName_91, logic_uScriptCon_CompareGameObjects_ReportNull_91);
-		if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_91.Different == true )
+		if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_91.Same == true )
 		{
 			Relay_In_94();
 		}
