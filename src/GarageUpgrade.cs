@@ -750,6 +750,10 @@ public class GarageUpgrade : uScriptLogic
 		logic_uScriptCon_CompareString_A_52 = local_Signal_System_String;
 		logic_uScriptCon_CompareString_B_52 = local_MenuClosed_System_String;
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_52.In(logic_uScriptCon_CompareString_A_52, logic_uScriptCon_CompareString_B_52);
+			if (logic_uScriptCon_CompareString_uScriptCon_CompareString_52.Same)
+			{
+				Relay_SendSignal_50();
+			}
 	}
 
 	/// <summary>
