@@ -394,8 +394,8 @@ public partial class HoverCameraControl : uScriptLogic
     }
     /// <summary>
     /// This step overwrites the forward vector read from the craft with SurfaceRotation applied to
-    /// local_48. It runs on every pass through Relay_In_59, whatever the OverSurface flag says, so
-    /// the craft forward survives only if this step is skipped.
+    /// local_48. It runs only when Relay_In_52 finds the OverSurface flag set, so otherwise the
+    /// craft forward survives.
     /// </summary>
     void Relay_In_53()
     {
@@ -445,7 +445,7 @@ public partial class HoverCameraControl : uScriptLogic
         bool Out = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_59.Out;
         if (Out)
         {
-            Relay_In_53();
+            Relay_In_52();
         }
     }
     /// <summary>
