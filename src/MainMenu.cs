@@ -2806,7 +2806,8 @@ if (true == logic_uScriptAct_NGUI_Set_WidgetColor_Out_100)
 
     /// <summary>
     /// Reads "BlinkLoadButton" from "Default" (false when absent). True starts the blink loop;
-    /// false sets the base colour. The loop itself does not read the flag again once running.
+    /// false sets the base colour. Each read first drops the pending blink waits, so a change of the
+    /// flag stops the loop or starts it afresh.
     /// </summary>
     void Relay_In_104()
     {
@@ -2828,6 +2829,9 @@ logic_uScriptCon_CompareBool_Bool_105 = (bool)local_BlinkLoad__System_Boolean;
 logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.In(logic_uScriptCon_CompareBool_Bool_105);
 logic_uScriptCon_CompareBool_True_105 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.True;
 logic_uScriptCon_CompareBool_False_105 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.False;
+// Pending blink waits are dropped so that only one blink phase runs at a time.
+logic_uScriptAct_Delay_DrivenDelay_96 = false;
+logic_uScriptAct_Delay_DrivenDelay_97 = false;
 if (true == logic_uScriptCon_CompareBool_True_105)
 {
     Relay_In_100();
