@@ -412,7 +412,7 @@ public class MainMenuAdSignal : uScriptLogic
 	private System.String logic_uScriptAct_SetPersistentDataBool_keyName_43 = string.Empty;
 	private System.String logic_uScriptAct_SetPersistentDataBool_collection_43 = (string)"Default";
 	private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_43 = new PersistentData.DataType();
-	private System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_43 = (bool)true;
+	private System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_43 = (bool)false;
 	private System.Boolean logic_uScriptAct_SetPersistentDataBool_Out_43 = true;
 	private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_44 = new uScriptCon_CompareBool();
 	private System.Boolean logic_uScriptCon_CompareBool_Bool_44 = (bool)false;
@@ -710,8 +710,8 @@ public class MainMenuAdSignal : uScriptLogic
 	void Relay_In_43()
 	{
 		logic_uScriptAct_SetPersistentDataBool_keyName_43 = local_46_System_String;
-		// valueData_43 is initialised true and never reassigned, so this always stores AdsShowMain
-		// = true in "Default".
+		// valueData_43 is initialised false and never reassigned, so this always stores AdsShowMain
+		// = false in "Default".
 		logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_43.In(logic_uScriptAct_SetPersistentDataBool_keyName_43, logic_uScriptAct_SetPersistentDataBool_collection_43, logic_uScriptAct_SetPersistentDataBool_type_43, logic_uScriptAct_SetPersistentDataBool_valueData_43);
 	}
 
