@@ -21,7 +21,7 @@ public class MeshExporterHeightColor : MeshExportBehavior
         MeshFilter mFilter = GetComponent<MeshFilter>();
         Mesh sourceSharedMesh = mFilter != null ? mFilter.sharedMesh : null;
 
-        if (generatedMesh == null)
+        if (generatedMesh == null || generatedMesh == sourceSharedMesh)
         {
             generatedMesh = new Mesh();
         }
@@ -133,9 +133,12 @@ public class MeshExporterHeightColor : MeshExportBehavior
                 generatedNormals.Add(sourceSharedMesh.normals[triangles[index]]);
                 generatedNormals.Add(sourceSharedMesh.normals[triangles[index + 1]]);
                 generatedNormals.Add(sourceSharedMesh.normals[triangles[index + 2]]);
-                generatedUVs.Add(sourceSharedMesh.uv[triangles[index]]);
-                generatedUVs.Add(sourceSharedMesh.uv[triangles[index + 1]]);
-                generatedUVs.Add(sourceSharedMesh.uv[triangles[index + 2]]);
+                if (sourceSharedMesh.uv.Length > 0)
+                {
+                    generatedUVs.Add(sourceSharedMesh.uv[triangles[index]]);
+                    generatedUVs.Add(sourceSharedMesh.uv[triangles[index + 1]]);
+                    generatedUVs.Add(sourceSharedMesh.uv[triangles[index + 2]]);
+                }
 
                 // Reassign triangle references
                 triangles[index] = index;
