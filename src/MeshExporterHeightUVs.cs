@@ -40,7 +40,7 @@ public class MeshExporterHeightUVs : MeshExportBehavior
         MeshFilter mFilter = GetComponent<MeshFilter>();
         Mesh sourceSharedMesh = mFilter != null ? mFilter.sharedMesh : null;
 
-        if (generatedMesh == null)
+        if (generatedMesh == null || generatedMesh == sourceSharedMesh)
         {
             generatedMesh = new Mesh();
         }
@@ -71,10 +71,10 @@ public class MeshExporterHeightUVs : MeshExportBehavior
 
                 // Set the v coordinate component
                 vertexHeight = (vertexWorldPosition.y - heightVComponentMinY) / (heightVComponentMaxY - heightVComponentMinY);
-                generatedMeshUVs[index].y = VComponentRange.x + Mathf.Clamp01(vertexHeight) * VComponentRange.y;
+                generatedMeshUVs[index].y = Mathf.Lerp(VComponentRange.x, VComponentRange.y, Mathf.Clamp01(vertexHeight));
 
                 // Set the u coordinate component
-                generatedMeshUVs[index].x = UComponentRange.x + Mathf.Clamp01((vertexWorldPosition[uAxisIndex] - sourceSharedMesh.bounds.min[uAxisIndex]) / sourceSharedMesh.bounds.size[uAxisIndex]) * UComponentRange.y;
+                generatedMeshUVs[index].x = Mathf.Lerp(UComponentRange.x, UComponentRange.y, Mathf.Clamp01((sourceSharedMesh.vertices[index][uAxisIndex] - sourceSharedMesh.bounds.min[uAxisIndex]) / sourceSharedMesh.bounds.size[uAxisIndex]));
             }
 
             // Update mesh data
