@@ -358,7 +358,7 @@ public class Model : uScriptLogic
       logic_uScriptCon_CompareString_B_12 = local_13_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_12.In(logic_uScriptCon_CompareString_A_12, logic_uScriptCon_CompareString_B_12);
       {
-         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_12.Different;
+         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_12.Same;
          if (test_0 == false)
          {
          }
