@@ -631,13 +631,17 @@ public class ModelingInputModeControl : uScriptLogic
         }
     }
     /// <summary>
-    /// Only the non-equal branch is wired here. When both zoom axes read 0, the scan ends and
-    /// NewMode keeps its starting value.
+    /// A non-zero Zoom Out value selects zoom mode. When both zoom axes read 0, the scan goes on
+    /// to the pan axes.
     /// </summary>
     void Relay_In_26()
     {
         logic_uScriptCon_CompareFloatEquality_A_26 = (float)local_27_System_Single;
         logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_26.In(logic_uScriptCon_CompareFloatEquality_A_26, logic_uScriptCon_CompareFloatEquality_B_26);
+        if((bool)logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_26.EqualTo)
+        {
+            Relay_In_32();
+        }
         if((bool)logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_26.NotEqualTo)
         {
             Relay_In_48();
