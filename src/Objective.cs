@@ -379,7 +379,7 @@ public class Objective : MonoBehaviour
 		{
 			for ( int i = 0; i < requirements.Length; ++i )
 			{
-				requirements[i].dataTarget.UnsubscribeToAllData();
+				requirements[i].dataTarget.SubscribeToAllData();
 			}
 		}
 	}
@@ -390,7 +390,7 @@ public class Objective : MonoBehaviour
 		{
 			for ( int i = 0; i < requirements.Length; ++i )
 			{
-				requirements[i].dataTarget.SubscribeToAllData();
+				requirements[i].dataTarget.UnsubscribeToAllData();
 			}
 		}
 	}
