@@ -1014,7 +1014,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 						// Only Persistent elements, or any element in a debug build, listen for
 						// changes. HandleModifiedEvent then decides whether the collection becomes
 						// dirty.
-						if((int)type == (int)DataType.Persistent || UnityEngine.Debug.isDebugBuild)
+						if(index == (int)DataType.Persistent || UnityEngine.Debug.isDebugBuild)
 							element.ModifiedEvent += HandleModifiedEvent;
 						// SetValue runs before the handler is added to data, so a new element
 						// fires its modify event, and marks the collection dirty, before it can be
@@ -1030,7 +1030,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		{
 			// Temporary changes dirty the collection only in a debug editor session, where Save
 			// also exports the "_temp" files.
-			if((int)type == (int)DataType.Persistent || (UnityEngine.Debug.isDebugBuild && UnityEngine.Application.isEditor))
+			if((int)type == (int)DataType.Persistent || type == DataType.All || (UnityEngine.Debug.isDebugBuild && UnityEngine.Application.isEditor))
 				dataIsDirty = true;
 		}
 		
@@ -1063,7 +1063,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 							// Remove listeners are told before the element leaves the dictionary,
 							// so they can still read its value.
 							element.RemoveImpending(key, collection, type);
-							if((int)type == (int)DataType.Persistent || UnityEngine.Debug.isDebugBuild)
+							if(index == (int)DataType.Persistent || UnityEngine.Debug.isDebugBuild)
 								element.ModifiedEvent -= HandleModifiedEvent;						
 							// The collection becomes dirty only when something was actually
 							// removed and the change affects a saved file.
@@ -1322,10 +1322,10 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 					case "Bool":
 						if(dataBool.ContainsKey(stringCollection)) 
 						{ modDate = dataBool[stringCollection].modifiedDate; bupDate = dataBool[stringCollection].backUpDate; }
-						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddBool, ref modDate, ref bupDate) > 0)
+						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddBool, ref modDate, ref bupDate) > 0 && dataBool.ContainsKey(stringCollection))
 						{
-							// The collection exists here even if it did not before, because the
-							// add callbacks create it through Set. The dates are stored after the
+							// The collection exists here, either from before or because the add
+							// callbacks created it through Set. The dates are stored after the
 							// load so the Set calls made during loading cannot leave their own
 							// marks. dirty is cleared because the memory now matches the file.
 							dataBool[stringCollection].modifiedDate = modDate; dataBool[stringCollection].backUpDate = bupDate;
@@ -1335,7 +1335,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 					case "Int":
 						if(dataInt.ContainsKey(stringCollection)) 
 						{ modDate = dataInt[stringCollection].modifiedDate; bupDate = dataInt[stringCollection].backUpDate; }
-						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddInt, ref modDate, ref bupDate) > 0)
+						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddInt, ref modDate, ref bupDate) > 0 && dataInt.ContainsKey(stringCollection))
 						{
 							dataInt[stringCollection].modifiedDate = modDate; dataInt[stringCollection].backUpDate = bupDate;
 							dataInt[stringCollection].dataIsDirty = false; success = true;
@@ -1344,7 +1344,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 					case "Long":
 						if(dataLong.ContainsKey(stringCollection)) 
 						{ modDate = dataLong[stringCollection].modifiedDate; bupDate = dataLong[stringCollection].backUpDate; }
-						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddLong, ref modDate, ref bupDate) > 0)
+						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddLong, ref modDate, ref bupDate) > 0 && dataLong.ContainsKey(stringCollection))
 						{
 							dataLong[stringCollection].modifiedDate = modDate; dataLong[stringCollection].backUpDate = bupDate;
 							dataLong[stringCollection].dataIsDirty = false; success = true;
@@ -1353,7 +1353,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 					case "Float":
 						if(dataFloat.ContainsKey(stringCollection)) 
 						{ modDate = dataFloat[stringCollection].modifiedDate; bupDate = dataFloat[stringCollection].backUpDate; }
-						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddFloat, ref modDate, ref bupDate) > 0)
+						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddFloat, ref modDate, ref bupDate) > 0 && dataFloat.ContainsKey(stringCollection))
 						{
 							dataFloat[stringCollection].modifiedDate = modDate; dataFloat[stringCollection].backUpDate = bupDate;
 							dataFloat[stringCollection].dataIsDirty = false; success = true;
@@ -1362,7 +1362,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 					case "String":
 						if(dataString.ContainsKey(stringCollection)) 
 						{ modDate = dataString[stringCollection].modifiedDate; bupDate = dataString[stringCollection].backUpDate; }
-						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddString, ref modDate, ref bupDate) > 0)
+						if(LoadDictionaryFromFile(fileName, stringCollection, mergePolicy, AddString, ref modDate, ref bupDate) > 0 && dataString.ContainsKey(stringCollection))
 						{
 							dataString[stringCollection].modifiedDate = modDate; dataString[stringCollection].backUpDate = bupDate;
 							dataString[stringCollection].dataIsDirty = false; success = true;
