@@ -8,9 +8,10 @@ using UnityEngine;
 public class PersistentDataConstantData : MonoBehaviour
 {
     /// <summary>
-    /// Shared fields for every seeded entry; not serializable by itself, so only the typed
-    /// subclasses show up in the inspector.
+    /// Shared fields for every seeded entry; serializable so the typed subclasses carry them
+    /// into the inspector.
     /// </summary>
+    [System.Serializable]
     public class ConstantData
     {
         public string key;

@@ -12,6 +12,7 @@ public abstract class PersistentDataListenerGeneric<dataType> : PersistentDataLi
 {
     public delegate void OnDataModification(string stringKey, string collection, PersistentData.DataType type, dataType previousValue, dataType currentValue);
 
+    [System.Serializable]
     public abstract class TargetData
     {
         public string stringKey;
