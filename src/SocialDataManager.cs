@@ -579,7 +579,7 @@ public class SocialDataManager
 	public bool AddProfilePicRequestForUser(SocialDataManager.ProfilePicRequest request)
 	{
 		bool result;
-		if (request != null && !this.IsProfilePicRequestPendingForUser(request.id))
+		if (request != null && !this.profilePicRequests.ContainsKey(request.id))
 		{
 			// Routes the load result through OnProfilePicRequestComplete so the texture ends up in
 			// the cache.
@@ -644,6 +644,10 @@ public class SocialDataManager
 							Resources.UnloadUnusedAssets();
 						}
 					}
+				}
+				if (this.profilePicsToFree.Remove(userData) && userData.profilePic != pic)
+				{
+					UnityEngine.Object.Destroy(userData.profilePic);
 				}
 				userData.profilePic = pic;
 				result = true;
