@@ -397,10 +397,10 @@ public class SplineMeshMultiMods : SplineMeshModifier {
 				{
 					return uvCoord;
 				}
-				// V goes from UVMin.y to UVMin.y + UVMax.y. For example, min 0.2, max 0.5 and
-				// sample 1 give 0.7.
-				uvCoord.y = heightShadingUVMin.y + Mathf.Clamp01(vertexHeightSample) * heightShadingUVMax.y;
-				uvCoord.x = heightShadingUVMin.x + splineParam * heightShadingUVMax.x;
+				// V goes from UVMin.y to UVMax.y. For example, min 0.2, max 0.5 and
+				// sample 1 give 0.5.
+				uvCoord.y = Mathf.Lerp(heightShadingUVMin.y, heightShadingUVMax.y, Mathf.Clamp01(vertexHeightSample));
+				uvCoord.x = Mathf.Lerp(heightShadingUVMin.x, heightShadingUVMax.x, splineParam);
 			}
 		}
 		return uvCoord;
