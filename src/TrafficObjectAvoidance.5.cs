@@ -244,7 +244,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
       local_ScaleDelta_System_Single = logic_uScriptAct_SubtractFloat_FloatResult_121;
       if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_121.Out)
       {
-         Relay_In_133();
+         Relay_In_125();
       }
 
    }
@@ -260,8 +260,8 @@ public partial class TrafficObjectAvoidance : uScriptLogic
       this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_125.In(logic_uScriptCon_CompareFloat_A_125, logic_uScriptCon_CompareFloat_B_125);
       bool isGreater = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_125.GreaterThan;
       bool isLessOrEqual = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_125.LessThanOrEqualTo;
-      // When this relay is reached, Relay_In_121 has already called Relay_In_133 directly. That
-      // snap comes first, and this check then runs on the updated values.
+      // When this relay is reached, Relay_In_121 has already set ScaleDelta, so this check
+      // compares this frame's gap with one step.
       if (isGreater)
       {
          Relay_In_134();
