@@ -2287,9 +2287,9 @@ public class VariantButton : uScriptLogic
     string logic_uScriptAct_SendCustomEventString_EventName_29 = string.Empty;
     string logic_uScriptAct_SendCustomEventString_EventValue_29 = string.Empty;
     /// <summary>
-    /// The sender is excluded from its own broadcast.
+    /// The sender also receives its own broadcast.
     /// </summary>
-    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_29 = uScriptCustomEvent.SendGroup.AllExceptMe;
+    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_29 = uScriptCustomEvent.SendGroup.All;
     bool logic_uScriptAct_SendCustomEventString_Out_29 = true;
     
     
