@@ -548,7 +548,7 @@ public class VoxelBehavior : MonoBehaviour
 	{
 		// The mesh is shown again only when the parent is changed here. A voxel whose parent is
 		// already the manager keeps its current mesh state.
-		if (transform.parent == null || transform.parent != manager)
+		if (transform.parent == null || manager == null || transform.parent != manager.transform)
 		{
 			if (manager != null)
 			{
