@@ -134,6 +134,7 @@ public class VoxelNode : MonoBehaviour {
                         activeFaces &= ~adjacentFace;
                         adjacentNodeFaces.Add(adjacentFace);
                     }
+                    else { adjacentNodeFaces.Add(VoxelMesh.Faces.None); }
                 }
             }
         }
