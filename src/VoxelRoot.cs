@@ -152,9 +152,9 @@ public class VoxelRoot : MeshExportBehavior {
                 meshInstance.mesh = voxel.meshFilter.mesh;
 
                 if (!notPlay && useVoxelParentTransformData && voxel.transform.parent != null) {
-                    // Uses the parent's local TRS only, so the voxel's own offset within its
-                    // parent is not applied.
-                    meshInstance.transform = Matrix4x4.TRS(voxel.transform.parent.localPosition, voxel.transform.parent.localRotation, voxel.transform.parent.localScale);
+                    // Uses the parent's local TRS followed by the voxel's own offset within its
+                    // parent.
+                    meshInstance.transform = Matrix4x4.TRS(voxel.transform.parent.localPosition, voxel.transform.parent.localRotation, voxel.transform.parent.localScale) * Matrix4x4.TRS(voxel.transform.localPosition, voxel.transform.localRotation, voxel.transform.localScale);
                 }
                 else {
                     meshInstance.transform = Matrix4x4.Inverse(transform.localToWorldMatrix) * voxel.transform.localToWorldMatrix;
