@@ -175,6 +175,7 @@ public class VoxelSpriteList : uScriptLogic
       // clear the output list, reset the index, then loop once per pass, appending one value each
       // time, and finally raise Done.
       Relay_In_10();
+      Sprites_By_Type = external_25;
    }
    
    private void Relay_In_2()
