@@ -8,6 +8,7 @@ using UnityEngine;
 [AddComponentMenu("")]
 public class WaitCoroutineHelper : MonoBehaviour {
     private bool running = false;
+    private int generation = 0;
 
     public bool Running {
         get { return running; }
@@ -40,6 +41,7 @@ public class WaitCoroutineHelper : MonoBehaviour {
     }
 
     private IEnumerator WaitForInterval(float interval, bool repeat, Action handler) {
+        int id = ++generation;
         running = true;
         while (running) {
             // An interval of zero or less waits a single frame between calls.
@@ -49,6 +51,9 @@ public class WaitCoroutineHelper : MonoBehaviour {
             if (handler != null) {
                 handler();
             }
+
+            // The handler may have started a new wait, which now owns the flag.
+            if (id != generation) { yield break; }
 
             if (!repeat) { break; }
         }
