@@ -125,9 +125,9 @@ public partial class WeaponLoadout : uScriptLogic
          Relay_In_327();
       }
       
-      // This runs whether or not the tie-break above also reached the gate. Changing the order of
-      // these two checks changes the order of the gate pulses.
-      if ( true == test_1 )
+      // This runs only when the tie-break above was not taken, so one comparison pulses the gate
+      // at most once.
+      if ( true == test_1 && false == test_0 )
       {
          Relay_In_342();
       }
@@ -146,7 +146,8 @@ public partial class WeaponLoadout : uScriptLogic
          Relay_In_328();
       }
       
-      if ( true == test_1 )
+      // As at the Z comparison, the direct gate pulse runs only when the Y tie-break was not taken.
+      if ( true == test_1 && false == test_0 )
       {
          Relay_In_342();
       }
@@ -382,8 +383,8 @@ public partial class WeaponLoadout : uScriptLogic
       logic_uScriptAct_ModifyListByIndexInt_Index_348 = (System.Int32)local_Iteration2_System_Int32;
       int regDstCidx;
       // Points are ordered by Z first, then X, then Y. When the Z values are equal, both flags are
-      // set. The X tie-break runs before the gate is pulsed, so the same comparison can pulse the
-      // gate twice.
+      // set. The X tie-break then runs in place of the direct gate pulse, so the comparison pulses
+      // the gate once.
       regDstCidx = 0;
       if (logic_uScriptAct_ModifyListByIndexInt_Target_348.Length <= regDstCidx)
       {

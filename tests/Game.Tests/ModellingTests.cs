@@ -298,7 +298,7 @@ public class ModellingTests
 		List<string> points = new List<string>();
 		for (int i = 0; i < map.Length; i += 14)
 			points.Add(new Vector3(System.BitConverter.ToSingle(map, i), System.BitConverter.ToSingle(map, i + 4), System.BitConverter.ToSingle(map, i + 8)) + " " + map[i + 12]);
-		Assert.Equal(new[] { new Vector3(1, 0, 0) + " 0", new Vector3(-1, 0, 0) + " 0" }, points);
+		Assert.Equal(new[] { new Vector3(-1, 0, 0) + " 0", new Vector3(1, 0, 0) + " 0" }, points);
 
 		host.Run("click Modeling UI/Main Menu Button");
 		host.Run("frames 120");
