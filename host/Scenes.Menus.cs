@@ -513,7 +513,6 @@ public static partial class Scenes
 		{
 			GameObject display = Scenes.Node("Touch Display", debug);
 			WidgetTouchDisplay markers = display.AddComponent<WidgetTouchDisplay>();
-			markers.debugDisplay = false;
 			markers.touchWidgets = new UIWidget[2];
 			for (int i = 0; i < markers.touchWidgets.Length; i++)
 			{

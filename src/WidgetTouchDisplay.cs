@@ -23,8 +23,8 @@ public class WidgetTouchDisplay : MonoBehaviour {
         // simply shown or hidden.
         tweenSupport = enableTweenGroup > 0 && disableTweenGroup > 0;
 
-        // With debugDisplay on, every widget is hidden and the component turns itself off.
-        if (debugDisplay) {
+        // With debugDisplay off, every widget is hidden and the component turns itself off.
+        if (!debugDisplay) {
             for (var i = 0; i < touchWidgets.Length; ++i) {
                 touchWidgets[i].gameObject.SetActive(false);
             }
