@@ -16,7 +16,7 @@ public class uScriptAct_AL_InitializeSDK : uScriptLogic
 	private static bool initialized = false;
 
 	/// <summary>
-	/// The SDK key is not passed to AppLovin here.
+	/// The SDK key is passed to AppLovin before the first initialization.
 	/// </summary>
 	public void In(	[FriendlyNameAttribute("SDK Key", "A string identifier associated with an AppLovin publisher account.")]
 					string SDKKey,
@@ -33,6 +33,7 @@ public class uScriptAct_AL_InitializeSDK : uScriptLogic
 		// Repeated calls skip InitializeSdk but still reapply the logging setting.
 		if (!initialized)
 		{
+			AppLovin.SetSdkKey(SDKKey);
 			AppLovin.InitializeSdk();
 		}
 

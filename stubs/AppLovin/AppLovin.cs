@@ -5,6 +5,10 @@ public static class AppLovin
 {
 	static string listenerName;
 
+	public static void SetSdkKey(string sdkKey)
+	{
+	}
+
 	public static void InitializeSdk()
 	{
 	}
