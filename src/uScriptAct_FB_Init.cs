@@ -55,7 +55,7 @@ public class uScriptAct_FB_Init : uScriptLogic
         loggedIn = global::Facebook.Unity.FB.IsLoggedIn;
         // An already logged-in SDK counts as complete at once; otherwise completion waits for
         // OnInitComplete.
-        completionHandled = loggedIn;
+        completionHandled = completionHandled || loggedIn;
     }
 
     [Driven]
