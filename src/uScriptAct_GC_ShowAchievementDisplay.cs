@@ -44,7 +44,7 @@ public class uScriptAct_GC_ShowAchievementDisplay : uScriptLogic
 #if UNITY_IOS
         if (GameCenterBinding.isPlayerAuthenticated() == true)
         {
-            GameCenterBinding.showLeaderboardWithTimeScope(GameCenterLeaderboardTimeScope.AllTime);
+            GameCenterBinding.showAchievements();
         }
 #endif
     }
