@@ -44,10 +44,9 @@ public class uScriptAct_NGUI_SetUITweeners : uScriptLogic
 
                 // Sample applies the factor right away. A plain tweenFactor assignment only
                 // changes the stored value.
+                tweener.tweenFactor = tweenFactor;
                 if (setAndSample)
                     tweener.Sample(tweenFactor, false);
-                else
-                    tweener.tweenFactor = tweenFactor;
             }
         }
     }
