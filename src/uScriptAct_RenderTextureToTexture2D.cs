@@ -78,10 +78,10 @@ public class uScriptAct_RenderTextureToTexture2D : uScriptLogic
 		else
 		{
 			outputTex = targetTex;
-			if ((outputTex.width != width) || (outputTex.height != height))
+			if ((outputTex.width < destinationX + width) || (outputTex.height < destinationY + height))
 			{
 				// Resizing a supplied texture discards its old contents before the read.
-				outputTex.Resize(width, height);
+				outputTex.Resize(Mathf.Max(outputTex.width, destinationX + width), Mathf.Max(outputTex.height, destinationY + height));
 			}
 		}
 		
