@@ -26,10 +26,10 @@ public class uScriptAct_SetRigidbodyCenterOfMass : uScriptLogic
 
       if (rb != null)
       {
-         // A world point is converted by subtracting the position only; for example, world (5,1,0)
-         // with the object at (4,0,0) gives (1,1,0), and rotation and scale are not taken into
-         // account.
-         rb.centerOfMass = worldSpace ? CenterOfMass - Target.transform.position : CenterOfMass;
+         // A world point is converted into the object's local space; for example, world (5,1,0)
+         // with an unrotated, unscaled object at (4,0,0) gives (1,1,0), and rotation and scale
+         // are taken into account.
+         rb.centerOfMass = worldSpace ? Target.transform.InverseTransformPoint(CenterOfMass) : CenterOfMass;
       }
    }
 }
