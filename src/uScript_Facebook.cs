@@ -7,7 +7,7 @@ using System.Collections.Generic;
 [NodeToolTip("Fires an event signal when there is a Facebook Manager state change.")]
 [NodeCopyright("Copyright 2014 by Example Studio")]
 [NodePath("Events/Facebook")]
-public class uScript_Facebook : uScriptLogic
+public class uScript_Facebook : uScriptEvent
 {
     public uScript_Facebook()
     {
