@@ -7,7 +7,7 @@ using System.Collections.Generic;
 [FriendlyName("Game Center Manager Events", "Fires an event signal when there is a Game Center Data Manager state change.")]
 [NodeToolTip("Fires an event signal when there is a Game Center Data Manager state change.")]
 [NodePath("Events/Game Center")]
-public class uScript_GameCenter : uScriptLogic
+public class uScript_GameCenter : uScriptEvent
 {
     public uScript_GameCenter()
     {
