@@ -232,9 +232,8 @@ public class uScript_NGUI_Input : uScriptEvent
 	{
 		if (DropEvent != null)
 		{
-			// The dropped object received here is not forwarded; the target object is always null
-			// for drops.
-			DropEvent(this, new TriggerEventArgs(false, KeyCode.None, 0.0f, Vector2.zero, String.Empty, null));
+			// The target object is the object dropped onto this one.
+			DropEvent(this, new TriggerEventArgs(false, KeyCode.None, 0.0f, Vector2.zero, String.Empty, pressed));
 		}
 	}
 	
