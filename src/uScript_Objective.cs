@@ -95,15 +95,19 @@ public class uScript_Objective : uScriptEvent {
 	}
 	
 	/// <summary>
-	/// Calling this again adds handlers on the new Objective without removing those on the previous
-	/// one, so the earlier Objective keeps calling in. A null target, or one without an Objective,
-	/// leaves the current target as it is, though the Objective lookup still overwrites
-	/// objectiveObj with null.
+	/// Calling this again moves the handlers from the previous Objective to the new one. A null
+	/// target, or one without an Objective, leaves the current target as it is.
 	/// </summary>
 	public void SetEventTarget( GameObject targetObj ) {
 		if (null != targetObj) {
-			objectiveObj = targetObj.GetComponent<Objective>();
-			if (null != objectiveObj) {
+			Objective newObj = targetObj.GetComponent<Objective>();
+			if (null != newObj) {
+				if (null != objectiveObj) {
+					objectiveObj.RemoveRequirementsMetHandler( HandleObjectiveRequirementsMetEvent );
+					objectiveObj.RemoveRewardsCollectedHandler( HandleObjectiveRewardsCollectedEvent );
+					objectiveObj.RemoveProgressChangedHandler( HandleObjectiveProgressChangedEvent );
+				}
+				objectiveObj = newObj;
 	    		objectiveObj.AddRequirementsMetHandler( HandleObjectiveRequirementsMetEvent );
 				objectiveObj.AddRewardsCollectedHandler( HandleObjectiveRewardsCollectedEvent );
 				objectiveObj.AddProgressChangedHandler( HandleObjectiveProgressChangedEvent );
