@@ -35,9 +35,9 @@ public class uScriptAct_GameObjectBoundsChecks : uScriptLogic
         if (null != target)
         {
             Bounds targetBounds;
-            // The second Bounds constructor argument is the full size, so the extent input acts as
-            // size. An extent of (2,2,2) reaches only 1 unit from the centre.
-            Bounds testBounds = new Bounds(center, extent);
+            // The second Bounds constructor argument is the full size, so the extent input is doubled.
+            // An extent of (2,2,2) reaches 2 units from the centre.
+            Bounds testBounds = new Bounds(center, extent * 2f);
             
             bool success = GetBounds(target, out targetBounds);
 
