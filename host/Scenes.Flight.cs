@@ -169,7 +169,7 @@ public static partial class Scenes
 		coinSpawner.SpawnIntervalMax = 1.5f;
 		traffic.Pools = new[] { s.TrafficSpawner, coins };
 		// Coins meet only the craft's collision groups: the cars, shots and debris pass through them.
-		foreach (int layer in new[] { 0, 10, 12, 13 }) Physics.IgnoreLayerCollision(CoinLayer, layer);
+		foreach (int layer in new[] { 0, WeaponsPart.VoxelDebrisLayer, WeaponsPart.ProjectileLayer, WeaponsPart.EnemyLayer }) Physics.IgnoreLayerCollision(CoinLayer, layer);
 
 		// TrafficManager is the older all-in-one traffic graph that the coordinator and its spawner
 		// pools replaced (it lost its declarations; the scene's load answers through the coordinator).

@@ -121,7 +121,7 @@ public static partial class Scenes
 			visuals.AddComponent<MeshRenderer>();
 			Hull(visuals);
 			// The traffic layer the cars' avoidance looks for (ProximityCheckLayers, VisualsCollisionLayer).
-			visuals.layer = 13;
+			visuals.layer = WeaponsPart.EnemyLayer;
 			GameObject debris = Node("Debris", go);
 			TrafficObjectController_Component controller = go.AddComponent<TrafficObjectController_Component>();
 			controller.RigidBody = body;
@@ -253,7 +253,7 @@ public class MainMenuScene
 		gameplay.VoxelLayerPool = 1;
 		// The craft's voxels stand on the layer its collision groups are sized from and impacts
 		// look for them on (VoxelCollisionManagement's and HoverCraftCollisionHandling's 9).
-		gameplay.VoxelLayerWorld = 1 << 9;
+		gameplay.VoxelLayerWorld = 1 << Scenes.WeaponsPart.CollisionGroupLayer;
 		gameplay.VoxelWorldOwner = Hovercraft;
 		gameplay.ModellingGridOrigin = Hovercraft;
 		gameplay.ModellingGrid = Hovercraft;
