@@ -178,8 +178,6 @@ public class ShopTests
 		return seen;
 	}
 
-	static List<string> OpenLoadoutEvents;
-
 	// Pick a slot, a weapon type and a variant the player owns (one they lack cannot be picked),
 	// confirm: the model's slot -> weapon map is saved, and after a restart the slots give back
 	// the same weapons (the garage's one loadout manager loads the map for the pick and again for
@@ -191,9 +189,8 @@ public class ShopTests
 		Data.SetBool("Racer", "PurchasedModels", PersistentData.DataType.Persistent, true);
 		SetInt("WeaponInventory", "WeaponType2", 1);
 		SetInt("WeaponInventoryVariants", "WeaponType2V1", 1);
-		OpenLoadoutEvents = OpenLoadout(host, "Racer");
+		List<string> picks = OpenLoadout(host, "Racer");
 		host.Run("click Slot1");
-		List<string> picks = OpenLoadoutEvents;
 		host.Run("click Type3");
 		Assert.DoesNotContain("TypeSelected 3", picks);
 		host.Run("click Type2");
