@@ -1,5 +1,5 @@
 // Plain stand-in for Unity's player (host side, not a Unity API): the host or a test sets the player up, registers scene builders, feeds input and runs frames.
-// API as briefed, plus: Language (Application.systemLanguage), DebugBuild (Debug.isDebugBuild), QuitRequested (set by Application.Quit);
+// Besides the engine's API: Language (Application.systemLanguage), DebugBuild (Debug.isDebugBuild), QuitRequested (set by Application.Quit);
 // DataFolder defaults to $PLAYER_DATA_FOLDER, else <app>/PlayerData; Reset keeps both folders.
 using System;
 using System.Collections.Generic;
