@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public partial class @VoxelCollisionGroup : uScriptLogic
+public partial class VoxelCollisionGroup : uScriptLogic
 {
    private void SyncUnityHooks()
    {
