@@ -8,7 +8,7 @@ using System;
 /// "GameSummary". An available network goes to the ads manager as "GameSummary" followed by its
 /// name (the manager shows that ad); none goes as "GameSummaryDone" carrying the picker's answer,
 /// which the manager logs; it goes on (to its fallback) only on iOS with iOSShowSummary set
-/// (AdsManagerStatic.10.cs, Relay_In_467), so on Android nothing more is shown.
+/// (AdsManagerStatic.Relays359To503.cs, Relay_In_467), so on Android nothing more is shown.
 /// </summary>
 [Serializable]
 [FriendlyName("Untitled", "")]
