@@ -259,13 +259,9 @@ public class AudienceNetworkAdsManager : SingletonMonoBehavior<AudienceNetworkAd
 
     public void HandleInterstitialAdDidFailWithError(string placementId, string error)
     {
-        // The entry is removed before listeners are told, so a reload requested from the handler
-        // creates a new wrapper.
+        // The entry is removed and dequeued before listeners are told, so a reload requested from
+        // the handler creates a new wrapper and queues it.
         DisposeInterstitial(placementId, true);
-        if (InterstitialAdDidFailWithErrorEvent != null)
-        {
-            InterstitialAdDidFailWithErrorEvent(placementId, error);
-        }
 
         // The queue advances only when the failed placement was the one loading; otherwise it is
         // just dropped.
@@ -280,6 +276,11 @@ public class AudienceNetworkAdsManager : SingletonMonoBehavior<AudienceNetworkAd
             {
                 loadQueue.Remove(placementId);
             }
+        }
+
+        if (InterstitialAdDidFailWithErrorEvent != null)
+        {
+            InterstitialAdDidFailWithErrorEvent(placementId, error);
         }
     }
 

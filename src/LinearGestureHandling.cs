@@ -333,7 +333,7 @@ public class LinearGestureHandling : uScriptLogic
    
    /// <summary>
    /// B_14 is never assigned, so it stays at its default of 0 and the raw signed X is compared with
-   /// zero. Positive X raises Swipe_Left and negative X raises Swipe_Right. If X is exactly 0,
+   /// zero. Positive X raises Swipe_Right and negative X raises Swipe_Left. If X is exactly 0,
    /// neither branch runs and no event is raised.
    /// </summary>
    private void Relay_In_14()
@@ -344,11 +344,11 @@ public class LinearGestureHandling : uScriptLogic
       bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_14.LessThan;
       if (test_0 == true)
       {
-         Relay_Connection_18();
+         Relay_Connection_19();
       }
       if (test_1 == true)
       {
-         Relay_Connection_19();
+         Relay_Connection_18();
       }
    }
    

@@ -1682,7 +1682,7 @@ public class NotificationHandler : uScriptLogic
         bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_127.LessThan;
         if (true == test_0)
         {
-            Relay_In_139();
+            Relay_In_150();
         }
         if (true == test_1)
         {
@@ -1717,7 +1717,7 @@ public class NotificationHandler : uScriptLogic
         bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.GreaterThanOrEqualTo;
         if (true == test_0)
         {
-            Relay_In_150();
+            Relay_In_139();
         }
         return;
     }

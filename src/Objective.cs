@@ -72,6 +72,7 @@ public class Objective : MonoBehaviour
 	
 	State state = State.Inactive;
 	float progress;
+	bool startOnEnable;
 	
 	event OnStateChange RequirementsMetEvent;
 	event OnStateChange RewardsCollectedEvent;
@@ -228,6 +229,20 @@ public class Objective : MonoBehaviour
 		{
 			// We can't reset our events right away since the PersistentData event subscription list is being modified, so we do it a frame later.
 			StartCoroutine( ResubscribePostRemoval() );
+		}
+		else
+		{
+			// Unity runs Start only once, so an inactive objective starts again when it is enabled.
+			startOnEnable = true;
+		}
+	}
+	
+	void OnEnable()
+	{
+		if ( startOnEnable )
+		{
+			startOnEnable = false;
+			Start();
 		}
 	}
 	
